@@ -1,0 +1,61 @@
+using System.Threading;
+
+namespace TNHotkeys
+{
+    public class hook
+    {
+        private TNv1.MouseThreadForm mouse_thread_form_ = null;
+        public hook()
+        {
+        }
+        public static hook inst
+        {
+            get
+            {
+                return hk;
+            }
+        }
+        private void run_form()
+        {
+            mouse_thread_form_ = new TNv1.MouseThreadForm();
+            mouse_form_created.Set();
+            System.Windows.Forms.Application.Run(mouse_thread_form_);
+        }
+        private Thread mouse_hook;
+        private ManualResetEvent mouse_form_created = new ManualResetEvent(false);
+        private void start_mouse_hook()
+        {
+            mouse_hook = new Thread(run_form);
+            mouse_hook.IsBackground = true;
+            mouse_hook.Start();
+            mouse_form_created.WaitOne(500); //wait until form is created. However, if taking longer than 500ms to create form, this becomes slightly unsafe.
+            mouse_thread_form_.Invoke(mouse_thread_form_.do_hook);
+        }
+        private KeyHandlerForm keyboard_form;
+        private bool start_mouse_hook_ = true;
+        public void start(bool start_mouse_hook_also)
+        {
+            start_mouse_hook_ = start_mouse_hook_also;
+            if (start_mouse_hook_)
+                start_mouse_hook();
+
+            keyboard_form = new KeyHandlerForm();
+
+            GamepadForm.inst.init();
+        }
+
+        public void stop()
+        {
+            if (start_mouse_hook_)
+            {
+                mouse_thread_form_.Invoke(mouse_thread_form_.do_unhook);
+                Thread.Sleep(1000);
+            }
+            TNHotkeys.all_hotkeys.inst.enable_hotkeys = false;
+            TNHotkeys.all_hotkeys.inst.disable_toggle_hotkey();
+        }
+        private static hook hk = new hook();
+
+    }
+    
+}

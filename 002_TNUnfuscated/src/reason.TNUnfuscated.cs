@@ -1,0 +1,9 @@
+namespace TNUnfuscated
+{
+    public class reason
+    {
+        public reason()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace meldeno.import_v1
+{
+   /// <summary>
+   /// Runs the ImportBase import unchanged; only the constructor is passed through.
+   /// </summary>
+   public class ImportFTv1 : ImportBase
+    {
+       public ImportFTv1(string file_name) : base(file_name){ }
+
+    }
+}
