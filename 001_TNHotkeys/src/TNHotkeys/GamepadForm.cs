@@ -114,7 +114,7 @@ public class GamepadForm : Form
 
     void gamepad_PovChanged(object sender, GamepadState.PovEventArgs e)
     {
-        if (e.State != GamepadPov.None)
+        if (e.State != GamepadState.PovDirection.Central)
         {
             GamepadAction gpa = new GamepadAction(e);
             add_gamepad_action(gpa);

@@ -1,0 +1,126 @@
+// Stand-in for the Windows API (user32, kernel32) that the program reaches through TNv1.Win32.
+// There is no Windows here: it answers from this program's own windows (Mono's WinForms handles).
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace TNv1
+{
+    public struct Point
+    {
+        public int x;
+        public int y;
+        public Point(int x, int y) { this.x = x; this.y = y; }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct MsLLHookStruct
+    {
+        public Point pt;
+        public int mouseData;
+        public int flags;
+        public int time;
+        public UIntPtr dwExtraInfo;
+    }
+
+    public static class Win32
+    {
+        public const int GWL_EXSTYLE = -20;
+        public const int WS_EX_TRANSPARENT = 0x20;
+        public const int WS_EX_TOOLWINDOW = 0x80;
+        public const int WS_EX_LAYERED = 0x80000;
+
+        // (modifiers, virtual key) -> (window, id), as the system keeps its hotkey registrations
+        private static readonly Dictionary<Tuple<int, int>, Tuple<IntPtr, int>> hotkeys_ = new Dictionary<Tuple<int, int>, Tuple<IntPtr, int>>();
+        private static readonly Dictionary<Tuple<IntPtr, int>, IntPtr> window_longs_ = new Dictionary<Tuple<IntPtr, int>, IntPtr>();
+
+        public static int RegisterHotKey(IntPtr hWnd, int id, int mods, int vk)
+        {
+            lock (hotkeys_)
+            {
+                var key = Tuple.Create(mods, vk);
+                if (hotkeys_.ContainsKey(key))
+                    return 0;
+                hotkeys_[key] = Tuple.Create(hWnd, id);
+                return 1;
+            }
+        }
+
+        public static int UnregisterHotKey(IntPtr hWnd, int id)
+        {
+            lock (hotkeys_)
+                foreach (var kv in hotkeys_)
+                    if (kv.Value.Item1 == hWnd && kv.Value.Item2 == id)
+                    {
+                        hotkeys_.Remove(kv.Key);
+                        return 1;
+                    }
+            return 0;
+        }
+
+        public static int GetLastError()
+        {
+            return Marshal.GetLastWin32Error();
+        }
+
+        public static IntPtr GetWindowLongPtr(IntPtr hWnd, int index)
+        {
+            lock (window_longs_)
+                return window_longs_.TryGetValue(Tuple.Create(hWnd, index), out IntPtr v) ? v : IntPtr.Zero;
+        }
+
+        public static IntPtr SetWindowLongPtr(IntPtr hWnd, int index, IntPtr value)
+        {
+            IntPtr old = GetWindowLongPtr(hWnd, index);
+            lock (window_longs_)
+                window_longs_[Tuple.Create(hWnd, index)] = value;
+            return old;
+        }
+
+        public static Point GetMousePos()
+        {
+            var p = Control.MousePosition;
+            return new Point(p.X, p.Y);
+        }
+
+        public static bool IsKeyPushedDown(Keys key)
+        {
+            Keys mods = Control.ModifierKeys;
+            switch (key)
+            {
+                case Keys.ControlKey: return (mods & Keys.Control) != 0;
+                case Keys.Menu: return (mods & Keys.Alt) != 0;
+                case Keys.ShiftKey: return (mods & Keys.Shift) != 0;
+            }
+            return false;
+        }
+
+        // the top-level window of this program under a screen point; the active one first
+        public static IntPtr top_level_window_from_point(Point p)
+        {
+            var pt = new System.Drawing.Point(p.x, p.y);
+            Form active = Form.ActiveForm;
+            if (active != null && active.Visible && active.Bounds.Contains(pt))
+                return active.Handle;
+            FormCollection forms = Application.OpenForms;
+            for (int i = forms.Count - 1; i >= 0; --i)
+                if (forms[i].Visible && forms[i].Bounds.Contains(pt))
+                    return forms[i].Handle;
+            return IntPtr.Zero;
+        }
+
+        // every window here belongs to this process
+        public static uint GetWindowThreadProcessId(IntPtr hWnd, out uint pid)
+        {
+            pid = Control.FromHandle(hWnd) != null ? (uint)System.Diagnostics.Process.GetCurrentProcess().Id : 0;
+            return pid != 0 ? 1u : 0u;
+        }
+
+        public static string wnd_details(IntPtr hWnd)
+        {
+            Control c = Control.FromHandle(hWnd);
+            return c == null ? hWnd + " (no window)" : hWnd + " '" + c.Text + "' " + c.Bounds;
+        }
+    }
+}
