@@ -14,6 +14,11 @@ namespace TNv1
         public Point(int x, int y) { this.x = x; this.y = y; }
     }
 
+    public struct RECT
+    {
+        public int left, top, right, bottom;
+    }
+
     [StructLayout(LayoutKind.Sequential)]
     public struct MsLLHookStruct
     {
@@ -122,5 +127,80 @@ namespace TNv1
             Control c = Control.FromHandle(hWnd);
             return c == null ? hWnd + " (no window)" : hWnd + " '" + c.Text + "' " + c.Bounds;
         }
+
+        // -- window rectangles, foreground window and window capture (GetWindowRect/GetClientRect,
+        // GetForegroundWindow/SetForegroundWindow, PrintWindow), from this program's own windows
+        public static RECT GetWinRect(IntPtr hWnd, bool client)
+        {
+            Control c = Control.FromHandle(hWnd);
+            if (c == null)
+                return new RECT();
+            System.Drawing.Rectangle r = client ? c.RectangleToScreen(c.ClientRectangle)
+                : (c.Parent == null ? c.Bounds : c.Parent.RectangleToScreen(c.Bounds));
+            return new RECT { left = r.Left, top = r.Top, right = r.Right, bottom = r.Bottom };
+        }
+
+        public static IntPtr GetForegroundWindow()
+        {
+            Form f = Form.ActiveForm;
+            return f != null && f.IsHandleCreated ? f.Handle : IntPtr.Zero;
+        }
+
+        public static bool SetForegroundWindow(IntPtr hWnd)
+        {
+            Form f = Control.FromHandle(hWnd) as Form;
+            if (f == null)
+                return false;
+            if (f.InvokeRequired)
+                f.Invoke(new Action(f.Activate));
+            else
+                f.Activate();
+            return true;
+        }
+
+        // the window's pixels (its client area when client is set)
+        public static System.Drawing.Bitmap capture_window(IntPtr hWnd, bool client)
+        {
+            Control c = Control.FromHandle(hWnd);
+            if (c == null || c.Width <= 0 || c.Height <= 0)
+                return null;
+            var all = new System.Drawing.Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(all, new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+            if (!client)
+                return all;
+            RECT w = GetWinRect(hWnd, false), cl = GetWinRect(hWnd, true);
+            var r = new System.Drawing.Rectangle(cl.left - w.left, cl.top - w.top, cl.right - cl.left, cl.bottom - cl.top);
+            r.Intersect(new System.Drawing.Rectangle(0, 0, all.Width, all.Height));
+            if (r.Width <= 0 || r.Height <= 0)
+                return all;
+            var part = all.Clone(r, all.PixelFormat);
+            all.Dispose();
+            return part;
+        }
+
+        // -- system state, answered as this machine is: no Windows, so no UAC, no DWM (Aero),
+        // no Security Center antivirus; video memory from the kernel's drm cards, if any
+        public static bool is_uac_on() { return false; }
+
+        public static bool DwmIsCompositionEnabled() { return false; }
+
+        public static long video_ram()
+        {
+            long total = 0;
+            try
+            {
+                foreach (string card in System.IO.Directory.GetDirectories("/sys/class/drm", "card*"))
+                {
+                    string f = System.IO.Path.Combine(card, "device", "mem_info_vram_total");
+                    long v;
+                    if (System.IO.File.Exists(f) && long.TryParse(System.IO.File.ReadAllText(f).Trim(), out v))
+                        total += v;
+                }
+            }
+            catch (Exception) { }
+            return total;
+        }
+
+        public static List<string> installed_antiviruses() { return new List<string>(); }
     }
 }

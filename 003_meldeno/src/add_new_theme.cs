@@ -122,7 +122,7 @@ namespace meldeno {
       if (site == site_type.iPoker_2014) {
         // Casting to int truncates, so any ratio from 1.33 up to just under 1.35 passes.
         if ((int)(ratio * 100.0) != 133 && (int)(ratio * 100.0) != 134) {
-          ui_notifications.inst.add(ui_notifications.type.alert, "Please disable widgets when taking the shots (in iPoker's Settings > Widgets).", null);
+          ui_notifications.inst.add(ui_notifications.type.warning, "Please disable widgets when taking the shots (in iPoker's Settings > Widgets).", null);
           return false;
         }
       }

@@ -13,7 +13,6 @@ using TNInit;
 using TNv1;
 using log4net;
 using TNv2Common;
-using TN2Profiling;
 
 namespace meldeno
 {
@@ -142,7 +141,7 @@ namespace meldeno
 
             // Settings must be loaded before vision.init and init_zorder, which work from the
             // loaded values.
-            load_save(TNControls.ls_util.load_save_direction.Load);
+            load_save(TNControls.ls_util.load_save_direction.load);
 
             vision.inst.init();
 
@@ -243,7 +242,7 @@ namespace meldeno
                 if (init.is_custom_dir)
                     Text = Text + " - " + Environment.CurrentDirectory;
                 // Initial status message, shown before SNG Sensei is started.
-                add_sng_notification(TNCommon.ui_notifications.type.Info, "SNG Sensei is not running at the time");
+                add_sng_notification(TNCommon.ui_notifications.type.info, "SNG Sensei is not running at the time");
 
                 TNLayout.LayoutEditor.inst.init(hotkey_sett, "default.");
 

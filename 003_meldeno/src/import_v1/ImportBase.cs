@@ -532,7 +532,7 @@ namespace meldeno.import_v1
       h.friendly_string = v1_hk;
       if (h.key_id == 0)
       {
-        ui_notifications.inst.add(ui_notifications.type.err, "Cannot import TN1 hotkey " + orig_v1_hk, null);
+        ui_notifications.inst.add(ui_notifications.type.error, "Cannot import TN1 hotkey " + orig_v1_hk, null);
         return "";
       }
 
