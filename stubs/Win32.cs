@@ -202,5 +202,59 @@ namespace TNv1
         }
 
         public static List<string> installed_antiviruses() { return new List<string>(); }
+            // this program's top-level windows (EnumWindows), topmost in z-order first as far as WinForms knows
+        public static List<IntPtr> enum_windows()
+        {
+            var l = new List<IntPtr>();
+            FormCollection forms = Application.OpenForms;
+            for (int i = forms.Count - 1; i >= 0; --i)
+                if (forms[i].IsHandleCreated) l.Add(forms[i].Handle);
+            return l;
+        }
+
+        static T on_window<T>(IntPtr hWnd, Func<Control, T> f, T none)
+        {
+            Control c = Control.FromHandle(hWnd);
+            if (c == null || c.IsDisposed) return none;
+            return c.InvokeRequired ? (T)c.Invoke(f, c) : f(c);
+        }
+
+        // GetWindowText / SetWindowText
+        public static string get_window_text(IntPtr hWnd) { return on_window(hWnd, c => c.Text, ""); }
+        public static bool set_window_text(IntPtr hWnd, string text) { return on_window(hWnd, c => { c.Text = text; return true; }, false); }
+        public static bool is_window_visible(IntPtr hWnd) { return on_window(hWnd, c => c.Visible, false); }
+
+        // MoveWindow, in screen coordinates
+        public static bool move_window(IntPtr hWnd, int x, int y, int w, int h)
+        {
+            return on_window(hWnd, c => { c.Bounds = new System.Drawing.Rectangle(x, y, w, h); return true; }, false);
+        }
+
+        // PostMessage(WM_CLOSE)
+        public static bool close_window(IntPtr hWnd)
+        {
+            return on_window(hWnd, c => { c.BeginInvoke(new Action(() => c.FindForm()?.Close())); return true; }, false);
+        }
+            // the message a second instance sends to show the running one (RegisterWindowMessage("WM_SHOWME"))
+        public static readonly int WM_SHOWME = 0xC000 + 0x5E;
+
+        public static System.Drawing.Point toPoint(Point p) { return new System.Drawing.Point(p.x, p.y); }
+        public static System.Drawing.Rectangle toRectangle(RECT r) { return System.Drawing.Rectangle.FromLTRB(r.left, r.top, r.right, r.bottom); }
+
+        // client width / client height
+        public static double get_width_height_ratio(IntPtr hWnd)
+        {
+            RECT r = GetWinRect(hWnd, true);
+            return r.bottom > r.top ? (double)(r.right - r.left) / (r.bottom - r.top) : 1;
+        }
+
+        // MoveWindow, only when the new place is on a screen
+        public static bool move_window_if_onscreen(IntPtr hWnd, int x, int y, int w, int h)
+        {
+            foreach (Screen s in Screen.AllScreens)
+                if (s.Bounds.IntersectsWith(new System.Drawing.Rectangle(x, y, w, h)))
+                    return move_window(hWnd, x, y, w, h);
+            return false;
+        }
     }
 }

@@ -8,7 +8,6 @@ using TNv2Common;
 using TNCommon;
 using TNControls;
 using TNInit;
-using TNLog;
 using TNLayout;
 using TNTables;
 using TNTests;

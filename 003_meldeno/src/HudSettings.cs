@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using NinjaVision;
 using TNCommon;
 using TNControls;
-using TNControls.Model;
 using TNHotkeys;
 using TNLayout;
 using TNTables;
-using TNControls.extensions;
 
 namespace meldeno
 {

@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using TNTables;
 using TNv1;
+using Point = System.Drawing.Point;
 
 namespace meldeno {
   public class add_new_theme : Form {

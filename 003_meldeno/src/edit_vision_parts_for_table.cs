@@ -1,5 +1,4 @@
 using NinjaVision;
-using NinjaVision.sub_table;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,6 +9,7 @@ using TNControls;
 using TNHotkeys;
 using TNTables;
 using TNv1;
+using Point = System.Drawing.Point;
 
 namespace meldeno {
     public partial class edit_vision_parts_for_table : System.Windows.Forms.Form
@@ -74,7 +74,7 @@ namespace meldeno {
 			tn_settings.inst.frame.needs_attention_enabled = needs_attention_enabled;
 			tn_settings.inst.frame.first_in_line_enabled = first_in_line_enabled;
 			if (all_tables.inst.tables_copy.Count > 0) {
-				tn2_main_form.inst.async_call(delegate () {
+				ControlHelpers.async_call(tn2_main_form.inst, delegate () {
 					all_tables.inst.tables_copy[0].border.Visible = true;
 				});
 			}
@@ -111,7 +111,7 @@ namespace meldeno {
 					manual_enabled = tn_settings.inst.frame.manual_enabled;
 					needs_attention_enabled = tn_settings.inst.frame.needs_attention_enabled;
 					first_in_line_enabled = tn_settings.inst.frame.first_in_line_enabled;
-					tn2_main_form.inst.async_call_and_wait(delegate () {
+					ControlHelpers.async_call_and_wait(tn2_main_form.inst, delegate () {
 						all_tables.inst.tables_copy[0].border.Visible = false;
 						tn2_main_form.inst.pause_refresh(true);
 						all_hotkeys.inst.enable_hotkeys = false;

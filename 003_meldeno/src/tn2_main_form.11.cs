@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using TN_Common;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using TNControls;
-using TableNinja.Tables;
-using TableNinja.TNHotkeys;
-using TableNinja.TNLayout;
-using TableNinja;
+using TNHotkeys;
 using log4net;
 using NinjaVision;
 namespace meldeno

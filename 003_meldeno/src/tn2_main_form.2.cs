@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using TNCommonPP;
 using TNCommon;
-using TNLog;
 
 using TNInit;
 using TNLayout;

@@ -5,22 +5,18 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using PokerScraper;
 using TNCommon;
 using TNHotkeys;
 using TNInit;
 using TNTables;
 using TNTests;
 using TNv1;
-using TNCommonControls;
+using Point = System.Drawing.Point;
 using TNLayout;
 using TNControls;
-using TN2Licensing;
 using TNv2Common;
 using meldeno.v2;
 using TNUnfuscated;
-using TNWindows;
-using TN2Profiling.main_form;
 
 namespace meldeno
 {
@@ -47,12 +43,11 @@ namespace meldeno
             switch (last.action)
             {
                 case hotkey_to_action.type.layout_stack: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
-                case hotkey_to_action.type.layout_tile_2v2: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
                 case hotkey_to_action.type.layout_cascade: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
                 case hotkey_to_action.type.layout_tile: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
-                case hotkey_to_action.type.layout_tile_1v1: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
+                case hotkey_to_action.type.layout_sat: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
                 case hotkey_to_action.type.layout_layers: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
-                case hotkey_to_action.type.layout_tile_custom: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
+                case hotkey_to_action.type.layout_custom: tableLayout.SelectedIndex = (int)tn_settings.inst.tbl_layout; break;
                 case hotkey_to_action.type.toggle_tourney_break: tourneyOnBreak.Checked = tn_settings.inst.annoyances.tourney.on_break; break;
             }
 
@@ -76,7 +71,7 @@ namespace meldeno
             string time = t.ToString("hh:mm:ss.ff");
 
             string action;
-            if (last.action == hotkey_to_action.type.bet)
+            if (last.action == hotkey_to_action.type.set_bet)
             {
                 action = "setting bet (with filter) ... ";
 
@@ -107,8 +102,8 @@ namespace meldeno
             List<Tuple<hotkey, hotkey_to_action.type, string>> keys = hotkey_to_action.inst.friendly_used_hotkeys();
             foreach (var key in keys)
             {
-                if ((key.Item1.friendly_string == hotkey) && (key.Item2 != hotkey_to_action.type.bet)) // bet has different from default
-                    hotkey_to_action.inst.hotkey &= (hotkey_to_action.type)(~(long)key.Item2);
+                if ((key.Item1.friendly_string == hotkey) && (key.Item2 != hotkey_to_action.type.set_bet)) // bet has different from default
+                    hotkey_to_action.inst.remove_hotkey(key.Item2);
             }
 
             hks.remove_hotkey(hotkey);
@@ -131,7 +126,7 @@ namespace meldeno
             // so the value is written under the bare prefix.
             switch (type)
             {
-                case hotkey_to_action.type.click_bet: suffix += "bet"; break;
+                case hotkey_to_action.type.bet: suffix += "bet"; break;
                 case hotkey_to_action.type.cc: suffix += "cc"; break;
                 case hotkey_to_action.type.fold: suffix += "fold"; break;
                 case hotkey_to_action.type.all_in: suffix += "all_in"; break;
@@ -147,19 +142,19 @@ namespace meldeno
                 case hotkey_to_action.type.cycle_fil: suffix += "cycle_fil"; break;
                 case hotkey_to_action.type.cycle_backward: suffix += "cycle_backward"; break;
                 case hotkey_to_action.type.cycle_forward: suffix += "cycle_forward"; break;
-                case hotkey_to_action.type.sitout_next_hand_current_table: suffix += "sitout_next_hand_target_table"; break;
+                case hotkey_to_action.type.sitout_next_hand_target_table: suffix += "sitout_next_hand_target_table"; break;
                 case hotkey_to_action.type.sitout_next_hand_all_tables: suffix += "sitout_next_hand_all_tables"; break;
-                case hotkey_to_action.type.sitout_next_bb_current_table: suffix += "sitout_next_bb_target_table"; break;
+                case hotkey_to_action.type.sitout_next_bb_target_table: suffix += "sitout_next_bb_target_table"; break;
                 case hotkey_to_action.type.sitout_next_bb_all_tables: suffix += "sitout_next_bb_all_tables"; break;
                 case hotkey_to_action.type.close_all_tables: suffix += "close_all_tables"; break;
-                case hotkey_to_action.type.close_current_table: suffix += "close_table"; break;
+                case hotkey_to_action.type.close_table: suffix += "close_table"; break;
                 case hotkey_to_action.type.toggle_tourney_break: suffix += "toggle_tourney_break"; break;
                 case hotkey_to_action.type.toggle_hotkeys: suffix += "toggle_hotkeys"; break;
                 case hotkey_to_action.type.post_blind: suffix += "post_blind"; break;
                 case hotkey_to_action.type.left_button: suffix += "left_button"; break; // not really needed
                 case hotkey_to_action.type.middle_button: suffix += "middle_button"; break; // not really needed
                 case hotkey_to_action.type.right_button: suffix += "right_button"; break; // not really needed
-                case hotkey_to_action.type.layout_tile_2v2: suffix += "layout_tile"; break;
+                case hotkey_to_action.type.layout_tile: suffix += "layout_tile"; break;
                 case hotkey_to_action.type.layout_cascade: suffix += "layout_cascade"; break;
                 case hotkey_to_action.type.layout_stack: suffix += "layout_stack"; break;
                 case hotkey_to_action.type.set_table_aside1: suffix += "set_table_aside1"; break;
@@ -169,7 +164,7 @@ namespace meldeno
                 case hotkey_to_action.type.report_problem: suffix += "problem"; break;
                 case hotkey_to_action.type.reapply_layout: suffix += "reapply_layout"; break;
                 case hotkey_to_action.type.register_tourney: suffix += "register_tourney"; break;
-                case hotkey_to_action.type.join_waiting_list: suffix += "join_waitinglist"; break;
+                case hotkey_to_action.type.join_waitinglist: suffix += "join_waitinglist"; break;
                 case hotkey_to_action.type.open_replayer: suffix += "open_replayer"; break;
                 case hotkey_to_action.type.show_lobby: suffix += "show_lobby"; break;
             }
@@ -597,7 +592,6 @@ namespace meldeno
 
         }
 
-        private bool inside_refresh_ = false;
         /// <summary>
         /// Reads the flag while holding a lock on the form. The locked flag makes sure Exit is
         /// called only when Enter succeeded.

@@ -166,8 +166,8 @@ public partial class tn2_main_form : Form
 		
 		var days_before_to_warn = int.Parse(hotkey_sett.get("license.expires_warning", "10"));
 		foreach (var lic in init.license_expirations) {
-			if (lic.Key == BelteLin.Licensing.ProductActivation.ADVANCED_UPGRADE_1430
-				|| lic.Key == BelteLin.Licensing.ProductActivation.ADVANCED_WITH_AUTOMATION_HM2_UPGRADE_1427 
+			if (lic.Key == HoldemManager.Licensing.ProductActivation.ADVANCED_UPGRADE_1430
+				|| lic.Key == HoldemManager.Licensing.ProductActivation.ADVANCED_WITH_AUTOMATION_HM2_UPGRADE_1427 
 				|| util.is_debug) {
 				if ((lic.Value - DateTime.Now).TotalDays <= days_before_to_warn) {
 					new LicenseAboutToExpire(lic.Key, lic.Value).Show();

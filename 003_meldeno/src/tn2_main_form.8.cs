@@ -4,12 +4,9 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Codeplex.Data;
-using com.ms.win32;
 using log4net;
 using TNControls;
 using TNLayout;
-using TNLayout.Model;
 using Timer = System.Timers.Timer;
 
 #endregion

@@ -11,26 +11,12 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ObjectListView2;
-using WindowsHotkeyMonitoring;
-using Common.GraphicHelpers;
 using log4net;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
 using System.Runtime.InteropServices;
-using TableNinja.AppHelpers;
-using TableNinja.Forms;
-using TableNinja.Geometry;
-using TableNinja.Handlers.Table;
-using TableNinja.Initialization;
-using TableNinja.Logging;
-using TableNinja.Storage;
-using TableNinja.Tables;
-using TableNinja.Unmanaged;
-using TNLicensing;
 using TNTests;
 using System.Data.SqlTypes;
-using meldeno.Unmanaged;
 #pragma warning restore 618
 
 

@@ -14,7 +14,7 @@ using System.Windows.Forms;
 
 using TNCommon;
 using TNControls;
-using TNInit.init_ui;
+using static TNInit.init_ui;
 using TNLayout;
 using TNv2Common;
 
@@ -29,6 +29,8 @@ namespace meldeno
         /// compiled, so it cannot be changed while the program runs.
         /// </summary>
         private const int MAX_UI_LOG_ENTRIES=200;
+        private static tn2_main_form self;
+        private static log4net.ILog logger = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
     
         private settings_file hotkey_sett;
         private string prefix;

@@ -11,6 +11,7 @@ using TNControls;
 using TN2licensing;
 using TNInit;
 using TNv1;
+using Point = System.Drawing.Point;
 using log4net;
 using TNv2Common;
 

@@ -112,6 +112,9 @@ namespace TNHotkeys
                     disable_all();
             }
         }
+        // the master switch (toggle_hotkeys): off leaves only the global hotkeys registered
+        bool global_on_ = true;
+        public bool global_on { get { return global_on_; } set { global_on_ = value; enable_hotkeys = value; } }
         public bool use_scroll_wheel
         {
             get

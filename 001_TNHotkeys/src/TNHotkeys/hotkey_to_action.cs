@@ -64,7 +64,13 @@ public class hotkey_to_action {
         handle_popups4,
         show_lobby,
         join_waitinglist,
-        register_tourney
+        register_tourney,
+        toggle_pause_resume_sng,
+        hotkey_conflict,
+        report_problem,
+        reapply_layout,
+        open_replayer,
+        layout_layers
     }
     
     public static string type_to_friendly_str(type t) {

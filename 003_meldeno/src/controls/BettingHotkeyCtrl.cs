@@ -420,7 +420,7 @@ namespace meldeno.controls
         }
         void update_hotkeys()
         {
-            TNHotkeys.hotkey_to_action.inst.bet_hotkeys = hotkeys_list_no_clickbet(true);
+            TNHotkeys.hotkey_to_action.inst.set_bet_hotkeys(hotkeys_list_no_clickbet(true));
             TNInit.set_bet.inst.refresh_has_positional_presets(list.all_items);
             TNInit.set_bet.inst.bet_hotkeys = bet_hotkeys();
 

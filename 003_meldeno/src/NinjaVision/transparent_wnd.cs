@@ -1,0 +1,46 @@
+// NinjaVision renderer: a plain stand-in. A movable, resizable window over a table that marks one
+// part of it (rel_rect, relative to the table's client area).
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using TNv1;
+
+namespace NinjaVision
+{
+    public class transparent_wnd : Form
+    {
+        public delegate void on_event_with_this(transparent_wnd w);
+        public on_event_with_this on_close;
+        public bool is_editing_location;
+        readonly IntPtr table_;
+
+        public transparent_wnd(IntPtr table, RelRect rr)
+        {
+            table_ = table;
+            FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            StartPosition = FormStartPosition.Manual;
+            ShowInTaskbar = false;
+            TopMost = true;
+            Opacity = 0.5;
+            BackColor = Color.Yellow;
+            Rectangle t = table_rect();
+            Bounds = new Rectangle(t.Left + (int)(rr.left * t.Width), t.Top + (int)(rr.top * t.Height), Math.Max(20, (int)(rr.width * t.Width)), Math.Max(20, (int)(rr.height * t.Height)));
+            FormClosed += (s, e) => { if (on_close != null) on_close(this); };
+        }
+
+        Rectangle table_rect()
+        {
+            RECT r = Win32.GetWinRect(table_, true);
+            return Rectangle.FromLTRB(r.left, r.top, Math.Max(r.right, r.left + 1), Math.Max(r.bottom, r.top + 1));
+        }
+
+        public RelRect rel_rect
+        {
+            get
+            {
+                Rectangle t = table_rect();
+                return new RelRect((double)(Left - t.Left) / t.Width, (double)(Top - t.Top) / t.Height, (double)Width / t.Width, (double)Height / t.Height);
+            }
+        }
+    }
+}

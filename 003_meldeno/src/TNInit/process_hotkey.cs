@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using log4net;
+using TNCommon;
+using TNHotkeys;
+using TNLayout;
+using TNTables;
+
+namespace TNInit
+{
+    // takes the pressed hotkeys and runs their actions on the table they aim at
+    public class process_hotkey
+    {
+        private static ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        public static process_hotkey inst = new process_hotkey();
+
+        public delegate void on_table_action_func(hotkey_to_action.action_details last, poker_table table);
+        public on_table_action_func on_table_action;
+
+        hotkey_to_action.action_details last_cycle_;
+
+        static bool is_cycle(hotkey_to_action.type t)
+        {
+            return t == hotkey_to_action.type.cycle_fil || t == hotkey_to_action.type.cycle_forward || t == hotkey_to_action.type.cycle_backward
+                || t == hotkey_to_action.type.cycle_nil || t == hotkey_to_action.type.cycle_pil;
+        }
+
+        // the next pressed hotkey, acted on; null when there is none (cycle hotkeys come through check_last_cycle_hotkey)
+        public hotkey_to_action.action_details check_last_hotkey()
+        {
+            var last = hotkey_to_action.inst.last_hotkey();
+            if (last.action == hotkey_to_action.type.none && last.hk.scroll_wheel == 0) return null;
+            if (!all_hotkeys.inst.global_on && last.action != hotkey_to_action.type.toggle_hotkeys) return null;
+            var table = action_to_table(last);
+            act(last, table);
+            if (on_table_action != null) on_table_action(last, table);
+            if (is_cycle(last.action)) { last_cycle_ = last; return null; }
+            return last;
+        }
+
+        public hotkey_to_action.action_details check_last_cycle_hotkey()
+        {
+            var l = last_cycle_;
+            last_cycle_ = null;
+            return l;
+        }
+
+        // the table the hotkey was pressed on, else the target table, else the first in line
+        public poker_table action_to_table(hotkey_to_action.action_details details)
+        {
+            var tables = all_tables.inst.tables_copy;
+            return tables.FirstOrDefault(t => t.hwnd == details.target_window) ?? all_tables.inst.target_table ?? all_tables.inst.first_in_line;
+        }
+
+        void act(hotkey_to_action.action_details d, poker_table table)
+        {
+            var s = tn_settings.inst;
+            switch (d.action)
+            {
+                case hotkey_to_action.type.toggle_hotkeys: all_hotkeys.inst.global_on = !all_hotkeys.inst.global_on; return;
+                case hotkey_to_action.type.toggle_tourney_break: s.annoyances.tourney.on_break = !s.annoyances.tourney.on_break; return;
+                case hotkey_to_action.type.layout_none: set_layout(layout.none); return;
+                case hotkey_to_action.type.layout_tile: set_layout(layout.tile); return;
+                case hotkey_to_action.type.layout_cascade: set_layout(layout.cascade); return;
+                case hotkey_to_action.type.layout_stack: set_layout(layout.stack); return;
+                case hotkey_to_action.type.layout_layers: set_layout(layout.tum); return;
+                case hotkey_to_action.type.layout_sat: set_layout(layout.tile_1v1); return;
+                case hotkey_to_action.type.layout_custom: set_layout(layout.custom); return;
+                case hotkey_to_action.type.reapply_layout: process_layout.inst.force_layout(s.tbl_layout); return;
+                case hotkey_to_action.type.cycle_fil: if (all_tables.inst.first_in_line != null) all_tables.inst.first_in_line.move_to_foreground("cycle_fil"); return;
+                case hotkey_to_action.type.cycle_forward: case hotkey_to_action.type.cycle_nil: cycle(table, 1); return;
+                case hotkey_to_action.type.cycle_backward: case hotkey_to_action.type.cycle_pil: cycle(table, -1); return;
+                case hotkey_to_action.type.close_all_tables: foreach (var t in all_tables.inst.tables_copy) t.close(); return;
+            }
+            if (table == null) { logger.Info("no table for " + d.action); return; }
+            switch (d.action)
+            {
+                case hotkey_to_action.type.fold: case hotkey_to_action.type.aa_check_fold: case hotkey_to_action.type.aa_fold_any: table.fold(); break;
+                case hotkey_to_action.type.cc: case hotkey_to_action.type.aa_call: case hotkey_to_action.type.aa_call_any: table.check_call(); break;
+                case hotkey_to_action.type.bet: case hotkey_to_action.type.aa_raise: case hotkey_to_action.type.aa_raise_any: table.bet_raise(); break;
+                case hotkey_to_action.type.set_bet: bet(table, d.bet_details.Select(b => Tuple.Create(b.Item1, b.Item2, false)).FirstOrDefault()); break;
+                case hotkey_to_action.type.close_table: table.close(); break;
+                case hotkey_to_action.type.set_table_aside1: case hotkey_to_action.type.set_table_aside2: case hotkey_to_action.type.set_table_aside3:
+                case hotkey_to_action.type.set_table_aside4: case hotkey_to_action.type.set_table_aside5: case hotkey_to_action.type.set_table_aside6:
+                case hotkey_to_action.type.set_table_aside7: case hotkey_to_action.type.set_table_aside8: case hotkey_to_action.type.set_table_aside9:
+                case hotkey_to_action.type.set_table_aside10:
+                    process_layout.inst.table_aside(table, d.action - hotkey_to_action.type.set_table_aside1 + 1); break;
+                default: logger.Info(d.action + ": nothing to act on at " + table.name()); break;
+            }
+        }
+
+        static void set_layout(layout l)
+        {
+            tn_settings.inst.tbl_layout = l;
+            process_layout.inst.force_layout(l);
+        }
+
+        static void cycle(poker_table from, int dir)
+        {
+            var tables = all_tables.inst.tables_copy;
+            if (tables.Count == 0) return;
+            int i = from == null ? 0 : (tables.IndexOf(from) + dir + tables.Count) % tables.Count;
+            tables[i].move_to_foreground("cycle");
+        }
+
+        // types the bet that b computes from what the table shows; clicks bet when asked
+        static void bet(poker_table table, Tuple<pot_bet, pot_bet_filter, bool> b)
+        {
+            if (b == null || table.pot < 0) return;
+            double amount = b.Item1.compute(pot_bet.street.preflop, table.pot, 1, 0);
+            var r = tn_settings.inst.round;
+            if (r.round_pot && r.round_pot_to_size > 0) amount = Math.Round(amount / r.round_pot_to_size) * r.round_pot_to_size;
+            table.type_bet(amount);
+            if (b.Item3) table.bet_raise();
+        }
+
+        // the DEFAULT presets go into the bet box of each table whose turn has come
+        public void apply_preset_bets()
+        {
+            var presets = set_bet.inst.presets;
+            if (presets == null || presets.Count == 0) return;
+            bool target_only = meldeno.Program.sett.get(init.prefix + "apply_presets_to_target_table_only", "0") == "1";
+            foreach (var t in all_tables.inst.tables_copy)
+            {
+                if (!t.needs_action || t.preset_applied || (target_only && t != all_tables.inst.target_table)) continue;
+                t.preset_applied = true;
+                bet(t, Tuple.Create(presets[0].Item2, presets[0].Item3, false));
+            }
+        }
+    }
+}
