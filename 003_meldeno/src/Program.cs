@@ -23,14 +23,9 @@ namespace meldeno
         [STAThread]
         public static void Main(string[] args)
         {
-            // a folder as first argument runs the program on the settings in that folder
-            if (args.Length > 0 && Directory.Exists(args[0]))
-                Directory.SetCurrentDirectory(args[0]);
-            configure_log();
-            logger.Info("Starting in " + Environment.CurrentDirectory);
+            start(args);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            sett = new settings_file("settings.txt");
 
             // the splash runs on its own UI thread; the main window is built once it shows
             ManualResetEvent splash_shown = new ManualResetEvent(false);
@@ -48,6 +43,17 @@ namespace meldeno
 
             Application.Run(new tn2_main_form());
             logger.Info("Closed");
+        }
+
+        // what comes before any window: the working folder, the log and the settings
+        public static void start(string[] args)
+        {
+            // a folder as first argument runs the program on the settings in that folder
+            if (args.Length > 0 && Directory.Exists(args[0]))
+                Directory.SetCurrentDirectory(args[0]);
+            configure_log();
+            logger.Info("Starting in " + Environment.CurrentDirectory);
+            sett = new settings_file("settings.txt");
         }
 
         private static void configure_log()

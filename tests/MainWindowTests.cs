@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace tests
+{
+    [Collection("main window")]
+    public class MainWindowTests
+    {
+        readonly main_window w;
+        public MainWindowTests(main_window w) { this.w = w; }
+
+        static T find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).FirstOrDefault();
+        }
+
+        [Fact]
+        public void main_window_has_its_menu_and_pages()
+        {
+            w.run(() =>
+            {
+                var tabs = find<TabControl>(w.form, "tabs");
+                Assert.NotNull(tabs);
+                Assert.True(tabs.TabPages.Count >= 9);
+                foreach (var name in new[] { "menu_hotkeys", "menu_presets", "menu_annoyances", "menu_display", "menu_sng_sensei", "menu_setup", "menu_logs", "menu_updates", "tableControl" })
+                    Assert.True(find<Control>(w.form, name).Visible, name);
+                ((Button)find<Control>(w.form, "menu_setup")).PerformClick();
+                Assert.Equal((int)TNCommon.main_menu.setup, tabs.SelectedIndex);
+            });
+        }
+    }
+}
