@@ -129,7 +129,7 @@ namespace BrightIdeasSoftware
             get
             {
                 var l = new List<object>();
-                foreach (OLVListItem i in SelectedItems) l.Add(i.RowObject);
+                foreach (OLVListItem i in Items) if (i.Selected) l.Add(i.RowObject);
                 return l;
             }
         }
@@ -195,9 +195,7 @@ namespace BrightIdeasSoftware
 
         public void SelectObject(object row)
         {
-            SelectedItems.Clear();
-            var i = find(row);
-            if (i != null) i.Selected = true;
+            foreach (OLVListItem i in Items) i.Selected = i.RowObject == row;
         }
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); fill_free_space(); }

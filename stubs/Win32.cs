@@ -48,8 +48,9 @@ namespace TNv1
                 if (hotkeys_.ContainsKey(key))
                     return 0;
                 hotkeys_[key] = Tuple.Create(hWnd, id);
-                return 1;
             }
+            start_input_filter();
+            return 1;
         }
 
         public static int UnregisterHotKey(IntPtr hWnd, int id)
@@ -89,14 +90,82 @@ namespace TNv1
             return new Point(p.X, p.Y);
         }
 
+        // GetAsyncKeyState: the keys down as this program's windows saw them (the input filter below)
         public static bool IsKeyPushedDown(Keys key)
         {
-            Keys mods = Control.ModifierKeys;
-            switch (key)
+            lock (keys_down_)
+                return keys_down_.Contains(plain_key((int)key));
+        }
+
+        // -- the keyboard and mouse as the system hands them on: a filter on the message loops sees the
+        // key and mouse messages of this program's windows; a key press matching a hotkey registration
+        // goes to the registered window as WM_HOTKEY (and is eaten), a mouse button or wheel message goes
+        // to the low-level mouse hook (native/tnhook.c), which may eat it too
+        private static readonly HashSet<int> keys_down_ = new HashSet<int>();
+        private static bool filtering_;
+
+        [DllImport("libtnhook.so")]
+        private static extern int mouse_hook_event(int msg, int x, int y, int mouse_data);
+
+        class input_filter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m) { return on_input(m); }
+        }
+
+        public static void start_input_filter()
+        {
+            lock (keys_down_)
             {
-                case Keys.ControlKey: return (mods & Keys.Control) != 0;
-                case Keys.Menu: return (mods & Keys.Alt) != 0;
-                case Keys.ShiftKey: return (mods & Keys.Shift) != 0;
+                if (filtering_) return;
+                filtering_ = true;
+            }
+            Application.AddMessageFilter(new input_filter());
+        }
+
+        static int plain_key(int vk)
+        {
+            switch (vk)
+            {
+                case 0xA0: case 0xA1: return (int)Keys.ShiftKey;
+                case 0xA2: case 0xA3: return (int)Keys.ControlKey;
+                case 0xA4: case 0xA5: return (int)Keys.Menu;
+            }
+            return vk;
+        }
+
+        static readonly System.Reflection.MethodInfo control_wnd_proc_ = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        static bool on_input(Message m)
+        {
+            switch (m.Msg)
+            {
+                case 0x100: case 0x104: // WM_KEYDOWN, WM_SYSKEYDOWN
+                    {
+                        int vk = plain_key((int)m.WParam & 0xFFFF), mods = 0;
+                        lock (keys_down_)
+                        {
+                            keys_down_.Add(vk);
+                            if (keys_down_.Contains((int)Keys.Menu)) mods |= 1;
+                            if (keys_down_.Contains((int)Keys.ControlKey)) mods |= 2;
+                            if (keys_down_.Contains((int)Keys.ShiftKey)) mods |= 4;
+                        }
+                        Tuple<IntPtr, int> reg;
+                        lock (hotkeys_)
+                            if (!hotkeys_.TryGetValue(Tuple.Create(mods, vk), out reg)) return false;
+                        Control c = Control.FromHandle(reg.Item1);
+                        if (c == null || c.IsDisposed) return false;
+                        var hk = Message.Create(reg.Item1, 0x312, (IntPtr)reg.Item2, (IntPtr)((vk << 16) | mods));
+                        c.BeginInvoke(new Action(() => control_wnd_proc_.Invoke(c, new object[] { hk })));
+                        return true;
+                    }
+                case 0x101: case 0x105: // WM_KEYUP, WM_SYSKEYUP
+                    lock (keys_down_) keys_down_.Remove(plain_key((int)m.WParam & 0xFFFF));
+                    return false;
+                case 0x201: case 0x202: case 0x204: case 0x205: case 0x207: case 0x208: case 0x20A: case 0x20B: case 0x20C:
+                    {
+                        var p = Control.MousePosition;
+                        return mouse_hook_event(m.Msg, p.X, p.Y, (int)((long)m.WParam & 0xFFFF0000)) != 0;
+                    }
             }
             return false;
         }
@@ -140,10 +209,15 @@ namespace TNv1
             return new RECT { left = r.Left, top = r.Top, right = r.Right, bottom = r.Bottom };
         }
 
+        // the window last activated, by the user or by SetForegroundWindow (without a window manager Activate changes no focus)
+        static IntPtr fg_;
+        static Form last_active_;
         public static IntPtr GetForegroundWindow()
         {
             Form f = Form.ActiveForm;
-            return f != null && f.IsHandleCreated ? f.Handle : IntPtr.Zero;
+            if (f != last_active_) { last_active_ = f; if (f != null && f.IsHandleCreated) fg_ = f.Handle; }
+            Control c = Control.FromHandle(fg_);
+            return c != null && !c.IsDisposed && c.Visible ? fg_ : IntPtr.Zero;
         }
 
         public static bool SetForegroundWindow(IntPtr hWnd)
@@ -151,6 +225,7 @@ namespace TNv1
             Form f = Control.FromHandle(hWnd) as Form;
             if (f == null)
                 return false;
+            fg_ = hWnd;
             if (f.InvokeRequired)
                 f.Invoke(new Action(f.Activate));
             else
@@ -237,6 +312,76 @@ namespace TNv1
         }
             // the message a second instance sends to show the running one (RegisterWindowMessage("WM_SHOWME"))
         public static readonly int WM_SHOWME = 0xC000 + 0x5E;
+        public static readonly IntPtr HWND_BROADCAST = new IntPtr(0xffff);
+
+        // CreateMutex across processes: the first owner listens on a loopback port kept in a file in the
+        // temp folder; a message another process posts there goes to this process's windows. False when
+        // another live process owns the name.
+        static System.Net.Sockets.TcpListener mutex_owner_;
+        static string mutex_file(string name)
+        {
+            foreach (char c in System.IO.Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), name.Replace(' ', '_') + ".mutex");
+        }
+
+        static System.Net.Sockets.TcpClient connect_owner(string name)
+        {
+            int port;
+            try
+            {
+                if (!int.TryParse(System.IO.File.ReadAllText(mutex_file(name)), out port)) return null;
+                return new System.Net.Sockets.TcpClient(System.Net.IPAddress.Loopback.ToString(), port);
+            }
+            catch (Exception) { return null; }
+        }
+
+        public static bool create_mutex(string name)
+        {
+            mutex_name_ = name;
+            var other = connect_owner(name);
+            if (other != null) { other.Close(); return false; }
+            mutex_owner_ = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            mutex_owner_.Start();
+            System.IO.File.WriteAllText(mutex_file(name), ((System.Net.IPEndPoint)mutex_owner_.LocalEndpoint).Port.ToString());
+            var t = new System.Threading.Thread(() =>
+            {
+                while (true)
+                    using (var c = mutex_owner_.AcceptTcpClient())
+                    {
+                        int msg;
+                        if (int.TryParse(new System.IO.StreamReader(c.GetStream()).ReadLine(), out msg))
+                            PostMessage(HWND_BROADCAST, msg);
+                    }
+            });
+            t.IsBackground = true;
+            t.Start();
+            return true;
+        }
+        static string mutex_name_;
+
+        // PostMessage: the message goes to the window's WndProc on its own thread; HWND_BROADCAST reaches
+        // every top-level window of this program, or of the process owning the mutex when this one owns none
+        static readonly System.Reflection.MethodInfo wnd_proc_ = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        public static bool PostMessage(IntPtr hWnd, int msg)
+        {
+            if (hWnd == HWND_BROADCAST && mutex_owner_ == null && mutex_name_ != null)
+                using (var other = connect_owner(mutex_name_))
+                {
+                    if (other == null) return false;
+                    var w = new System.IO.StreamWriter(other.GetStream());
+                    w.WriteLine(msg);
+                    w.Flush();
+                    return true;
+                }
+            var targets = hWnd == HWND_BROADCAST ? enum_windows() : new List<IntPtr> { hWnd };
+            foreach (IntPtr h in targets)
+            {
+                Control c = Control.FromHandle(h);
+                if (c == null || c.IsDisposed) continue;
+                c.BeginInvoke(new Action(() => wnd_proc_.Invoke(c, new object[] { Message.Create(h, msg, IntPtr.Zero, IntPtr.Zero) })));
+            }
+            return true;
+        }
 
         public static System.Drawing.Point toPoint(Point p) { return new System.Drawing.Point(p.x, p.y); }
         public static System.Drawing.Rectangle toRectangle(RECT r) { return System.Drawing.Rectangle.FromLTRB(r.left, r.top, r.right, r.bottom); }

@@ -565,7 +565,7 @@ namespace meldeno
         #region hotkey events
         void hotkey_to_control(string hk, controls.HotkeyTextBox box)
         {
-            hotkey_to_control_.Add(hk, box);
+            hotkey_to_control_[hk] = box;
         }
 
         void fill_hotkey_to_controls()

@@ -263,13 +263,13 @@ namespace meldeno
         #endregion
 
         /// <summary>
-        /// Loading first and then saving writes back whatever the controls hold once loaded. The
-        /// hotkey settings are then persisted on their own.
+        /// The live settings go to the controls first, then saving writes back whatever the controls
+        /// hold. The hotkey settings are then persisted on their own.
         /// </summary>
         public void settings_to_ui()
         {
             logger.Debug("[sett] settings to ui");
-            load_save(TNControls.ls_util.load_save_direction.load);
+            load_save(TNControls.ls_util.load_save_direction.to_ctrl);
             load_save(TNControls.ls_util.load_save_direction.save);
 
             hotkey_sett.save();
@@ -424,7 +424,7 @@ namespace meldeno
             bool hotkeys_on = all_hotkeys.inst.global_on;
             all_hotkeys.inst.global_on = false;
 
-            SetupWizard wizard = Program.wizard != null ? Program.wizard : new SetupWizard();
+            SetupWizard wizard = Program.wizard = Program.wizard ?? new SetupWizard();
             wizard.update_login_info();
             wizard.show();
 

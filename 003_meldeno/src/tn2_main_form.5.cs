@@ -840,11 +840,11 @@ public partial class tn2_main_form : Form
 			tn_settings.inst.popup.unforce_target_when_action_on_another_table = moe.unforceTargetWhenActionOnAnotherTable.Checked;
 			tn_settings.inst.popup.steal_focus_brings_fil = moe.stealFocusBringsFil.Checked;
 			
-			// The dialog's choice is written into the settings, with ignore as the default. The
-			// load that follows then refreshes this form's controls from them.
+			// The dialog's choice is written into the settings, with ignore as the default. This
+			// form's controls are then refreshed from them.
 			ls_util.load_save<tn_settings.popup_info.fg_on_other_app_type>(ls_util.load_save_direction.save, ref tn_settings.inst.popup.fg_on_other_app, "", moe.whenFgOnAnotherApp, "when_fg_on_other_app", tn_settings.popup_info.fg_on_other_app_type.ignore);
 
-			load_save(ls_util.load_save_direction.load);
+			load_save(ls_util.load_save_direction.to_ctrl);
 		}
 	}
 
@@ -955,6 +955,7 @@ public partial class tn2_main_form : Form
 
 	void viewLog_Click_1(object sender, EventArgs e)
 	{
+		meldeno.Log.debug_log_appender.open(hotkey_sett);
 	}
 	
 	void downgrade_Click_1(object sender, EventArgs e)

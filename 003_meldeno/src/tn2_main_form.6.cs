@@ -67,6 +67,7 @@ namespace meldeno {
 		void tnButton1_Click(object sender,EventArgs e){
 			HudSettings hudSettingsForm=new HudSettings();
 			hudSettingsForm.ShowDialog();
+			load_save(ls_util.load_save_direction.to_ctrl);
 		}
 		void restartTN2_Click(object sender,EventArgs e){
 			init.restart_app("");

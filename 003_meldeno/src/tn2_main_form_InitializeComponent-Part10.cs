@@ -397,6 +397,8 @@ namespace meldeno
             this.panel1.Controls.Add(this.menu_logs);
             this.panel1.Controls.Add(this.menu_sng_sensei);
             this.panel1.Controls.Add(this.menu_setup);
+            this.panel1.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold);
+            this.panel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(78)))), ((int)(((byte)(78)))), ((int)(((byte)(78)))));
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Margin = new System.Windows.Forms.Padding(0);
             this.panel1.Name = "panel1";
@@ -416,6 +418,7 @@ namespace meldeno
             this.tableControl.normal_image = global::meldeno.Properties.Resources.menu_table_control;
             this.tableControl.selected_image = global::meldeno.Properties.Resources.menu_table_control_hover;
             this.tableControl.Size = new System.Drawing.Size(176, 146);
+            this.tableControl.Text = "Table Control";
             this.tableControl.TabIndex = 3;
             this.tableControl.UseVisualStyleBackColor = false;
             this.tableControl.Click += new System.EventHandler(this.tableControl_Click);
@@ -443,6 +446,7 @@ namespace meldeno
             this.menu_hotkeys.normal_image = global::meldeno.Properties.Resources.menu_hotkeys;
             this.menu_hotkeys.selected_image = global::meldeno.Properties.Resources.menu_hotkeys_hover;
             this.menu_hotkeys.Size = new System.Drawing.Size(176, 146);
+            this.menu_hotkeys.Text = "Hot Keys";
             this.menu_hotkeys.TabIndex = 1;
             this.menu_hotkeys.UseVisualStyleBackColor = false;
             this.menu_hotkeys.Click += new System.EventHandler(this.menu_hotkeys_Click);
@@ -460,6 +464,7 @@ namespace meldeno
             this.menu_presets.normal_image = global::meldeno.Properties.Resources.menu_presets;
             this.menu_presets.selected_image = global::meldeno.Properties.Resources.menu_presets_hover;
             this.menu_presets.Size = new System.Drawing.Size(176, 146);
+            this.menu_presets.Text = "Presets";
             this.menu_presets.TabIndex = 2;
             this.menu_presets.UseVisualStyleBackColor = false;
             this.menu_presets.Click += new System.EventHandler(this.menu_presets_Click);
@@ -477,6 +482,7 @@ namespace meldeno
             this.menu_annoyances.normal_image = global::meldeno.Properties.Resources.menu_annoyances;
             this.menu_annoyances.selected_image = global::meldeno.Properties.Resources.menu_annoyances_hover;
             this.menu_annoyances.Size = new System.Drawing.Size(176, 146);
+            this.menu_annoyances.Text = "Annoyances";
             this.menu_annoyances.TabIndex = 4;
             this.menu_annoyances.UseVisualStyleBackColor = false;
             this.menu_annoyances.Click += new System.EventHandler(this.menu_annoyances_Click);
@@ -494,6 +500,7 @@ namespace meldeno
             this.menu_updates.normal_image = global::meldeno.Properties.Resources.menu_help;
             this.menu_updates.selected_image = global::meldeno.Properties.Resources.menu_help_hover;
             this.menu_updates.Size = new System.Drawing.Size(176, 146);
+            this.menu_updates.Text = "Help";
             this.menu_updates.TabIndex = 9;
             this.menu_updates.UseVisualStyleBackColor = false;
             this.menu_updates.Click += new System.EventHandler(this.menu_updates_Click);
@@ -511,6 +518,7 @@ namespace meldeno
             this.menu_display.normal_image = global::meldeno.Properties.Resources.menu_display;
             this.menu_display.selected_image = global::meldeno.Properties.Resources.menu_display_hover;
             this.menu_display.Size = new System.Drawing.Size(176, 146);
+            this.menu_display.Text = "Display";
             this.menu_display.TabIndex = 5;
             this.menu_display.UseVisualStyleBackColor = false;
             this.menu_display.Click += new System.EventHandler(this.menu_display_Click);
@@ -528,6 +536,7 @@ namespace meldeno
             this.menu_logs.normal_image = global::meldeno.Properties.Resources.menu_experimental;
             this.menu_logs.selected_image = global::meldeno.Properties.Resources.menu_experimental_hover;
             this.menu_logs.Size = new System.Drawing.Size(176, 146);
+            this.menu_logs.Text = "Experimental";
             this.menu_logs.TabIndex = 8;
             this.menu_logs.UseVisualStyleBackColor = false;
             this.menu_logs.Click += new System.EventHandler(this.menu_logs_Click);
@@ -545,6 +554,7 @@ namespace meldeno
             this.menu_sng_sensei.normal_image = global::meldeno.Properties.Resources.menu_sng_sensei;
             this.menu_sng_sensei.selected_image = global::meldeno.Properties.Resources.menu_sng_sensei_hover;
             this.menu_sng_sensei.Size = new System.Drawing.Size(176, 146);
+            this.menu_sng_sensei.Text = "SNG Sensei";
             this.menu_sng_sensei.TabIndex = 6;
             this.menu_sng_sensei.UseVisualStyleBackColor = false;
             this.menu_sng_sensei.Click += new System.EventHandler(this.menu_sng_sensei_Click);
@@ -562,6 +572,7 @@ namespace meldeno
             this.menu_setup.normal_image = global::meldeno.Properties.Resources.menu_setup;
             this.menu_setup.selected_image = global::meldeno.Properties.Resources.menu_setup_hover;
             this.menu_setup.Size = new System.Drawing.Size(176, 146);
+            this.menu_setup.Text = "Setup";
             this.menu_setup.TabIndex = 7;
             this.menu_setup.UseVisualStyleBackColor = false;
             this.menu_setup.Click += new System.EventHandler(this.menu_setup_Click);
@@ -666,8 +677,7 @@ namespace meldeno
             // 
             // tn2_main_form
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(192F, 192F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1819, 924);
             this.Controls.Add(this.panel_tabs);

@@ -131,7 +131,7 @@ namespace meldeno
             string prev_ver = hotkey_sett.get("old_ver", "");
             if (prev_ver != version())
             {
-                hotkey_sett.set("prev_ver", version());
+                hotkey_sett.set("prev_ver", prev_ver);
                 on_update(prev_ver);
             }
             hotkey_sett.set("old_ver", version());

@@ -25,6 +25,11 @@ namespace TNHotkeys
         private ManualResetEvent mouse_form_created = new ManualResetEvent(false);
         private void start_mouse_hook()
         {
+            if (System.Type.GetType("Mono.Runtime") != null) { // Mono's WinForms runs one message loop well: hook from this one
+                mouse_thread_form_ = new TNv1.MouseThreadForm();
+                mouse_thread_form_.do_hook();
+                return;
+            }
             mouse_hook = new Thread(run_form);
             mouse_hook.IsBackground = true;
             mouse_hook.Start();

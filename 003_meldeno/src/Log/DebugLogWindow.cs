@@ -37,7 +37,7 @@ namespace meldeno.Log
             sett_prefix = prefix + ".";
             string s=sett.get(sett_prefix + "log_filter.v89", "");
             if (s != "")
-                logFilter.Text = s;
+                logFilter.Text = s.Replace("\\r", "\r").Replace("\\n", "\n");
         }
         private void log_DragEnter(object sender, DragEventArgs e)
         {

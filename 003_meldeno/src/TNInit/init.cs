@@ -43,7 +43,8 @@ namespace TNInit
                 Process.Start("mono", "\"" + exe + "\" " + args);
             else
                 Process.Start(exe, args);
-            Application.Exit();
+            // ends at once: the main window's saves on closing would write this run's settings over the ones the new run reads
+            Environment.Exit(0);
         }
 
         // usage statistics: there is no statistics server here, so they are only logged

@@ -47,22 +47,18 @@ namespace TNInit
             util.main_thread_form = holder;
             logger.Info("init app, version " + version());
             hook.inst.start(true);
+            // the hotkey window is this thread's, whose message loop gets WM_HOTKEY
+            IntPtr h = KeyHandlerForm.Inst.Handle;
+            TNv1.Win32.start_input_filter();
         }
 
-        // the zorder thread: its own message loop, whose form util.zorder_form holds
+        // the form that foreground changes run through; on the UI thread, as Mono's WinForms runs
+        // one message loop well and a second one takes the first one's X events
         public static void init_zorder()
         {
-            Thread t = new Thread(() =>
-            {
-                Form f = new Form { ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.None, Size = new Size(1, 1) };
-                IntPtr h = f.Handle;
-                util.zorder_form = f;
-                Application.Run();
-            });
-            t.Name = "zorder";
-            t.IsBackground = true;
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
+            Form f = new Form { ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.None, Size = new Size(1, 1) };
+            IntPtr h = f.Handle;
+            util.zorder_form = f;
         }
 
         public static void on_startup()
@@ -70,10 +66,26 @@ namespace TNInit
             logger.Info("startup done");
         }
 
-        // the update server is a host this machine lacks: no newer version is ever reported
+        // reads an update feed: <update><version/><link/><notes/></update>; leaves the values as they are when it can't
         public static void check_update_link(string link, ref Version latest_ver, ref string download_link, ref string notes)
         {
-            logger.Info("no update server here, not checking " + link);
+            try
+            {
+                var req = System.Net.WebRequest.Create(link);
+                req.Timeout = 5000;
+                var doc = new System.Xml.XmlDocument();
+                using (var resp = req.GetResponse())
+                    doc.Load(resp.GetResponseStream());
+                latest_ver = new Version(doc.SelectSingleNode("/update/version").InnerText.Trim());
+                download_link = doc.SelectSingleNode("/update/link").InnerText.Trim();
+                notes = doc.SelectSingleNode("/update/notes")?.InnerText ?? "";
+                download.feeds[link] = Tuple.Create(latest_ver, download_link);
+                logger.Info("update feed " + link + ": version " + latest_ver + ", " + download_link);
+            }
+            catch (Exception e)
+            {
+                logger.Error("can't check update feed " + link + ": " + e.Message);
+            }
         }
 
         public static void download_alerts()
@@ -137,7 +149,7 @@ namespace TNInit
             bind("vision_hud_size", () => v.hud_font_size, x => v.hud_font_size = x);
             bind("vision_hud_style", () => v.hud_font_style, x => v.hud_font_style = x);
             bind("use_aero", () => t.use_aero, x => t.use_aero = x);
-            bind("popup_table_when_action_required", () => p.popup_table_when_action_is_required, x => p.popup_table_when_action_is_required = x);
+            bind("popup_table_when_action_required", () => p.ui_popup_table_when_action_is_required, x => p.ui_popup_table_when_action_is_required = p.popup_table_when_action_is_required = x);
             bind("eat_enter", () => p.eat_enter_key, x => p.eat_enter_key = x);
             bind("count_table_with_popup_as_having_action", () => p.count_table_with_popup_as_having_action, x => p.count_table_with_popup_as_having_action = x);
             bind("when_fg_on_other_app", () => p.fg_on_other_app, x => p.fg_on_other_app = x);
@@ -276,6 +288,9 @@ namespace TNInit
                 fields_.TryGetValue(key, out f);
                 string old = ci.o != null ? from_ctrl(ci, key) : f != null ? f.get() : s.get(full, null);
                 string val = old;
+                // a save compares the control with what was kept before it, so a change made on the control reaches its handler
+                if (ci.o != null && dir != ls_util.load_save_direction.load && dir != ls_util.load_save_direction.to_ctrl)
+                    old = (f != null ? f.get() : s.get(full, null)) ?? old;
                 switch (dir)
                 {
                     case ls_util.load_save_direction.load:

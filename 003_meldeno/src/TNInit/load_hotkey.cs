@@ -54,7 +54,8 @@ namespace TNInit
             hotkey hk = new hotkey();
             try { hk.friendly_string = text; }
             catch (Exception e) { logger.Error("bad hotkey " + name + "=" + text + ": " + e.Message); return; }
-            hk.is_global_hotkey = sett.get(init.prefix + name + ".is_global", "0") == "1";
+            // the master switch's own key stays registered while the switch is off, to turn it back on
+            hk.is_global_hotkey = t == hotkey_to_action.type.toggle_hotkeys || sett.get(init.prefix + name + ".is_global", "0") == "1";
             hotkey_to_action.inst.set_hotkey(hk, t);
         }
 
@@ -97,6 +98,9 @@ namespace TNInit
         public void update_eat_enter()
         {
             eat_enter = tn_settings.inst.popup.eat_enter_key;
+            // the numpad and Backspace are taken for the bet box when the Hotkeys page says so
+            hotkey_to_action.inst.send_numpad_to_betbox(tn_settings.inst.send_numpad_to_betbox);
+            hotkey_to_action.inst.send_bk_to_betbox(tn_settings.inst.send_backspace_to_betbox);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using log4net;
@@ -79,8 +80,9 @@ namespace TNInit
                 case hotkey_to_action.type.fold: case hotkey_to_action.type.aa_check_fold: case hotkey_to_action.type.aa_fold_any: table.fold(); break;
                 case hotkey_to_action.type.cc: case hotkey_to_action.type.aa_call: case hotkey_to_action.type.aa_call_any: table.check_call(); break;
                 case hotkey_to_action.type.bet: case hotkey_to_action.type.aa_raise: case hotkey_to_action.type.aa_raise_any: table.bet_raise(); break;
-                case hotkey_to_action.type.set_bet: bet(table, d.bet_details.Select(b => Tuple.Create(b.Item1, b.Item2, false)).FirstOrDefault()); break;
+                case hotkey_to_action.type.set_bet: bet(table, pick(table, set_bet.inst.bet_hotkeys.Where(b => b.Item1 == d.hk).Select(b => Tuple.Create(b.Item2, b.Item3, b.Item4)))); break;
                 case hotkey_to_action.type.close_table: table.close(); break;
+                case hotkey_to_action.type.bk_or_numpad: type_key(table, d); break;
                 case hotkey_to_action.type.set_table_aside1: case hotkey_to_action.type.set_table_aside2: case hotkey_to_action.type.set_table_aside3:
                 case hotkey_to_action.type.set_table_aside4: case hotkey_to_action.type.set_table_aside5: case hotkey_to_action.type.set_table_aside6:
                 case hotkey_to_action.type.set_table_aside7: case hotkey_to_action.type.set_table_aside8: case hotkey_to_action.type.set_table_aside9:
@@ -96,6 +98,19 @@ namespace TNInit
             process_layout.inst.force_layout(l);
         }
 
+        // what the numpad and Backspace typed into a table's bet box during its turn
+        static readonly Dictionary<poker_table, Tuple<DateTime, string>> typed_ = new Dictionary<poker_table, Tuple<DateTime, string>>();
+        static void type_key(poker_table table, hotkey_to_action.action_details d)
+        {
+            Tuple<DateTime, string> t;
+            string s = typed_.TryGetValue(table, out t) && t.Item1 == table.waiting_since ? t.Item2 : "";
+            s = d.is_backspace ? (s.Length > 0 ? s.Substring(0, s.Length - 1) : s) : s + (d.numpad == ',' ? '.' : d.numpad);
+            typed_[table] = Tuple.Create(table.waiting_since, s);
+            double amount;
+            double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out amount);
+            table.type_bet(amount);
+        }
+
         static void cycle(poker_table from, int dir)
         {
             var tables = all_tables.inst.tables_copy;
@@ -104,13 +119,28 @@ namespace TNInit
             tables[i].move_to_foreground("cycle");
         }
 
-        // types the bet that b computes from what the table shows; clicks bet when asked
+        // a test table shows only its pot, counted in big blinds: bb is 1, no limpers, the street is preflop
+        const double table_bb = 1;
+
+        // of a hotkey's rows (or the presets), a filter row whose filter holds at the table, else the row without a filter
+        static Tuple<pot_bet, pot_bet_filter, bool> pick(poker_table table, IEnumerable<Tuple<pot_bet, pot_bet_filter, bool>> rows)
+        {
+            var values = new Dictionary<string, double> { { "pot", table.pot } };
+            return rows.Where(r => r.Item2.expr.Trim() != "" && r.Item2.matches(values)).Concat(rows.Where(r => r.Item2.expr.Trim() == "")).FirstOrDefault();
+        }
+
+        // types the bet that b computes from what the table shows, rounded as the Presets page says; clicks bet when asked
         static void bet(poker_table table, Tuple<pot_bet, pot_bet_filter, bool> b)
         {
-            if (b == null || table.pot < 0) return;
-            double amount = b.Item1.compute(pot_bet.street.preflop, table.pot, 1, 0);
+            var street = pot_bet.street.preflop;
+            if (b == null || table.pot < 0 || b.Item1.exprs[(int)street].Trim() == "") return;
+            double amount;
+            try { amount = b.Item1.compute(street, table.pot, table_bb, 0); }
+            catch (FormatException e) { logger.Error("[" + table.name() + "] " + e.Message); return; }
             var r = tn_settings.inst.round;
-            if (r.round_pot && r.round_pot_to_size > 0) amount = Math.Round(amount / r.round_pot_to_size) * r.round_pot_to_size;
+            double step = r.round_pot_to_size * (r.round_pot_bets_to_bb ? table_bb : table_bb / 2);
+            bool dont_round = street <= pot_bet.street.preflop3bet && meldeno.Program.sett.get(init.prefix + "dont_round_preflop_bets", "0") == "1";
+            amount = r.round_pot && step > 0 && !dont_round ? Math.Round(amount / step, MidpointRounding.AwayFromZero) * step : Math.Round(amount, 2);
             table.type_bet(amount);
             if (b.Item3) table.bet_raise();
         }
@@ -119,13 +149,13 @@ namespace TNInit
         public void apply_preset_bets()
         {
             var presets = set_bet.inst.presets;
-            if (presets == null || presets.Count == 0) return;
+            if (presets == null || presets.Count == 0 || !tn_settings.inst.license_filter.allow_preset_bets) return;
             bool target_only = meldeno.Program.sett.get(init.prefix + "apply_presets_to_target_table_only", "0") == "1";
             foreach (var t in all_tables.inst.tables_copy)
             {
                 if (!t.needs_action || t.preset_applied || (target_only && t != all_tables.inst.target_table)) continue;
                 t.preset_applied = true;
-                bet(t, Tuple.Create(presets[0].Item2, presets[0].Item3, false));
+                bet(t, pick(t, presets.Select(p => Tuple.Create(p.Item2, p.Item3, false))));
             }
         }
     }

@@ -39,6 +39,7 @@ namespace TNLayout
 
         public new void Show()
         {
+            if (Visible) { Activate(); return; }
             foreach (Rectangle r in process_layout.inst.custom_slots()) add_slot(r);
             base.Show();
         }

@@ -27,62 +27,169 @@ namespace TNLayout
 
         public bool can_use_layout(layout l) { return true; }
 
+        // the layout was changed from l (the Layout page hands over the one it had): the new one is applied
         public void validate_layout(layout l)
         {
-            force_layout(l);
+            force_layout(tn_settings.inst.tbl_layout);
             layout_change?.Invoke();
         }
 
         public void force_layout(layout l)
         {
             laid_out_.Clear();
+            slot_of_.Clear();
+            if (sett.get(prefix + "reapply_layout_move_ta_tables_back", "0") == "1") aside_.Clear();
             arrange(l);
         }
 
-        // a table came or went: the layout is applied again
+        // a table came or went (for Ninja Tile: or its turn came or went): the layout is applied again
         public void update_current_table_layout()
         {
-            var now = all_tables.inst.tables_copy.Select(t => t.hwnd).ToList();
-            if (now.Count == laid_out_.Count && !now.Except(laid_out_).Any()) return;
+            var tables = all_tables.inst.tables_copy;
+            var now = tables.Select(t => t.hwnd).ToList();
+            var active = tables.Where(t => t.needs_action).Select(t => t.hwnd).ToList();
+            bool ninja = tn_settings.inst.tbl_layout == layout.tile_1v1;
+            if (now.Count == laid_out_.Count && !now.Except(laid_out_).Any() && (!ninja || (active.Count == active_.Count && !active.Except(active_).Any()))) return;
             aside_ = aside_.Where(kv => now.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
+            slot_of_ = slot_of_.Where(kv => now.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
             arrange(tn_settings.inst.tbl_layout);
         }
+
+        // which slot (tile cell, stack or custom slot) each table was put in, so new tables go to free ones
+        Dictionary<IntPtr, int> slot_of_ = new Dictionary<IntPtr, int>();
+        List<IntPtr> active_ = new List<IntPtr>();
 
         void arrange(layout l)
         {
             var tables = all_tables.inst.tables_copy;
             laid_out_ = tables.Select(t => t.hwnd).ToList();
+            active_ = tables.Where(t => t.needs_action).Select(t => t.hwnd).ToList();
             var free = tables.Where(t => !aside_.ContainsKey(t.hwnd)).ToList();
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
-            int n = free.Count;
-            for (int i = 0; i < n; ++i)
+            switch (l)
             {
-                RECT r = Win32.GetWinRect(free[i].hwnd, false);
-                int w = r.right - r.left, h = r.bottom - r.top;
-                switch (l)
-                {
-                    case layout.tile:
-                    case layout.tile_1v1:
+                case layout.tile:
+                    {
+                        int n = free.Count, fixed_n;
+                        if (sett.get(prefix + "tile_use_fixed_no_of_slots", "0") == "1" && int.TryParse(sett.get(prefix + "tile_fixed_no_of_slots", ""), out fixed_n) && fixed_n > 0) n = fixed_n;
+                        if (sett.get(prefix + "tile_put_new_tables_on_empty_slots", "0") != "1") slot_of_.Clear();
+                        foreach (var t in free)
+                            place(t.hwnd, cell(area, n, slot(t.hwnd, n, i => i)));
+                    }
+                    break;
+                case layout.tile_1v1:
+                    {
+                        // the tables still to act are tiled, the rest are pushed to the stack in the last cell
+                        var tiled = free.Where(t => t.needs_action).ToList();
+                        int n = tiled.Count + (tiled.Count < free.Count ? 1 : 0);
+                        for (int i = 0; i < tiled.Count; ++i) place(tiled[i].hwnd, cell(area, n, i));
+                        foreach (var t in free.Except(tiled)) place(t.hwnd, cell(area, n, n - 1));
+                    }
+                    break;
+                case layout.cascade:
+                    for (int i = 0; i < free.Count; ++i)
+                    {
+                        RECT r = Win32.GetWinRect(free[i].hwnd, false);
+                        Win32.move_window(free[i].hwnd, area.Left + 30 * i, area.Top + 30 * i, r.right - r.left, r.bottom - r.top);
+                    }
+                    break;
+                case layout.stack:
+                    foreach (var t in free)
+                    {
+                        RECT r = Win32.GetWinRect(t.hwnd, false);
+                        Win32.move_window(t.hwnd, area.Left, area.Top, r.right - r.left, r.bottom - r.top);
+                    }
+                    break;
+                case layout.tum:
+                    {
+                        int count = multi_stack_count();
+                        foreach (var t in free)
                         {
-                            int cols = (int)Math.Ceiling(Math.Sqrt(n)), rows = (int)Math.Ceiling((double)n / cols);
-                            int cw = area.Width / cols, ch = area.Height / rows;
-                            Win32.move_window(free[i].hwnd, area.Left + (i % cols) * cw, area.Top + (i / cols) * ch, cw, ch);
+                            int k;
+                            if (!slot_of_.TryGetValue(t.hwnd, out k) || k >= count) slot_of_[t.hwnd] = k = stack_for(t, count);
+                            place(t.hwnd, stack_rect(area, count, k));
                         }
-                        break;
-                    case layout.cascade:
-                        Win32.move_window(free[i].hwnd, area.Left + 30 * i, area.Top + 30 * i, w, h);
-                        break;
-                    case layout.stack:
-                    case layout.tum:
-                        Win32.move_window(free[i].hwnd, area.Left, area.Top, w, h);
-                        break;
-                    case layout.custom:
+                    }
+                    break;
+                case layout.custom:
+                    {
                         var slots = custom_slots();
-                        if (slots.Count > 0) { var s = slots[i % slots.Count]; Win32.move_window(free[i].hwnd, s.X, s.Y, s.Width, s.Height); }
-                        break;
-                }
+                        if (slots.Count == 0) break;
+                        bool nearest = sett.get(prefix + "custom_layout_new_table", "0") == "1";
+                        foreach (var t in free)
+                        {
+                            RECT r = Win32.GetWinRect(t.hwnd, false);
+                            var c = new System.Drawing.Point((r.left + r.right) / 2, (r.top + r.bottom) / 2);
+                            var s = slots[slot(t.hwnd, slots.Count, i => nearest ? dist(slots[i], c) : i)];
+                            Win32.move_window(t.hwnd, s.X, s.Y, s.Width, s.Height);
+                        }
+                    }
+                    break;
             }
             foreach (var kv in aside_) move_to_aside_slot(kv.Key, kv.Value);
+        }
+
+        static double dist(Rectangle r, System.Drawing.Point p)
+        {
+            double dx = r.X + r.Width / 2 - p.X, dy = r.Y + r.Height / 2 - p.Y;
+            return dx * dx + dy * dy;
+        }
+
+        // the table's slot of n: the one it has, else the free one that ranks lowest, else the next one round
+        int slot(IntPtr h, int n, Func<int, double> rank)
+        {
+            int k;
+            if (slot_of_.TryGetValue(h, out k) && k < n) return k;
+            var free = Enumerable.Range(0, n).Where(i => !slot_of_.ContainsValue(i)).ToList();
+            k = free.Count > 0 ? free.OrderBy(rank).First() : slot_of_.Count % n;
+            slot_of_[h] = k;
+            return k;
+        }
+
+        // cell i of n in a grid as square as can be
+        public static Rectangle cell(Rectangle area, int n, int i)
+        {
+            int cols = (int)Math.Ceiling(Math.Sqrt(Math.Max(1, n))), rows = (int)Math.Ceiling((double)Math.Max(1, n) / cols);
+            int cw = area.Width / cols, ch = area.Height / rows;
+            i %= Math.Max(1, n);
+            return new Rectangle(area.Left + (i % cols) * cw, area.Top + (i / cols) * ch, cw, ch);
+        }
+
+        // the table as big as fits in r, keeping its client area's width to height
+        static void place(IntPtr h, Rectangle r)
+        {
+            RECT w = Win32.GetWinRect(h, false), c = Win32.GetWinRect(h, true);
+            int ncx = (w.right - w.left) - (c.right - c.left), ncy = (w.bottom - w.top) - (c.bottom - c.top);
+            double ratio = Win32.get_width_height_ratio(h);
+            int width = r.Width, height = (int)((width - ncx) / ratio) + ncy;
+            if (height > r.Height) { height = r.Height; width = (int)((height - ncy) * ratio) + ncx; }
+            Win32.move_window(h, r.X, r.Y, width, height);
+        }
+
+        // Multi-Stack: the count of stacks, where stack k is (as saved, else a grid cell) and the stack a new table goes to
+        public static int multi_stack_count()
+        {
+            int n;
+            return int.TryParse(sett.get(prefix + "multi_stack_count_as_str", "2"), out n) && n >= 2 ? n : 2;
+        }
+
+        public static Rectangle stack_rect(Rectangle area, int count, int k)
+        {
+            int[] v = sett.get(prefix + "multi_stack_slot" + (k + 1), "").Split(',').Select(x => { int i; int.TryParse(x, out i); return i; }).ToArray();
+            return v.Length == 4 && v[2] > 0 ? new Rectangle(v[0], v[1], v[2], v[3]) : cell(area, count, k);
+        }
+
+        // the first stack whose filter (words separated by ',') is in the table's name; else the default: a stack, or the least occupied one
+        int stack_for(poker_table t, int count)
+        {
+            string name = t.name().ToLowerInvariant();
+            for (int k = 0; k < count; ++k)
+                if (sett.get(prefix + "multi_stack_filter" + (k + 1), "").ToLowerInvariant().Split(',').Select(w => w.Trim()).Any(w => w != "" && name.Contains(w)))
+                    return k;
+            string dflt = sett.get(prefix + "multi_stack_default_as_str", "");
+            int d;
+            if (dflt.StartsWith("Stack ") && int.TryParse(dflt.Substring(6), out d) && d >= 1 && d <= count) return d - 1;
+            return Enumerable.Range(0, count).OrderBy(k => slot_of_.Count(kv => kv.Key != t.hwnd && kv.Value == k)).First();
         }
 
         // the Custom layout's slots, as saved: "x,y,w,h" per slot
@@ -121,8 +228,12 @@ namespace TNLayout
         {
             int cur;
             if (aside_.TryGetValue(t.hwnd, out cur) && cur == n) { aside_.Remove(t.hwnd); arrange(tn_settings.inst.tbl_layout); return; }
+            // one table per slot: the table already there goes back to the layout
+            if (sett.get(prefix + "set_aside_behavior", "0") == "1")
+                foreach (var h in aside_.Where(kv => kv.Value == n).Select(kv => kv.Key).ToList()) aside_.Remove(h);
             aside_[t.hwnd] = n;
-            move_to_aside_slot(t.hwnd, n);
+            slot_of_.Remove(t.hwnd);
+            arrange(tn_settings.inst.tbl_layout);
         }
 
         void move_to_aside_slot(IntPtr hwnd, int n)

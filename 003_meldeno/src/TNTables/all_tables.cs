@@ -71,17 +71,28 @@ namespace TNTables
         public string get_default_theme(site_type site) { return ""; }
         public string get_client_application_name(site_type site) { return ""; }
 
-        // zips the newest log files (the hand histories and client logs are a client's, which is not here); returns the zip's path
+        // zips the newest log files, and when asked the newest hand histories of the Setup page's folders (the
+        // client logs and unknown glyphs are a client's, which is not here); returns the zip's path
         public string send_logs_to_tn(bool include_hh, bool include_ps_logs, int log_count, bool include_unknown_glyphs)
         {
             string zip = Path.Combine(Environment.CurrentDirectory, "TNLogs" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
             using (ZipArchive a = ZipFile.Open(zip, ZipArchiveMode.Create))
-                if (Directory.Exists(meldeno.Program.log_dir))
-                    foreach (var f in new DirectoryInfo(meldeno.Program.log_dir).GetFiles().OrderByDescending(f => f.LastWriteTime).Take(log_count))
-                        using (var src = new FileStream(f.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                        using (var dst = a.CreateEntry(f.Name).Open())
-                            src.CopyTo(dst);
+            {
+                add_newest(a, meldeno.Program.log_dir, "", log_count);
+                if (include_hh)
+                    foreach (string dir in meldeno.Program.sett.get("default.hh_dirs", "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                        add_newest(a, dir, "hh/" + Path.GetFileName(dir.TrimEnd('/', '\\')) + "/", log_count);
+            }
             return zip;
+        }
+
+        static void add_newest(ZipArchive a, string dir, string prefix, int count)
+        {
+            if (!Directory.Exists(dir)) return;
+            foreach (var f in new DirectoryInfo(dir).GetFiles().OrderByDescending(f => f.LastWriteTime).Take(count))
+                using (var src = new FileStream(f.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var dst = a.CreateEntry(prefix + f.Name).Open())
+                    src.CopyTo(dst);
         }
     }
 }

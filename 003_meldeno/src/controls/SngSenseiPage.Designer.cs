@@ -80,7 +80,7 @@ namespace meldeno.controls
             // 
             this.sngStarter.Location = new System.Drawing.Point(12, 370);
             this.sngStarter.Name = "sngStarter";
-            this.sngStarter.Size = new System.Drawing.Size(540, 305);
+            this.sngStarter.Size = new System.Drawing.Size(700, 305);
             this.sngStarter.TabIndex = 6;
             // 
             // sngLog

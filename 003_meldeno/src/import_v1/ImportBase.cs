@@ -261,6 +261,7 @@ namespace meldeno.import_v1
         // unread field, then "||"-separated overrides. int.Parse throws on a non-number, which
         // ends the whole import.
         from_v1(ref sec, "SNG_SEARCHER_" + (i + 1) + "E");
+        if (sec == "") continue;
         string[] d = sec.Split(new string[] { "::" }, StringSplitOptions.None);
 
         var name = d[0];

@@ -16,6 +16,7 @@ namespace meldeno.v2
         public AllHotkeys()
         {
             InitializeComponent();
+            Activated += (s, e) => reload();
         }
 
         public void reload()

@@ -91,9 +91,9 @@ namespace meldeno.controls.v2
             // 
             // status
             // 
-            this.status.AutoSize = true;
             this.status.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.status.Location = new System.Drawing.Point(400, 10);
+            this.status.Size = new System.Drawing.Size(200, 24);
             this.status.Name = "status";
             this.status.TabIndex = 0;
             this.status.Text = "Stopped";
@@ -109,7 +109,7 @@ namespace meldeno.controls.v2
             // 
             // concurrentPlay
             // 
-            this.concurrentPlay.CtrlText = "";
+            this.concurrentPlay.CtrlText = "1";
             this.concurrentPlay.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.concurrentPlay.Location = new System.Drawing.Point(150, 57);
             this.concurrentPlay.Multiline = false;
@@ -140,7 +140,7 @@ namespace meldeno.controls.v2
             // 
             // stopIfInactive
             // 
-            this.stopIfInactive.CtrlText = "";
+            this.stopIfInactive.CtrlText = "600";
             this.stopIfInactive.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.stopIfInactive.Location = new System.Drawing.Point(260, 92);
             this.stopIfInactive.Multiline = false;
@@ -171,7 +171,7 @@ namespace meldeno.controls.v2
             // 
             // sngCount
             // 
-            this.sngCount.CtrlText = "";
+            this.sngCount.CtrlText = "10";
             this.sngCount.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.sngCount.Location = new System.Drawing.Point(260, 127);
             this.sngCount.Multiline = false;
@@ -202,7 +202,7 @@ namespace meldeno.controls.v2
             // 
             // minuteCount
             // 
-            this.minuteCount.CtrlText = "";
+            this.minuteCount.CtrlText = "60";
             this.minuteCount.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.minuteCount.Location = new System.Drawing.Point(260, 162);
             this.minuteCount.Multiline = false;
@@ -331,7 +331,7 @@ namespace meldeno.controls.v2
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.White;
             this.Name = "SNGStarterCtrlv2";
-            this.Size = new System.Drawing.Size(540, 305);
+            this.Size = new System.Drawing.Size(700, 305);
             this.Controls.Add(this.startSng);
             this.Controls.Add(this.pauseSng);
             this.Controls.Add(this.stopSng);

@@ -1,0 +1,207 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using meldeno;
+using meldeno.controls;
+using TNHotkeys;
+using Xunit;
+
+namespace tests
+{
+    // a hotkey set in its box, registered, pressed in a program window and acted on a test table
+    [Collection("main window")]
+    public class HotkeysEndToEndTests
+    {
+        const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101;
+        readonly main_window w;
+
+        public HotkeysEndToEndTests(main_window w)
+        {
+            this.w = w;
+            w.run(() => { if (KeyHandlerForm.Inst.IsDisposed) { IntPtr h = new KeyHandlerForm().Handle; } });
+        }
+
+        static T find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).First();
+        }
+
+        HotkeyTextBox box(string name) { return find<HotkeyTextBox>(w.form, name); }
+
+        // a message as the system hands it to a window of this program: through the message loop's filters; true when eaten
+        bool send(IntPtr h, int msg, int wparam)
+        {
+            return w.run(() => { var m = Message.Create(h, msg, (IntPtr)wparam, IntPtr.Zero); return Application.FilterMessage(ref m); });
+        }
+
+        // keys pressed together, released in reverse; whether the last key's press was eaten
+        bool press(IntPtr h, params Keys[] keys)
+        {
+            bool eaten = false;
+            foreach (var k in keys) eaten = send(h, WM_KEYDOWN, (int)k);
+            foreach (var k in Enumerable.Reverse(keys)) send(h, WM_KEYUP, (int)k);
+            return eaten;
+        }
+
+        bool until(Func<bool> f, int ms = 5000)
+        {
+            for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(50))
+                if (w.run(f)) return true;
+            return false;
+        }
+
+        string table_log(tn2_test_table t) { return w.run(() => find<TextBox>(t, "log").Text); }
+
+        bool in_recent_hotkeys(string hk, string action, string table)
+        {
+            return w.run(() => find<ListView>(w.form, "log").Items.Cast<ListViewItem>()
+                .Any(i => i.SubItems[1].Text == hk && i.SubItems[2].Text == action && i.SubItems[3].Text == table));
+        }
+
+        // with a test table showing its pot, the licence filter as given (test code only), and the boxes emptied after
+        void with_table(string name, bool licensed, Action<tn2_test_table> run)
+        {
+            tn2_test_table t = null;
+            w.run(() => { t = new tn2_test_table(name + " {pot=5}"); t.Show(); t.Activate(); });
+            TNCommon.tn_settings.inst.license_filter.allow_hotkeys = licensed;
+            try
+            {
+                Assert.True(until(() => TNInit.process_hotkey.inst.action_to_table(new hotkey_to_action.action_details { target_window = TNHotkeys.hotkey_target.inst.current_target })?.name() == name), "the hotkeys don't aim at the table");
+                run(t);
+            }
+            finally
+            {
+                TNCommon.tn_settings.inst.license_filter.allow_hotkeys = true;
+                w.run(() =>
+                {
+                    foreach (var b in new[] { "foldHk", "ccHk", "toggleHk" }) box(b).Text = "";
+                    all_hotkeys.inst.global_on = true;
+                    TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = false;
+                    TNInit.load_hotkey.inst.update_eat_enter();
+                    t.Close();
+                });
+                TNCommon.tn_settings.inst.license_filter.allow_hotkeys = false;
+            }
+        }
+
+        [Fact]
+        public void a_boxs_hotkey_is_saved_and_loaded()
+        {
+            w.run(() => box("foldHk").Text = "Ctrl-F7");
+            Assert.Equal("Ctrl-F7", new TNCommon.settings_file(Path.Combine(w.dir, "settings.txt")).get("default.fold", ""));
+            w.run(() =>
+            {
+                box("foldHk").Text = "";
+                meldeno.Program.sett.set("default.cc", "Alt-F9");
+                w.form.load_non_betting_hotkeys();
+                Assert.Equal("Alt-F9", box("ccHk").Text);
+                Assert.Contains(hotkey_to_action.inst.friendly_used_hotkeys(), h => h.Item1.friendly_string == "Alt-F9" && h.Item2 == hotkey_to_action.type.cc);
+                box("ccHk").Text = "";
+            });
+        }
+
+        [Fact]
+        public void a_key_pressed_in_a_program_window_acts_on_the_table_and_is_logged()
+        {
+            with_table("T71", true, t =>
+            {
+                w.run(() => box("foldHk").Text = "Ctrl-F7");
+                Assert.True(press(t.Handle, Keys.ControlKey, Keys.F7));
+                Assert.True(until(() => table_log(t).Contains("fold")));
+                Assert.True(until(() => in_recent_hotkeys("Ctrl-F7", "Click Fold", "T71")));
+            });
+        }
+
+        [Fact]
+        public void a_mouse_button_hotkey_runs_through_the_mouse_hook()
+        {
+            with_table("T72", true, t =>
+            {
+                w.run(() => box("ccHk").Text = "(M) Middle");
+                send(t.Handle, 0x207, 0x10);   // WM_MBUTTONDOWN, WM_MBUTTONUP
+                send(t.Handle, 0x208, 0);
+                Assert.True(until(() => table_log(t).Contains("cc")));
+                Assert.True(until(() => in_recent_hotkeys("(M) Middle", "Click Check/Call", "T72")));
+            });
+        }
+
+        [Fact]
+        public void the_global_switch_off_stops_hotkeys_but_its_own_key()
+        {
+            with_table("T73", true, t =>
+            {
+                w.run(() => { box("foldHk").Text = "Ctrl-F7"; box("toggleHk").Text = "Ctrl-F11"; });
+                Assert.True(press(t.Handle, Keys.ControlKey, Keys.F11));
+                Assert.True(until(() => find<Control>(w.form, "hotkeysOn").Text == "HOTKEYS OFF"));
+                Assert.False(press(t.Handle, Keys.ControlKey, Keys.F7));
+                Thread.Sleep(500);
+                Assert.DoesNotContain("fold", table_log(t));
+                Assert.True(press(t.Handle, Keys.ControlKey, Keys.F11));
+                Assert.True(until(() => find<Control>(w.form, "hotkeysOn").Text == "HOTKEYS ON"));
+                Assert.True(press(t.Handle, Keys.ControlKey, Keys.F7));
+                Assert.True(until(() => table_log(t).Contains("fold")));
+            });
+        }
+
+        [Fact]
+        public void the_closed_licence_filter_registers_nothing()
+        {
+            with_table("T74", false, t =>
+            {
+                w.run(() => box("foldHk").Text = "Ctrl-F6");
+                Assert.False(hotkey_to_action.inst.used_hotkeys().First(h => h.friendly_string == "Ctrl-F6").is_registered);
+                Assert.False(press(t.Handle, Keys.ControlKey, Keys.F6));
+                Thread.Sleep(500);
+                Assert.DoesNotContain("fold", table_log(t));
+            });
+        }
+
+        [Fact]
+        public void a_key_already_used_is_refused_in_another_box()
+        {
+            with_table("T75", true, t => w.run(() =>
+            {
+                box("foldHk").Text = "Ctrl-F7";
+                box("ccHk").Text = "Ctrl-F7";
+                Assert.Equal("", box("ccHk").Text);
+                Assert.Equal("", meldeno.Program.sett.get("default.cc", ""));
+                Assert.Equal(hotkey_to_action.type.fold, hotkey_to_action.inst.friendly_used_hotkeys().Single(h => h.Item1.friendly_string == "Ctrl-F7").Item2);
+            }));
+        }
+
+        [Fact]
+        public void numpad_and_backspace_go_to_the_bet_box()
+        {
+            with_table("T76", true, t =>
+            {
+                w.run(() =>
+                {
+                    TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = true;
+                    TNInit.load_hotkey.inst.update_eat_enter();
+                });
+                Assert.True(press(t.Handle, Keys.NumPad5));
+                Assert.True(press(t.Handle, Keys.NumPad0));
+                Assert.True(until(() => find<TextBox>(t, "bet").Text == "50"));
+                Assert.True(press(t.Handle, Keys.Back));
+                Assert.True(until(() => find<TextBox>(t, "bet").Text == "5"));
+            });
+        }
+
+        [Fact]
+        public void a_hotkey_waits_while_a_modifier_is_held()
+        {
+            with_table("T77", true, t =>
+            {
+                w.run(() => box("foldHk").Text = "Ctrl-F7");
+                send(t.Handle, WM_KEYDOWN, (int)Keys.ControlKey);
+                Assert.True(press(t.Handle, Keys.F7));
+                Thread.Sleep(500);
+                Assert.DoesNotContain("fold", table_log(t));
+                send(t.Handle, WM_KEYUP, (int)Keys.ControlKey);
+                Assert.True(until(() => table_log(t).Contains("fold")));
+            });
+        }
+    }
+}
