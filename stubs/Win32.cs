@@ -226,8 +226,9 @@ namespace TNv1
             if (f == null)
                 return false;
             fg_ = hWnd;
+            // like Windows, it does not wait for the window's thread (which may be waiting on the caller)
             if (f.InvokeRequired)
-                f.Invoke(new Action(f.Activate));
+                f.BeginInvoke(new Action(f.Activate));
             else
                 f.Activate();
             return true;

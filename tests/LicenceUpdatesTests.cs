@@ -177,6 +177,16 @@ namespace tests
         }
 
         [Fact]
+        public void a_second_start_shows_the_first()
+        {
+            w.run(() => w.form.Visible = false);
+            Assert.True(TNv1.Win32.create_mutex("MeldeNo tests " + Guid.NewGuid()));
+            TNv1.Win32.PostMessage(TNv1.Win32.HWND_BROADCAST, TNv1.Win32.WM_SHOWME);
+            w.wait(1000);
+            Assert.True(w.run(() => w.form.Visible));
+        }
+
+        [Fact]
         public void warnings_go_to_important_messages_not_to_messages()
         {
             string msg = "warn " + Guid.NewGuid();

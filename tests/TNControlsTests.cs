@@ -38,6 +38,7 @@ namespace tests
         public void ls_util_loads_and_saves_through_a_control()
         {
             string f = Path.GetTempFileName();
+            var kept = meldeno.Program.sett;
             meldeno.Program.sett = new settings_file(f);
             meldeno.Program.sett.set(TNInit.init.prefix + "enum_key", "2");
             var combo = new TNCombo { ComboItems = "a,b,c" };
@@ -53,6 +54,7 @@ namespace tests
             ls_util.load_save(ls_util.load_save_direction.save, ref flag, chk, "flag", true);
             Assert.False(flag);
             Assert.Equal("0", meldeno.Program.sett.get(TNInit.init.prefix + "flag", ""));
+            meldeno.Program.sett = kept;
             File.Delete(f);
         }
     }
