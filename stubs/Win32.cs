@@ -360,6 +360,12 @@ namespace TNv1
         }
         static string mutex_name_;
 
+        // ReleaseMutex: a restart lets go of the name before the new run asks for it
+        public static void release_mutex()
+        {
+            if (mutex_owner_ != null) System.IO.File.Delete(mutex_file(mutex_name_));
+        }
+
         // PostMessage: the message goes to the window's WndProc on its own thread; HWND_BROADCAST reaches
         // every top-level window of this program, or of the process owning the mutex when this one owns none
         static readonly System.Reflection.MethodInfo wnd_proc_ = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -231,5 +231,67 @@ namespace tests
                 close(l);
             }
         }
+
+        [Fact]
+        public void vision_parts_added_and_saved_are_kept_for_the_table_type()
+        {
+            var l = open("A {ms=0 rand=0}");
+            bool allow = tn_settings.inst.license_filter.allow_ninja_vision;
+            string key = TNInit.init.prefix + "vision.parts." + w.run(() => NinjaVision.vision_util.table_type(table(l[0])));
+            try
+            {
+                tn_settings.inst.license_filter.allow_ninja_vision = true;
+                w.run(() => typeof(tn2_main_form).GetMethod("visionEdit_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, new object[] { null, null }));
+                w.wait(500);
+                var f = w.run(() => Application.OpenForms.OfType<edit_vision_parts_for_table>().First());
+                Func<string, Button> button = n => (Button)f.Controls.Find(n, true).First();
+                w.run(() => { button("addPart").PerformClick(); button("addPart").PerformClick(); });
+                w.wait(300);
+                w.run(() => button("save").PerformClick());
+                w.wait(300);
+                Assert.Equal(2, w.run(() => vision.inst.table_parts(NinjaVision.vision_util.table_type(table(l[0]))).Count));
+                Assert.Equal(2, new settings_file("settings.txt").get(key, "").Split(';').Length);
+                Assert.False(w.run(() => Application.OpenForms.OfType<NinjaVision.transparent_wnd>().Any()));
+            }
+            finally { tn_settings.inst.license_filter.allow_ninja_vision = allow; w.run(() => Program.sett.set(key, "")); close(l); }
+        }
+
+        [Fact]
+        public void theme_shots_resize_and_capture_the_table_and_compute_the_theme()
+        {
+            var l = open("A {ms=0 rand=0}");
+            var f = w.run(() => { var a = new add_new_theme(site_type.poker, "shots"); a.Show(); return a; });
+            string dir = null;
+            try
+            {
+                w.run(() =>
+                {
+                    foreach (var n in new[] { "shot1", "shot2", "shot3" })
+                        typeof(add_new_theme).GetMethod(n + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    dir = (string)typeof(add_new_theme).GetField("save_path", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                });
+                var shot = new_bitmap.load_bitmap(dir + "fold3.bmp");
+                Assert.Equal(900, shot.Width);
+                Assert.Equal(new Size(900, shot.Height), w.run(() => l[0].ClientSize));
+                Assert.True(compute_theme.inst.compute(site_type.poker, "shots", dir));
+                Assert.Contains("fcb0=500x", System.IO.File.ReadAllText(dir + "theme.txt"));
+            }
+            finally { w.run(() => f.Close()); close(l); if (dir != null) System.IO.Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void a_new_table_goes_to_the_table_aside_slot_of_type_new_tables()
+        {
+            var l = open("A {ms=0 rand=0}");
+            try
+            {
+                choose_layout(layout.cascade);
+                w.run(() => { Program.sett.set("default.sta_type2", "2"); LayoutEditor.inst.set_v1_TA_slot(2, 800, 400, 435, 300); });
+                l.AddRange(open("B {ms=0 rand=0}"));
+                Assert.Equal(new Point(800, 400), bounds(l[1]).Location);
+                Assert.NotEqual(new Point(800, 400), bounds(l[0]).Location);
+            }
+            finally { w.run(() => { Program.sett.set("default.sta_type2", "0"); Program.sett.set("default.ta_slot2", ""); }); choose_layout(layout.none); close(l); }
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace meldeno
             {
                 foreach (string shot in new string[] { "fcb", "check_fold", "fold" })
                     for (int i = 0; i < 4; i++)
-                        using (Image img = Image.FromFile(dir + shot + i + ".bmp"))
+                        using (Image img = new_bitmap.load_bitmap(dir + shot + i + ".bmp"))
                             lines.Add(shot + i + "=" + img.Width + "x" + img.Height);
                 File.WriteAllLines(dir + "theme.txt", lines);
                 return true;

@@ -1,5 +1,5 @@
 // NinjaVision renderer: a plain stand-in. A movable, resizable window over a table that marks one
-// part of it (rel_rect, relative to the table's client area).
+// part of it (rel_rect, relative to the table's client area); on_close when the user closes it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,7 +25,15 @@ namespace NinjaVision
             BackColor = Color.Yellow;
             Rectangle t = table_rect();
             Bounds = new Rectangle(t.Left + (int)(rr.left * t.Width), t.Top + (int)(rr.top * t.Height), Math.Max(20, (int)(rr.width * t.Width)), Math.Max(20, (int)(rr.height * t.Height)));
-            FormClosed += (s, e) => { if (on_close != null) on_close(this); };
+            FormClosed += (s, e) => { if (user_close_ && on_close != null) on_close(this); };
+        }
+
+        // on_close tells of a part the user closed (the window's close box: WM_SYSCOMMAND SC_CLOSE), not of a Close() from code
+        bool user_close_;
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0112 && ((int)m.WParam & 0xFFF0) == 0xF060) user_close_ = true;
+            base.WndProc(ref m);
         }
 
         Rectangle table_rect()

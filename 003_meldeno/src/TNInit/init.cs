@@ -39,6 +39,7 @@ namespace TNInit
             string exe = Application.ExecutablePath;
             string args = dir != "" ? "\"" + dir + "\"" : "";
             logger.Info("restarting " + exe + " " + args);
+            TNv1.Win32.release_mutex();
             if (Type.GetType("Mono.Runtime") != null)
                 Process.Start("mono", "\"" + exe + "\" " + args);
             else

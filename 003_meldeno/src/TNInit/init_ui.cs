@@ -243,7 +243,6 @@ namespace TNInit
             if (ci.chk != null)
             {
                 ci.chk.Checked = v != "0";
-                if (v == "0") return;
             }
             if (o is RadioButton[] radios) { if (int.TryParse(v, out i) && i >= 0 && i < radios.Length) radios[i].Checked = true; }
             else if (o is CheckBox cb) cb.Checked = v == "1" || v.Equals("true", StringComparison.OrdinalIgnoreCase);
@@ -294,7 +293,10 @@ namespace TNInit
                 switch (dir)
                 {
                     case ls_util.load_save_direction.load:
-                        val = s.get(full, null) ?? old;
+                        val = s.get(full, null);
+                        // a missing key takes the control's value where its field can hold it, else the field's
+                        if (val == null && f != null && old != null) { f.set(old); val = f.get(); }
+                        val = val ?? old;
                         to_ctrl(ci, key, val);
                         if (ci.o != null) val = from_ctrl(ci, key);
                         break;
@@ -303,6 +305,8 @@ namespace TNInit
                         to_ctrl(ci, key, val);
                         break;
                     default:
+                        // an unchecked value-and-check-box pair shows 0, as update_ui reads it
+                        if (ci.chk != null && val == "0") to_ctrl(ci, key, val);
                         if (val != null) s.set(full, val);
                         break;
                 }

@@ -51,6 +51,8 @@ namespace TNLayout
             bool ninja = tn_settings.inst.tbl_layout == layout.tile_1v1;
             if (now.Count == laid_out_.Count && !now.Except(laid_out_).Any() && (!ninja || (active.Count == active_.Count && !active.Except(active_).Any()))) return;
             aside_ = aside_.Where(kv => now.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
+            int nt = aside_slot_of_type(2);
+            if (nt > 0 && arranged_) foreach (var h in now.Except(laid_out_)) aside_[h] = nt;
             slot_of_ = slot_of_.Where(kv => now.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
             arrange(tn_settings.inst.tbl_layout);
         }
@@ -62,6 +64,7 @@ namespace TNLayout
         void arrange(layout l)
         {
             var tables = all_tables.inst.tables_copy;
+            arranged_ = true;
             laid_out_ = tables.Select(t => t.hwnd).ToList();
             active_ = tables.Where(t => t.needs_action).Select(t => t.hwnd).ToList();
             var free = tables.Where(t => !aside_.ContainsKey(t.hwnd)).ToList();
@@ -227,6 +230,7 @@ namespace TNLayout
         public void table_aside(poker_table t, int n)
         {
             int cur;
+            if (aside_.TryGetValue(t.hwnd, out cur) && cur == n && aside_type(n) == 1) return;
             if (aside_.TryGetValue(t.hwnd, out cur) && cur == n) { aside_.Remove(t.hwnd); arrange(tn_settings.inst.tbl_layout); return; }
             // one table per slot: the table already there goes back to the layout
             if (sett.get(prefix + "set_aside_behavior", "0") == "1")
@@ -234,6 +238,22 @@ namespace TNLayout
             aside_[t.hwnd] = n;
             slot_of_.Remove(t.hwnd);
             arrange(tn_settings.inst.tbl_layout);
+        }
+
+        // the table aside slot types of the Layout page: Normal, No Snap Back (the slot's hotkey does not bring the table back),
+        // New Tables (new tables go to the slot), Unseated Stack and With Popups (read from a client's own screens: none on test tables)
+        static readonly string[] aside_types = { "Normal", "No Snap Back", "New Tables", "Unseated Stack", "With Popups" };
+        bool arranged_;
+        static int aside_type(int n)
+        {
+            string v = sett.get(prefix + "sta_type" + n, "0");
+            int i;
+            return int.TryParse(v, out i) ? i : Math.Max(0, Array.IndexOf(aside_types, v));
+        }
+
+        static int aside_slot_of_type(int type)
+        {
+            return Enumerable.Range(1, 10).FirstOrDefault(n => aside_type(n) == type);
         }
 
         void move_to_aside_slot(IntPtr hwnd, int n)
