@@ -299,6 +299,8 @@ namespace TNv1
         public static string get_window_text(IntPtr hWnd) { return on_window(hWnd, c => c.Text, ""); }
         public static bool set_window_text(IntPtr hWnd, string text) { return on_window(hWnd, c => { c.Text = text; return true; }, false); }
         public static bool is_window_visible(IntPtr hWnd) { return on_window(hWnd, c => c.Visible, false); }
+        // GetWindow(GW_ENABLEDPOPUP): the window owns an enabled, visible popup (a dialog)
+        public static bool has_popup(IntPtr hWnd) { return on_window(hWnd, c => c is Form f && Array.Exists(f.OwnedForms, o => o.Visible && o.Enabled), false); }
 
         // MoveWindow, in screen coordinates
         public static bool move_window(IntPtr hWnd, int x, int y, int w, int h)

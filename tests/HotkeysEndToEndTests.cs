@@ -203,5 +203,38 @@ namespace tests
                 Assert.True(until(() => table_log(t).Contains("fold")));
             });
         }
+
+        [Fact]
+        public void multi_stack_to_slot_and_fold_and_watch_act_on_the_layout()
+        {
+            var l = TNCommon.tn_settings.inst.tbl_layout;
+            tn2_test_table b = null;
+            with_table("T78", true, t =>
+            {
+                try
+                {
+                    var area = Screen.PrimaryScreen.WorkingArea;
+                    w.run(() => { box("multiStack2Hk").Text = "Ctrl-F8"; box("foldAndWatchHk").Text = "Ctrl-F9"; });
+                    Assert.True(press(t.Handle, Keys.ControlKey, Keys.F8));
+                    var stack2 = TNLayout.process_layout.stack_rect(area, TNLayout.process_layout.multi_stack_count(), 1).Location;
+                    Assert.True(until(() => t.Location == stack2), "the table is not in stack 2");
+                    // Ninja Tile: a table that has acted goes to the stack cell, unless it is kept in the grid
+                    TNCommon.tn_settings.inst.tbl_layout = TNCommon.layout.tile_1v1;
+                    w.run(() => { b = new tn2_test_table("T79"); b.Show(); });
+                    var b_cell = TNLayout.process_layout.cell(area, 2, 1).Location;
+                    Assert.True(until(() => b.Location == b_cell));
+                    Assert.True(press(t.Handle, Keys.ControlKey, Keys.F9));
+                    Assert.True(until(() => table_log(t).Contains("fold") && !t.Text.Contains("{pot=")));
+                    Assert.True(until(() => in_recent_hotkeys("Ctrl-F9", "Fold and Watch", "T78")));
+                    w.wait(500);
+                    Assert.Equal(b_cell, w.run(() => b.Location));
+                }
+                finally
+                {
+                    TNCommon.tn_settings.inst.tbl_layout = l;
+                    w.run(() => { box("multiStack2Hk").Text = box("foldAndWatchHk").Text = ""; b?.Close(); });
+                }
+            });
+        }
     }
 }

@@ -70,10 +70,12 @@ public class hotkey_to_action {
         report_problem,
         reapply_layout,
         open_replayer,
-        layout_layers
+        layout_layers,
+        multi_stack1, multi_stack2, multi_stack3, multi_stack4, multi_stack5, multi_stack6, multi_stack7, multi_stack8, multi_stack9, multi_stack10, multi_stack11, multi_stack12, multi_stack13, multi_stack14, multi_stack15, multi_stack16, global_sta, restart_aero, keep_in_grid, cycle_to_table_with_popup, save_current_hh, toggle_run_it_twice, preview_until_end_of_hand, fold_and_watch, new_hotkey_9, force_click_imback_timebank, send_logs_to_tn
     }
     
     public static string type_to_friendly_str(type t) {
+        if (t >= type.multi_stack1 && t <= type.multi_stack16) return "Multi-Stack To Slot " + (t - type.multi_stack1 + 1);
         switch (t) {
             case type.bet: return "Click Bet";
             case type.cc: return "Click Check/Call";
@@ -128,6 +130,17 @@ public class hotkey_to_action {
             case type.show_lobby: return "Show Lobby";
             case type.join_waitinglist: return "Join Waitinglist";
             case type.register_tourney: return "Register Tourney";
+            case type.global_sta: return "Global Set Table Aside";
+            case type.restart_aero: return "Restart Aero";
+            case type.keep_in_grid: return "Keep In Grid";
+            case type.cycle_to_table_with_popup: return "Cycle to Table with Popup";
+            case type.save_current_hh: return "Save Current Hand";
+            case type.toggle_run_it_twice: return "Toggle Run it Twice";
+            case type.preview_until_end_of_hand: return "Preview Until End of Hand";
+            case type.fold_and_watch: return "Fold and Watch";
+            case type.new_hotkey_9: return "New Hotkey 9";
+            case type.force_click_imback_timebank: return "Click I'm Back/Timebank";
+            case type.send_logs_to_tn: return "Send Logs";
             default: return "Unknown";
         }
     }

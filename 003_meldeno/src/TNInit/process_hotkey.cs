@@ -7,6 +7,7 @@ using TNCommon;
 using TNHotkeys;
 using TNLayout;
 using TNTables;
+using TNv1;
 
 namespace TNInit
 {
@@ -73,6 +74,16 @@ namespace TNInit
                 case hotkey_to_action.type.cycle_forward: case hotkey_to_action.type.cycle_nil: cycle(table, 1); return;
                 case hotkey_to_action.type.cycle_backward: case hotkey_to_action.type.cycle_pil: cycle(table, -1); return;
                 case hotkey_to_action.type.close_all_tables: foreach (var t in all_tables.inst.tables_copy) t.close(); return;
+                case hotkey_to_action.type.send_logs_to_tn:
+                    var sl = s.send_logs_to_tn;
+                    logger.Info("logs zipped to " + all_tables.inst.send_logs_to_tn(sl.include_hh, sl.include_ps_logs, sl.log_count, sl.include_unknown_glyphs)); return;
+                case hotkey_to_action.type.cycle_to_table_with_popup:
+                    var tables = all_tables.inst.tables_copy;
+                    var p = tables.Skip(tables.IndexOf(table) + 1).Concat(tables).FirstOrDefault(t => Win32.has_popup(t.hwnd));
+                    if (p != null) p.move_to_foreground("popup"); else logger.Info("no table has a popup"); return;
+                case hotkey_to_action.type.restart_aero: case hotkey_to_action.type.save_current_hh: case hotkey_to_action.type.toggle_run_it_twice:
+                case hotkey_to_action.type.preview_until_end_of_hand: case hotkey_to_action.type.force_click_imback_timebank:
+                    logger.Info(d.action + ": no poker client screen (or Aero) for this on test tables"); return;
             }
             if (table == null) { logger.Info("no table for " + d.action); return; }
             switch (d.action)
@@ -88,7 +99,13 @@ namespace TNInit
                 case hotkey_to_action.type.set_table_aside7: case hotkey_to_action.type.set_table_aside8: case hotkey_to_action.type.set_table_aside9:
                 case hotkey_to_action.type.set_table_aside10:
                     process_layout.inst.table_aside(table, d.action - hotkey_to_action.type.set_table_aside1 + 1); break;
-                default: logger.Info(d.action + ": nothing to act on at " + table.name()); break;
+                case hotkey_to_action.type.global_sta: process_layout.inst.table_aside(table, 10); break;
+                case hotkey_to_action.type.keep_in_grid: process_layout.inst.keep_in_grid(table, null); break;
+                case hotkey_to_action.type.fold_and_watch: table.fold(); process_layout.inst.keep_in_grid(table, true); break;
+                default:
+                    if (d.action >= hotkey_to_action.type.multi_stack1 && d.action <= hotkey_to_action.type.multi_stack16) process_layout.inst.to_stack(table, d.action - hotkey_to_action.type.multi_stack1);
+                    else logger.Info(d.action + ": nothing to act on at " + table.name());
+                    break;
             }
         }
 

@@ -54,6 +54,7 @@ namespace TNLayout
             int nt = aside_slot_of_type(2);
             if (nt > 0 && arranged_) foreach (var h in now.Except(laid_out_)) aside_[h] = nt;
             slot_of_ = slot_of_.Where(kv => now.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
+            kept_.IntersectWith(now);
             arrange(tn_settings.inst.tbl_layout);
         }
 
@@ -83,7 +84,7 @@ namespace TNLayout
                 case layout.tile_1v1:
                     {
                         // the tables still to act are tiled, the rest are pushed to the stack in the last cell
-                        var tiled = free.Where(t => t.needs_action).ToList();
+                        var tiled = free.Where(t => t.needs_action || kept_.Contains(t.hwnd)).ToList();
                         int n = tiled.Count + (tiled.Count < free.Count ? 1 : 0);
                         for (int i = 0; i < tiled.Count; ++i) place(tiled[i].hwnd, cell(area, n, i));
                         foreach (var t in free.Except(tiled)) place(t.hwnd, cell(area, n, n - 1));
@@ -224,6 +225,24 @@ namespace TNLayout
         {
             if (tn_settings.inst.tbl_layout == layout.custom) SlotManager.inst.Show();
             else LayoutEditor.inst.Show();
+        }
+
+        // Ninja Tile: the tables kept in the grid after they have acted (Keep In Grid toggles it, Fold and Watch keeps it)
+        HashSet<IntPtr> kept_ = new HashSet<IntPtr>();
+        public void keep_in_grid(poker_table t, bool? keep)
+        {
+            if (keep ?? !kept_.Contains(t.hwnd)) kept_.Add(t.hwnd); else kept_.Remove(t.hwnd);
+            if (tn_settings.inst.tbl_layout == layout.tile_1v1) arrange(layout.tile_1v1);
+        }
+
+        // Multi-Stack's "To Slot" hotkeys: the table goes to stack k and stays there
+        public void to_stack(poker_table t, int k)
+        {
+            int count = multi_stack_count();
+            if (k >= count) { logger.Info("there is no stack " + (k + 1) + " of " + count); return; }
+            aside_.Remove(t.hwnd);
+            slot_of_[t.hwnd] = k;
+            place(t.hwnd, stack_rect(Screen.PrimaryScreen.WorkingArea, count, k));
         }
 
         // table aside: the table goes to slot n (1-10) and stays out of the layout until it is set aside again
