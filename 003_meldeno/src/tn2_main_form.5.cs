@@ -868,8 +868,8 @@ public partial class tn2_main_form : Form
 		var mouse_pos = Win32.toPoint(Win32.GetMousePos ());
 		Control last_found = null;
 
-		while (pt.GetChildAtPoint(pt.PointToClient(mouse_pos)) != null) {
-			last_found = pt.GetChildAtPoint(pt.PointToClient(mouse_pos));
+		while (pt.GetChildAtPoint(pt.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible) != null) {
+			last_found = pt.GetChildAtPoint(pt.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible);
 			pt = last_found;
 		}
 			

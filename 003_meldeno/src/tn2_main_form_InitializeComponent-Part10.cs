@@ -674,6 +674,26 @@ namespace meldeno
             this.getLatestVersion.Click += new System.EventHandler(this.getLatestVersion_Click);
             this.replayClicks.Click += new System.EventHandler(this.replayClicks_Click);
             this.logLevel.SelectedIndexChanged += new System.EventHandler(this.logLevel_SelectedIndexChanged);
+            // pages larger than the window scroll; Table Control's panes fit its page; setupAdvanced holds its update row (y 758..844)
+            this.tabPage3.AutoScroll = true;
+            this.tabPage4.AutoScroll = true;
+            this.tabPage6.AutoScroll = true;
+            this.tabPage7.AutoScroll = true;
+            this.tabPage8.AutoScroll = true;
+            this.panel_hotkeys.Size = new System.Drawing.Size(400, 742);
+            this.hotkeysTab.Size = new System.Drawing.Size(1393, 742);
+            this.tabPage10.AutoScroll = true;
+            this.tabPage12.AutoScroll = true;
+            this.tabPage14.AutoScroll = true;
+            this.tabPage15.AutoScroll = true;
+            this.tabPage16.AutoScroll = true;
+            this.tabPage19.AutoScroll = true;
+            this.tabpage20.AutoScroll = true;
+            this.setupAdvanced.Size = new System.Drawing.Size(910, 860);
+            // on Windows the mouse passes group boxes through to panel3 (disabled-control tips); Mono keeps it in the box
+            this.groupPopup2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseMove);
+            this.tnGroupBox28.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseMove);
+            this.tnGroupBox10.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel3_MouseMove);
             // 
             // tn2_main_form
             // 
