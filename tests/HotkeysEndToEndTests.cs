@@ -150,11 +150,14 @@ namespace tests
         {
             with_table("T74", false, t =>
             {
-                w.run(() => box("foldHk").Text = "Ctrl-F6");
+                w.run(() => { box("foldHk").Text = "Ctrl-F6"; box("ccHk").Text = "(M) Middle"; });
                 Assert.False(hotkey_to_action.inst.used_hotkeys().First(h => h.friendly_string == "Ctrl-F6").is_registered);
                 Assert.False(press(t.Handle, Keys.ControlKey, Keys.F6));
+                send(t.Handle, 0x207, 0x10);   // WM_MBUTTONDOWN, WM_MBUTTONUP
+                send(t.Handle, 0x208, 0);
                 Thread.Sleep(500);
                 Assert.DoesNotContain("fold", table_log(t));
+                Assert.DoesNotContain("cc", table_log(t));
             });
         }
 

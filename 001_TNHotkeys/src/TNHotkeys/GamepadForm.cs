@@ -89,7 +89,7 @@ public class GamepadForm : Form
             }
         }
         logger.Debug("Gamepad action: " + gpa + " (" + (used ? "used" : "ignored") + ")");
-        if (used) {
+        if (used && TNCommon.tn_settings.inst.license_filter.allow_hotkeys) {
             all_hotkeys.inst.add_pressed_hotkey(hk.key_id);
         }
     }

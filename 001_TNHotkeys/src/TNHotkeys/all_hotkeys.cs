@@ -330,7 +330,7 @@ namespace TNHotkeys
             try
             {
                 System.Threading.Monitor.Enter(this, ref exists);
-                if (!enabled_)
+                if (!enabled_ || !TNCommon.tn_settings.inst.license_filter.allow_hotkeys)
                     return -1;
 
                 foreach (KeyValuePair<int, hotkey> hk in hotkeys)
@@ -357,7 +357,7 @@ namespace TNHotkeys
             try
             {
                 System.Threading.Monitor.Enter(this, ref exists);
-                if (!use_scroll_wheel_)
+                if (!use_scroll_wheel_ || !TNCommon.tn_settings.inst.license_filter.allow_hotkeys)
                     return -1;
             }
             finally
