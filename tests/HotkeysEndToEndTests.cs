@@ -164,14 +164,26 @@ namespace tests
         [Fact]
         public void a_key_already_used_is_refused_in_another_box()
         {
-            with_table("T75", true, t => w.run(() =>
+            with_table("T75", true, t =>
             {
-                box("foldHk").Text = "Ctrl-F7";
-                box("ccHk").Text = "Ctrl-F7";
-                Assert.Equal("", box("ccHk").Text);
-                Assert.Equal("", meldeno.Program.sett.get("default.cc", ""));
-                Assert.Equal(hotkey_to_action.type.fold, hotkey_to_action.inst.friendly_used_hotkeys().Single(h => h.Item1.friendly_string == "Ctrl-F7").Item2);
-            }));
+                // a box with the focus takes the key: the hotkey doesn't act
+                IntPtr cc = w.run(() => { box("foldHk").Text = "Ctrl-F7"; ((Button)find<Control>(w.form, "menu_hotkeys")).PerformClick(); box("ccHk").Controls[0].Focus(); return box("ccHk").Controls[0].Handle; });
+                Assert.False(press(cc, Keys.ControlKey, Keys.F7));
+                Thread.Sleep(500);
+                Assert.DoesNotContain("fold", table_log(t));
+                w.run(() =>
+                {
+                    box("ccHk").Text = "Ctrl-F7";   // as the box takes the key
+                    Assert.Equal("", box("ccHk").Text);
+                    Assert.Equal("", meldeno.Program.sett.get("default.cc", ""));
+                    Assert.Equal(hotkey_to_action.type.fold, hotkey_to_action.inst.friendly_used_hotkeys().Single(h => h.Item1.friendly_string == "Ctrl-F7").Item2);
+                    t.Activate();
+                });
+                Assert.True(until(() => TNControls.ImportantMsg.inst.Controls.OfType<ListBox>().Single().Items.Cast<object>().Any(m => m.ToString() == "Hotkey Ctrl-F7 is already used by Click Fold")));
+                Assert.True(press(t.Handle, Keys.ControlKey, Keys.F7));
+                Assert.True(until(() => table_log(t).Contains("fold")));
+                w.run(() => TNControls.ImportantMsg.inst.Close());
+            });
         }
 
         [Fact]

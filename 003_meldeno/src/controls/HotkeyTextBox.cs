@@ -23,6 +23,9 @@ namespace meldeno.controls
             box.MouseDown += box_MouseDown;
             box.Enter += (s, e) => { focused_count++; GamepadForm.inst.set_listener(this); };
             box.Leave += (s, e) => { focused_count--; GamepadForm.inst.set_listener(null); };
+            // hotkeys are off while the box has the focus, so what it captures doesn't act (a closing dialog raises no Leave)
+            box.GotFocus += (s, e) => all_hotkeys.inst.enable_hotkeys = false;
+            box.LostFocus += (s, e) => all_hotkeys.inst.enable_hotkeys = all_hotkeys.inst.global_on;
         }
 
         public HotkeyTextBox(IContainer container) : this() { container.Add(this); }
