@@ -76,7 +76,7 @@ namespace tests
                 TNCommon.tn_settings.inst.license_filter.allow_hotkeys = true;
                 w.run(() =>
                 {
-                    foreach (var b in new[] { "foldHk", "ccHk", "toggleHk" }) box(b).Text = "";
+                    foreach (var b in new[] { "foldHk", "ccHk", "toggleHk", "incBetHk", "decBetHk" }) box(b).Text = "";
                     all_hotkeys.inst.global_on = true;
                     TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = false;
                     TNInit.load_hotkey.inst.update_eat_enter();
@@ -201,6 +201,19 @@ namespace tests
                 Assert.True(until(() => find<TextBox>(t, "bet").Text == "50"));
                 Assert.True(press(t.Handle, Keys.Back));
                 Assert.True(until(() => find<TextBox>(t, "bet").Text == "5"));
+                // Increment / Decrement Bet go from the last bet typed, by 3 small blinds (the bb is 1)
+                w.run(() =>
+                {
+                    box("incBetHk").Text = "F5"; box("decBetHk").Text = "F6";
+                    find<Control>(w.form, "incdec").Text = "3"; find<TNControls.TNCombo>(w.form, "incdecType").SelectedIndex = 1;
+                    typeof(tn2_main_form).GetMethod("load_save", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(w.form, new object[] { TNControls.ls_util.load_save_direction.save });
+                });
+                Assert.True(press(t.Handle, Keys.F5));
+                Assert.True(until(() => find<TextBox>(t, "bet").Text == "6.5"));
+                Assert.True(press(t.Handle, Keys.F5));
+                Assert.True(until(() => find<TextBox>(t, "bet").Text == "8"));
+                Assert.True(press(t.Handle, Keys.F6));
+                Assert.True(until(() => find<TextBox>(t, "bet").Text == "6.5"));
             });
         }
 

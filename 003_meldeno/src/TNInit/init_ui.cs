@@ -171,6 +171,8 @@ namespace TNInit
             bind("send_numpad_to_betbox", () => t.send_numpad_to_betbox, x => t.send_numpad_to_betbox = x);
             bind("send_bk_to_betbox", () => t.send_backspace_to_betbox, x => t.send_backspace_to_betbox = x);
             bind("allow_mouse_wheel", () => t.scroll_wheel_betting, x => t.scroll_wheel_betting = x);
+            bind("inc_dec", () => t.increment_bet, x => t.increment_bet = x);
+            bind("inc_dec_type", () => t.increment_by_bb ? 0 : 1, x => t.increment_by_bb = x == 0);
             bind("toggle_sitout_next_bb", () => t.sit_out_next_bb_toggle, x => t.sit_out_next_bb_toggle = x);
             bind("toggle_sitout_next_hand", () => t.sit_out_next_hand_toggle, x => t.sit_out_next_hand_toggle = x);
             bind("round_bets_check", () => t.round.round_pot, x => t.round.round_pot = x);

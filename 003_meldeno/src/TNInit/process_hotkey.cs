@@ -102,6 +102,9 @@ namespace TNInit
                 case hotkey_to_action.type.global_sta: process_layout.inst.table_aside(table, 10); break;
                 case hotkey_to_action.type.keep_in_grid: process_layout.inst.keep_in_grid(table, null); break;
                 case hotkey_to_action.type.fold_and_watch: table.fold(); process_layout.inst.keep_in_grid(table, true); break;
+                case hotkey_to_action.type.inc_bet: inc_dec(table, 1); break;
+                case hotkey_to_action.type.dec_bet: inc_dec(table, -1); break;
+                case hotkey_to_action.type.none: if (s.scroll_wheel_betting) inc_dec(table, d.hk.scroll_wheel); break;
                 default:
                     if (d.action >= hotkey_to_action.type.multi_stack1 && d.action <= hotkey_to_action.type.multi_stack16) process_layout.inst.to_stack(table, d.action - hotkey_to_action.type.multi_stack1);
                     else logger.Info(d.action + ": nothing to act on at " + table.name());
@@ -138,6 +141,13 @@ namespace TNInit
 
         // a test table shows only its pot, counted in big blinds: bb is 1, no limpers, the street is preflop
         const double table_bb = 1;
+
+        // Increment / Decrement Bet (and the wheel): the last bet typed into the table, moved by steps times n big (or small) blinds
+        static void inc_dec(poker_table table, int steps)
+        {
+            var s = tn_settings.inst;
+            table.type_bet(Math.Max(0, Math.Round(table.last_bet + steps * s.increment_bet * (s.increment_by_bb ? table_bb : table_bb / 2), 2)));
+        }
 
         // of a hotkey's rows (or the presets), a filter row whose filter holds at the table, else the row without a filter
         static Tuple<pot_bet, pot_bet_filter, bool> pick(poker_table table, IEnumerable<Tuple<pot_bet, pot_bet_filter, bool>> rows)

@@ -18,6 +18,7 @@ namespace TNTables
         public Form border = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual };
         public DateTime waiting_since = DateTime.MaxValue;
         public bool preset_applied;
+        public double last_bet;
 
         public string name()
         {
@@ -47,7 +48,7 @@ namespace TNTables
         public void fold() { send("fold"); }
         public void check_call() { send("cc"); }
         public void bet_raise() { send("br"); }
-        public void type_bet(double amount) { send("bet " + amount.ToString(CultureInfo.InvariantCulture)); }
+        public void type_bet(double amount) { last_bet = amount; send("bet " + amount.ToString(CultureInfo.InvariantCulture)); }
         public void close() { Win32.close_window(hwnd); }
 
         public void redo_auto_rebuy() { logger.Info("[" + name() + "] no rebuy screen on this table"); }
