@@ -70,7 +70,7 @@ namespace tests
 
         void add_row(string hk, string bet, string filter = "", bool click = false, bool preset = false)
         {
-            w.run(() => hks.import_v1_item(new set_bet.item { hotkey = hk, shown_hotkey = hk, preflop = bet, flop = bet, turn = bet, river = bet, filter = filter, click_bet = click ? "True" : "False", is_preset = preset }));
+            w.run(() => hks.import_v1_item(new set_bet.item { hotkey = hk, preflop = bet, flop = bet, turn = bet, river = bet, filter = filter, click_bet = click ? "True" : "False", is_preset = preset }));
         }
 
         // opens a test table showing pot, presses hk at it (none: waits for a DEFAULT), returns its bet box and its log
@@ -295,6 +295,7 @@ namespace tests
                 Assert.Equal("3", w.run(() => find<Control>(w.form, "roundBets").Text));
 
                 var pot = rows().Single(r => r.hotkey == "Ctrl-5");
+                Assert.Equal(new[] { "DEFAULT", "Ctrl-5" }, w.run(() => find<ListView>(hks, "list").Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t != "Set Default").ToArray()));
                 Assert.Equal(new[] { "50%", "60%", "70%", "80%", "True" }, new[] { pot.preflop, pot.flop, pot.turn, pot.river, pot.click_bet });
                 Assert.Contains(hotkey_to_action.inst.friendly_used_hotkeys(), h => h.Item1.friendly_string == "Ctrl-5" && h.Item2 == hotkey_to_action.type.set_bet);
 

@@ -488,6 +488,7 @@ namespace meldeno.controls
         {
             // Presets go in at index 1 and hotkeys are appended. Imported rows that carry a filter
             // are then split into parent and filter rows.
+            i.shown_hotkey = i.hotkey;
             if(i.is_preset) { list.ins_new(1, i); } else { list.ins_new(-1, i); }
             check_if_filter_only_hotkeys();
         }
