@@ -704,6 +704,7 @@ namespace meldeno
             this.Icon = global::meldeno.Properties.Resources.TN_green;
             this.Margin = new System.Windows.Forms.Padding(6);
             this.Name = "tn2_main_form";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "MeldeNo";
             this.Activated += new System.EventHandler(this.MainForm_Activated_1);
             this.Deactivate += new System.EventHandler(this.MainForm_Deactivate_1);
