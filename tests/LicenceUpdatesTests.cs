@@ -87,6 +87,14 @@ namespace tests
                 call("check_needs_update");
                 Assert.Contains("(Live: 9.0.0.0)", w.run(() => w.form.Text));
                 Assert.Equal("installer", File.ReadAllText(file));
+                // after a downgrade the start reads no feed; Get Latest reads it and downloads
+                File.Delete(file);
+                TNInit.download.feeds.Clear();
+                sett().set("is_forced_downgrade", "1");
+                call("check_needs_update");
+                Assert.Empty(TNInit.download.feeds);
+                call("getLatest_Click_1", null, EventArgs.Empty);
+                Assert.Equal("installer", File.ReadAllText(file));
             });
             File.Delete(file);
         }

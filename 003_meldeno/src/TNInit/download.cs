@@ -24,7 +24,7 @@ namespace TNInit
                 .Select(f => f.Value).OrderByDescending(v => v.Item1).FirstOrDefault();
             if (latest == null)
             {
-                ui_notifications.inst.add(ui_notifications.type.info, "No update feed was read at the start, so there is no version to download.");
+                ui_notifications.inst.add(ui_notifications.type.info, "No update feed could be read, so there is no version to download.");
                 return;
             }
             try
