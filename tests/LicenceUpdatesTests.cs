@@ -113,6 +113,7 @@ namespace tests
             using (var a = ZipFile.OpenRead(zip))
             {
                 Assert.Contains(a.Entries, e => e.FullName == "meldeno.log");
+                Assert.Contains(a.Entries, e => e.FullName == "settings.txt");
                 Assert.Contains(a.Entries, e => e.FullName == "hh/" + Path.GetFileName(hh) + "/hand1.txt");
             }
             File.Delete(zip);

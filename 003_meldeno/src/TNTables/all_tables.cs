@@ -78,6 +78,8 @@ namespace TNTables
             string zip = Path.Combine(Environment.CurrentDirectory, "TNLogs" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
             using (ZipArchive a = ZipFile.Open(zip, ZipArchiveMode.Create))
             {
+                // the settings, which BetaConfig's "Run With Other's Config" runs on
+                a.CreateEntryFromFile("settings.txt", "settings.txt");
                 add_newest(a, meldeno.Program.log_dir, "", log_count);
                 if (include_hh)
                     foreach (string dir in meldeno.Program.sett.get("default.hh_dirs", "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
