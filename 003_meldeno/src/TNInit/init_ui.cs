@@ -104,12 +104,13 @@ namespace TNInit
         {
             public Func<string> get;
             public Action<string> set;
+            public string def; // the live default, as bound
         }
         static Dictionary<string, field> fields_;
 
         static void bind<T>(string key, Func<T> get, Action<T> set)
         {
-            fields_[key] = new field { get = () => ls_util.to_str(get()), set = s => set(ls_util.from_str(s, get())) };
+            fields_[key] = new field { get = () => ls_util.to_str(get()), set = s => set(ls_util.from_str(s, get())), def = ls_util.to_str(get()) };
         }
 
         static void bind_fields()
@@ -245,6 +246,8 @@ namespace TNInit
             if (ci.chk != null)
             {
                 ci.chk.Checked = v != "0";
+                // an unticked pair shows its live default, which a tick alone then takes
+                if (v == "0" && fields_.TryGetValue(key, out field f)) v = f.def;
             }
             if (o is RadioButton[] radios) { if (int.TryParse(v, out i) && i >= 0 && i < radios.Length) radios[i].Checked = true; }
             else if (o is CheckBox cb) cb.Checked = v == "1" || v.Equals("true", StringComparison.OrdinalIgnoreCase);
@@ -307,7 +310,7 @@ namespace TNInit
                         to_ctrl(ci, key, val);
                         break;
                     default:
-                        // an unchecked value-and-check-box pair shows 0, as update_ui reads it
+                        // an unchecked value-and-check-box pair shows its live default (0 where update_ui reads it)
                         if (ci.chk != null && val == "0") to_ctrl(ci, key, val);
                         if (val != null) s.set(full, val);
                         break;
