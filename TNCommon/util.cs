@@ -82,7 +82,8 @@ namespace TNCommon
         public static void log_all_running_processes()
         {
             foreach (var p in Process.GetProcesses())
-                logger.Info("Running process: " + p.ProcessName + " (" + p.Id + ")");
+                try { logger.Info("Running process: " + p.ProcessName + " (" + p.Id + ")"); }
+                catch (InvalidOperationException) { } // it ended meanwhile: skipped
         }
     }
 
