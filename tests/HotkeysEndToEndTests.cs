@@ -78,6 +78,7 @@ namespace tests
                 {
                     foreach (var b in new[] { "foldHk", "ccHk", "toggleHk", "incBetHk", "decBetHk" }) box(b).Text = "";
                     all_hotkeys.inst.global_on = true;
+                    find<CheckBox>(w.form, "sendNumpadToBetbox").Checked = find<CheckBox>(w.form, "sendBkToBetbox").Checked = false;
                     TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = false;
                     TNInit.load_hotkey.inst.update_eat_enter();
                     t.Close();
@@ -193,6 +194,8 @@ namespace tests
             {
                 w.run(() =>
                 {
+                    // the page's boxes too: the window's 5 s save reads the options back from them
+                    find<CheckBox>(w.form, "sendNumpadToBetbox").Checked = find<CheckBox>(w.form, "sendBkToBetbox").Checked = true;
                     TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = true;
                     TNInit.load_hotkey.inst.update_eat_enter();
                 });
