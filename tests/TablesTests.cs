@@ -257,26 +257,40 @@ namespace tests
         }
 
         [Fact]
-        public void theme_shots_resize_and_capture_the_table_and_compute_the_theme()
+        public void an_ipoker_table_with_no_theme_opens_add_new_theme_whose_shots_compute_the_theme()
         {
-            var l = open("A {ms=0 rand=0}");
-            var f = w.run(() => { var a = new add_new_theme(site_type.poker, "shots"); a.Show(); return a; });
+            // the program's question (and the form's own message) answered Yes
+            var yes = w.run(() =>
+            {
+                var t = new Timer { Interval = 100 };
+                t.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Text == "MeldeNo").ToList()) m.DialogResult = DialogResult.Yes; };
+                t.Start();
+                return t;
+            });
+            var l = open("ipoker A {ms=0 rand=0}");
+            add_new_theme f = null;
             string dir = null;
             try
             {
+                Assert.Equal(site_type.ipoker, table(l[0]).site);
+                w.run(() => typeof(tn2_main_form).GetMethod("force_default_themes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, null));
+                w.wait(300);
+                f = w.run(() => Application.OpenForms.OfType<add_new_theme>().Single());
                 w.run(() =>
                 {
-                    foreach (var n in new[] { "shot1", "shot2", "shot3" })
+                    foreach (var n in new[] { "shot1", "shot2", "shot3", "computeTheme" })
                         typeof(add_new_theme).GetMethod(n + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
                     dir = (string)typeof(add_new_theme).GetField("save_path", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 });
+                string name = System.Diagnostics.Process.GetCurrentProcess().ProcessName;
+                Assert.Equal(".\\layouts\\ipoker\\" + name + "\\", dir);
                 var shot = new_bitmap.load_bitmap(dir + "fold3.bmp");
                 Assert.Equal(900, shot.Width);
                 Assert.Equal(new Size(900, shot.Height), w.run(() => l[0].ClientSize));
-                Assert.True(compute_theme.inst.compute(site_type.poker, "shots", dir));
                 Assert.Contains("fcb0=500x", System.IO.File.ReadAllText(dir + "theme.txt"));
+                Assert.Equal(name, w.run(() => all_tables.inst.get_default_theme(site_type.ipoker)));
             }
-            finally { w.run(() => f.Close()); close(l); if (dir != null) System.IO.Directory.Delete(dir, true); }
+            finally { w.run(() => { yes.Dispose(); f?.Close(); }); close(l); if (dir != null) System.IO.Directory.Delete(dir, true); }
         }
 
         [Fact]

@@ -40,7 +40,9 @@ namespace TNTables
                 if (!Win32.get_window_text(h).StartsWith("test_table ") || !Win32.is_window_visible(h)) continue;
                 poker_table t;
                 lock (this) t = tables_.FirstOrDefault(x => x.hwnd == h);
-                found.Add(t ?? new poker_table { hwnd = h, site = site_type.poker });
+                // the site: the name's first word where it names one ("test_table ipoker T1"), else poker
+                string w = Win32.get_window_text(h).Substring(11).Split(' ')[0];
+                found.Add(t ?? new poker_table { hwnd = h, site = Enum.IsDefined(typeof(site_type), w) ? (site_type)Enum.Parse(typeof(site_type), w) : site_type.poker });
             }
             foreach (var t in tables_copy.Except(found)) t.border.Dispose();
             lock (this) tables_ = found;
@@ -68,8 +70,16 @@ namespace TNTables
         public void resume_last_bet_if_needed() { }
         public void handle_auto_uncheck_popup_table_at_poker_sites() { logger.Info("no poker client popup option to uncheck"); }
         public string needs_imback_timebank_info() { return ""; }
-        public string get_default_theme(site_type site) { return ""; }
-        public string get_client_application_name(site_type site) { return ""; }
+        public string get_default_theme(site_type site) { return meldeno.tn2_main_form.inst.themes.theme(site); }
+
+        // the process that owns an open table of the site, "" when none is open
+        public string get_client_application_name(site_type site)
+        {
+            var t = tables_copy.FirstOrDefault(x => x.site == site);
+            uint pid = 0;
+            if (t != null) Win32.GetWindowThreadProcessId(t.hwnd, out pid);
+            return pid != 0 ? System.Diagnostics.Process.GetProcessById((int)pid).ProcessName : "";
+        }
 
         // zips the newest log files, and when asked the newest hand histories of the Setup page's folders (the
         // client logs and unknown glyphs are a client's, which is not here); returns the zip's path

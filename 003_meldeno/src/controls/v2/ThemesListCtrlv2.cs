@@ -62,6 +62,13 @@ namespace meldeno.controls.v2
             list.force_save();
         }
 
+        // the site's theme: its custom theme, else its theme; "" when the list has no row for it
+        public string theme(site_type site)
+        {
+            var t = list.all_items.Cast<ThemesListCtrl_item>().FirstOrDefault(x => x.site_type == site.ToString());
+            return t == null ? "" : t.override_theme != "" ? t.override_theme : t.theme;
+        }
+
         ThemesListCtrl_item item(site_type site)
         {
             var t = list.all_items.Cast<ThemesListCtrl_item>().FirstOrDefault(x => x.site_type == site.ToString());
