@@ -169,14 +169,15 @@ namespace tests
                 var m = TNv1.Win32.GetMousePos();
                 w.run(() => { l[0].Location = new Point(m.x - 20, m.y - 20); l[1].Location = new Point(m.x + 1500, m.y + 1500); });
                 TNv1.Win32.SetForegroundWindow(l[1].Handle);
-                tn_settings.inst.target_is_tum = true;
+                // set as the Target Table Mode radios say too: the window's 5 s save reads the mode back from them
+                w.run(() => { page<RadioButton>("cycleTum").Checked = true; tn_settings.inst.target_is_tum = true; });
                 w.wait(300);
                 Assert.Equal(l[0].Handle, all_tables.inst.target_table.hwnd);
-                tn_settings.inst.target_is_tum = false;
+                w.run(() => { page<RadioButton>("cycleTif").Checked = true; tn_settings.inst.target_is_tum = false; });
                 w.wait(300);
                 Assert.Equal(l[1].Handle, all_tables.inst.target_table.hwnd);
             }
-            finally { tn_settings.inst.target_is_tum = tum; close(l); }
+            finally { w.run(() => page<RadioButton>(tum ? "cycleTum" : "cycleTif").Checked = true); tn_settings.inst.target_is_tum = tum; close(l); }
         }
 
         [Fact]
