@@ -204,6 +204,29 @@ namespace tests
         }
 
         [Fact]
+        public void multi_stack_stacks_go_to_the_places_saved_in_the_layout_editor()
+        {
+            var l = open("A {ms=0 rand=0}", "B {ms=0 rand=0}");
+            try
+            {
+                choose_layout(layout.tum);
+                int shown = w.run(() =>
+                {
+                    typeof(tn2_main_form).GetMethod("editMultiStack_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, new object[] { null, null });
+                    var stacks = Application.OpenForms.OfType<Slot>().Where(s => s.Text.StartsWith("Stack ")).OrderBy(s => s.Text).ToList();
+                    stacks[0].Location = new Point(40, 60);
+                    stacks[1].Location = new Point(900, 300);
+                    LayoutEditor.inst.Controls[0].Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    return stacks.Count;
+                });
+                w.wait(200);
+                Assert.Equal(2, shown);
+                Assert.Equal(new[] { new Point(40, 60), new Point(900, 300) }, l.Select(t => bounds(t).Location).OrderBy(p => p.X));
+            }
+            finally { w.run(() => LayoutUtil.clear_multi_stack_default_slots()); choose_layout(layout.none); close(l); }
+        }
+
+        [Fact]
         public void custom_slots_saved_in_the_slot_manager_are_used_now()
         {
             var l = open("A {ms=0 rand=0}", "B {ms=0 rand=0}");

@@ -6,7 +6,7 @@ using TNCommon;
 
 namespace TNLayout
 {
-    // edits the table aside slots: each slot is a Slot window; Save stores them
+    // edits the table aside slots (and, while the layout is Multi-Stack, the stacks): each slot is a Slot window; Save stores them
     public class LayoutEditor : Form
     {
         static LayoutEditor inst_;
@@ -16,6 +16,7 @@ namespace TNLayout
         settings_file sett_;
         string prefix_ = "default.";
         Slot[] slots_ = new Slot[11];
+        Slot[] stacks_ = new Slot[0];
 
         public LayoutEditor()
         {
@@ -30,6 +31,7 @@ namespace TNLayout
             Controls.Add(panel);
             showTAHPslots.CheckedChanged += (s, e) => show_slots(showTAHPslots.Checked);
             FormClosing += (s, e) => { e.Cancel = true; show_slots(false); Hide(); };
+            VisibleChanged += (s, e) => show_stacks(Visible);
         }
 
         public void init(settings_file sett, string prefix)
@@ -67,13 +69,29 @@ namespace TNLayout
             }
         }
 
+        // Multi-Stack: one slot per stack, where the stack is now
+        void show_stacks(bool show)
+        {
+            foreach (var s in stacks_) s.Close();
+            stacks_ = new Slot[0];
+            if (!show || tn_settings.inst.tbl_layout != layout.tum) return;
+            int n = process_layout.multi_stack_count();
+            stacks_ = Enumerable.Range(0, n).Select(k => process_layout.stack_rect(Screen.PrimaryScreen.WorkingArea, n, k))
+                .Select((r, k) => new Slot(r.X, r.Y, r.Width, (double)r.Width / Math.Max(1, r.Height), "Stack " + (k + 1), false, true)).ToArray();
+            foreach (var s in stacks_) s.Show();
+        }
+
         void save_slots()
         {
             for (int i = 1; i <= 10; ++i)
                 if (slots_[i] != null && !slots_[i].IsDisposed)
                     set_v1_TA_slot((uint)i, slots_[i].Left, slots_[i].Top, slots_[i].Width, slots_[i].Height);
+            for (int k = 0; k < stacks_.Length; ++k)
+                if (!stacks_[k].IsDisposed)
+                    sett_.set(prefix_ + "multi_stack_slot" + (k + 1), stacks_[k].Left + "," + stacks_[k].Top + "," + stacks_[k].Width + "," + stacks_[k].Height);
             sett_?.save();
             show_slots(false);
+            if (stacks_.Length > 0) process_layout.inst.arrange(layout.tum);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace TNLayout
         Dictionary<IntPtr, int> slot_of_ = new Dictionary<IntPtr, int>();
         List<IntPtr> active_ = new List<IntPtr>();
 
-        void arrange(layout l)
+        public void arrange(layout l)
         {
             var tables = all_tables.inst.tables_copy;
             arranged_ = true;
