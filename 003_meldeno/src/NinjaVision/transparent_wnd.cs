@@ -24,7 +24,7 @@ namespace NinjaVision
             Opacity = 0.5;
             BackColor = Color.Yellow;
             Rectangle t = table_rect();
-            Bounds = new Rectangle(t.Left + (int)(rr.left * t.Width), t.Top + (int)(rr.top * t.Height), Math.Max(20, (int)(rr.width * t.Width)), Math.Max(20, (int)(rr.height * t.Height)));
+            Bounds = new Rectangle(t.Left + (int)Math.Round(rr.left * t.Width), t.Top + (int)Math.Round(rr.top * t.Height), Math.Max(20, (int)Math.Round(rr.width * t.Width)), Math.Max(20, (int)Math.Round(rr.height * t.Height)));
             FormClosed += (s, e) => { if (user_close_ && on_close != null) on_close(this); };
         }
 
