@@ -37,11 +37,12 @@ namespace TNTables
             var found = new List<poker_table>();
             foreach (IntPtr h in Win32.enum_windows())
             {
-                if (!Win32.get_window_text(h).StartsWith("test_table ") || !Win32.is_window_visible(h)) continue;
+                string text = Win32.get_window_text(h);
+                if (!text.StartsWith("test_table ") || !Win32.is_window_visible(h)) continue;
                 poker_table t;
                 lock (this) t = tables_.FirstOrDefault(x => x.hwnd == h);
                 // the site: the name's first word where it names one ("test_table ipoker T1"), else poker
-                string w = Win32.get_window_text(h).Substring(11).Split(' ')[0];
+                string w = text.Substring(11).Split(' ')[0];
                 found.Add(t ?? new poker_table { hwnd = h, site = Enum.IsDefined(typeof(site_type), w) ? (site_type)Enum.Parse(typeof(site_type), w) : site_type.poker });
             }
             foreach (var t in tables_copy.Except(found)) t.border.Dispose();

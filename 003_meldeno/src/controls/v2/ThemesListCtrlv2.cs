@@ -65,13 +65,15 @@ namespace meldeno.controls.v2
         // the site's theme: its custom theme, else its theme; "" when the list has no row for it
         public string theme(site_type site)
         {
-            var t = list.all_items.Cast<ThemesListCtrl_item>().FirstOrDefault(x => x.site_type == site.ToString());
+            var t = find(site);
             return t == null ? "" : t.override_theme != "" ? t.override_theme : t.theme;
         }
 
+        ThemesListCtrl_item find(site_type site) { return list.all_items.Cast<ThemesListCtrl_item>().FirstOrDefault(x => x.site_type == site.ToString()); }
+
         ThemesListCtrl_item item(site_type site)
         {
-            var t = list.all_items.Cast<ThemesListCtrl_item>().FirstOrDefault(x => x.site_type == site.ToString());
+            var t = find(site);
             if (t == null)
             {
                 t = new ThemesListCtrl_item() { site_type = site.ToString(), ps_site = "", theme = "", language = "" };
