@@ -41,7 +41,7 @@ namespace TNControls.hotkey_buttons
             {
                 var hk = new hotkey { friendly_string = h };
                 var b = new Button { Text = h, AutoSize = true, TabStop = false };
-                b.Click += (s, e) => all_hotkeys.inst.add_pressed_hotkey(hk.key_id);
+                b.Click += (s, e) => { if (tn_settings.inst.license_filter.allow_hotkeys) all_hotkeys.inst.add_pressed_hotkey(hk.key_id); };
                 buttons.Controls.Add(b);
             }
         }
