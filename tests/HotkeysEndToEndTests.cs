@@ -76,7 +76,7 @@ namespace tests
                 TNCommon.tn_settings.inst.license_filter.allow_hotkeys = true;
                 w.run(() =>
                 {
-                    foreach (var b in new[] { "foldHk", "ccHk", "toggleHk", "incBetHk", "decBetHk" }) box(b).Text = "";
+                    foreach (var b in new[] { "foldHk", "ccHk", "toggleHk", "incBetHk", "decBetHk", "aaCallHk" }) box(b).Text = "";
                     all_hotkeys.inst.global_on = true;
                     find<CheckBox>(w.form, "sendNumpadToBetbox").Checked = find<CheckBox>(w.form, "sendBkToBetbox").Checked = false;
                     TNCommon.tn_settings.inst.send_numpad_to_betbox = TNCommon.tn_settings.inst.send_backspace_to_betbox = false;
@@ -183,6 +183,17 @@ namespace tests
                 Assert.True(until(() => TNControls.ImportantMsg.inst.Controls.OfType<ListBox>().Single().Items.Cast<object>().Any(m => m.ToString() == "Hotkey Ctrl-F7 is already used by Click Fold")));
                 Assert.True(press(t.Handle, Keys.ControlKey, Keys.F7));
                 Assert.True(until(() => table_log(t).Contains("fold")));
+                w.run(() => TNControls.ImportantMsg.inst.Close());
+                // a mouse button already used, pressed into a focused box: the warning takes the focus before the release, yet nothing acts
+                // (the table last clicked, so a hotkey would act on it; this window in the foreground, so the box keeps the focus)
+                IntPtr fa = w.run(() => { box("aaCallHk").Text = "(M) Middle"; hotkey_target.inst.manually_clicked = t.Handle; TNv1.Win32.SetForegroundWindow(w.form.Handle); box("aaFoldAnyHk").Controls[0].Focus(); return box("aaFoldAnyHk").Controls[0].Handle; });
+                foreach (int m in new[] { 0x207, 0x208 })   // WM_MBUTTONDOWN, WM_MBUTTONUP: through the filters, then to the box
+                {
+                    if (!send(fa, m, 0x10)) w.run(() => typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Control.FromHandle(fa), new object[] { Message.Create(fa, m, (IntPtr)0x10, IntPtr.Zero) }));
+                    w.wait(500);
+                }
+                Assert.True(until(() => TNControls.ImportantMsg.inst.Controls.OfType<ListBox>().Single().Items.Cast<object>().Any(m => m.ToString() == "Hotkey (M) Middle is already used by AA Call")));
+                Assert.DoesNotContain("cc", table_log(t));
                 w.run(() => TNControls.ImportantMsg.inst.Close());
             });
         }

@@ -20,7 +20,7 @@ namespace meldeno.controls
             box.ContextMenu = new ContextMenu();
             box.KeyDown += box_KeyDown;
             box.KeyPress += (s, e) => e.Handled = true;
-            box.MouseDown += box_MouseDown;
+            box.MouseUp += box_MouseUp;
             box.Enter += (s, e) => { focused_count++; GamepadForm.inst.set_listener(this); };
             box.Leave += (s, e) => { focused_count--; GamepadForm.inst.set_listener(null); };
             // hotkeys are off while the box has the focus, so what it captures doesn't act (a closing dialog raises no Leave)
@@ -47,9 +47,9 @@ namespace meldeno.controls
             return k != Keys.ControlKey && k != Keys.ShiftKey && k != Keys.Menu;
         }
 
-        void box_MouseDown(object sender, MouseEventArgs e)
+        void box_MouseUp(object sender, MouseEventArgs e)
         {
-            // the left button only focuses the box
+            // taken on the release, where mouse hotkeys act, so a warning that takes the focus comes after it; the left button only focuses the box
             if (e.Button == MouseButtons.Left || !box.Focused) return;
             Keys m = ModifierKeys;
             Text = new hotkey { mouse_hot_button = e.Button, needs_ctrl = (m & Keys.Control) != 0, needs_alt = (m & Keys.Alt) != 0, needs_shift = (m & Keys.Shift) != 0 }.friendly_string;
