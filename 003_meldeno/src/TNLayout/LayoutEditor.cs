@@ -22,6 +22,7 @@ namespace TNLayout
         {
             Text = "Layout Editor";
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            TopMost = true;   // shown (and raised) after its top-most slots, so it stays above them
             ClientSize = new Size(320, 40);
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
             var save = new Button { Text = "Save", AutoSize = true };
