@@ -335,6 +335,7 @@ namespace meldeno
                         null);
                 }
             }
+            all_hotkeys.inst.capture_mouse_events = settings.eat_mouse_hotkeys;
 
             tumMoveMouseToFIL.Enabled = settings.popup.popup_table_when_action_is_required;
 
