@@ -102,7 +102,7 @@ namespace TNCommon
 
         public class sng_info
         {
-            public int play_concurrent, stop_if_inactive_secs = 600, stop_after_games = 10, stop_after_mins;
+            public int play_concurrent, stop_if_inactive_secs = 600, stop_after_games = 10, stop_after_mins = 60;
             public bool donot_register_if_at_least, only_register_if_at_least;
             public int donot_register_if_at_least_players, only_register_if_at_least_players;
             public Color donot_register_if_at_least_col, only_register_if_at_least_col;
