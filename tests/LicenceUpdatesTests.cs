@@ -117,6 +117,15 @@ namespace tests
                 Assert.Contains(a.Entries, e => e.FullName == "hh/" + Path.GetFileName(hh) + "/hand1.txt");
             }
             File.Delete(zip);
+            // Contact Support, closed, leaves the main window enabled and opens again
+            var cs = (ContactSupport)typeof(tn2_main_form).GetField("contact_support_", any).GetValue(w.form);
+            for (int i = 0; i < 2; i++)
+            {
+                // closed from within its ShowDialog
+                w.run(() => { w.form.BeginInvoke(new Action(() => cs.Close())); call("contactSupport_Click", null, EventArgs.Empty); });
+                Assert.False(w.run(() => cs.Visible));
+                Assert.True(w.run(() => w.form.Enabled));
+            }
         }
 
         [Fact]

@@ -134,11 +134,6 @@ namespace meldeno
             sett_.set(prefix_ + "include_ps_logs", TNCommon.tn_settings.inst.send_logs_to_tn.include_ps_logs ? "1" : "0");
             sett_.set(prefix_ + "log_count", Convert.ToString(TNCommon.tn_settings.inst.send_logs_to_tn.log_count));
             sett_.set(prefix_ + "include_unknown_glyphs", TNCommon.tn_settings.inst.send_logs_to_tn.include_unknown_glyphs ? "1" : "0");
-
-            // Cancelling the close and hiding the form keeps this instance and its control state
-            // alive, so the dialog can be shown again without reloading.
-            e.Cancel = true;
-            this.Visible = false;
         }
         string prefix_  = "default.send_logs_to_tn.";
 
