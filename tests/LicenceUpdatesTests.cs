@@ -82,19 +82,30 @@ namespace tests
         public void a_feed_with_a_newer_version_reaches_the_title_and_is_downloaded()
         {
             string file = Path.Combine(w.dir, "updates", "MeldeNoSetup.exe");
-            with_update_server("9.0.0.0", "0.0.0.0", () =>
+            with_update_server("9.0.0.0", "9.1.0.0", () =>
             {
                 call("check_needs_update");
                 Assert.Contains("(Live: 9.0.0.0)", w.run(() => w.form.Text));
                 Assert.Equal("installer", File.ReadAllText(file));
-                // after a downgrade the start reads no feed; Get Latest reads it and downloads
+                // after a downgrade the start reads no feed; Setup's small Get Latest Version reads it and downloads
                 File.Delete(file);
                 TNInit.download.feeds.Clear();
                 sett().set("is_forced_downgrade", "1");
                 call("check_needs_update");
                 Assert.Empty(TNInit.download.feeds);
+                call("getLatestVersion_Click", null, EventArgs.Empty);
+                Assert.Equal("installer", File.ReadAllText(file));
+                // so does the large Get Latest
+                File.Delete(file);
+                TNInit.download.feeds.Clear();
                 call("getLatest_Click_1", null, EventArgs.Empty);
                 Assert.Equal("installer", File.ReadAllText(file));
+                // beta wanted after the live one: Get Latest reads the beta feed and downloads the beta
+                w.run(() => { ctrl<CheckBox>("wantBeta").Checked = true; tn_settings.inst.want_beta_updates = true; });
+                call("getLatestVersion_Click", null, EventArgs.Empty);
+                w.run(() => { ctrl<CheckBox>("wantBeta").Checked = false; tn_settings.inst.want_beta_updates = false; });
+                w.wait(500);
+                Assert.Contains("Version 9.1.0.0 was downloaded", w.run(() => ctrl<RichTextBox>("uiLog").Text));
             });
             File.Delete(file);
         }

@@ -975,14 +975,6 @@ public partial class tn2_main_form : Form
 		hotkey_sett.set("is_forced_downgrade", "0");
 		hotkey_sett.save ();
 		
-		// after a downgrade the start read no feed: read them here
-		if (TNInit.download.feeds.Count == 0) {
-			Version ver = null; string link = "", notes = "";
-			check_update_link("http://www.tableupdates.example/TNv2Update.xml", ref ver, ref link, ref notes);
-			if (tn_settings.inst.want_beta_updates) {
-				check_update_link("http://www.tableupdates.example/TNv2BetaUpdate.xml", ref ver, ref link, ref notes);
-			}
-		}
 		get_latest_version();
 	}
 
