@@ -346,19 +346,21 @@ namespace TNv1
             mutex_owner_ = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             mutex_owner_.Start();
             System.IO.File.WriteAllText(mutex_file(name), ((System.Net.IPEndPoint)mutex_owner_.LocalEndpoint).Port.ToString());
-            var t = new System.Threading.Thread(() =>
-            {
-                while (true)
-                    using (var c = mutex_owner_.AcceptTcpClient())
-                    {
-                        int msg;
-                        if (int.TryParse(new System.IO.StreamReader(c.GetStream()).ReadLine(), out msg))
-                            PostMessage(HWND_BROADCAST, msg);
-                    }
-            });
-            t.IsBackground = true;
-            t.Start();
+            mutex_owner_.BeginAcceptTcpClient(accept_message, mutex_owner_);
             return true;
+        }
+
+        // one message a connection; accepted asynchronously, as a thread blocked in accept() can keep Mono from exiting
+        static void accept_message(IAsyncResult r)
+        {
+            var owner = (System.Net.Sockets.TcpListener)r.AsyncState;
+            using (var c = owner.EndAcceptTcpClient(r))
+            {
+                owner.BeginAcceptTcpClient(accept_message, owner);
+                int msg;
+                if (int.TryParse(new System.IO.StreamReader(c.GetStream()).ReadLine(), out msg))
+                    PostMessage(HWND_BROADCAST, msg);
+            }
         }
         static string mutex_name_;
 
