@@ -11,6 +11,7 @@ using TNCommon;
 using TNHotkeys;
 using TNInit;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -21,7 +22,6 @@ namespace tests
         readonly main_window w;
         public BettingTests(main_window w) { this.w = w; }
 
-        static T find<T>(Control root, string name) where T : Control { return (T)root.Controls.Find(name, true).First(); }
         BettingHotkeyCtrl hks { get { return find<BettingHotkeyCtrl>(w.form, "hks"); } }
         static List<set_bet.item> rows() { return set_bet.inst.load().Cast<set_bet.item>().ToList(); }
 

@@ -7,6 +7,7 @@ using meldeno;
 using meldeno.controls;
 using TNHotkeys;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -21,11 +22,6 @@ namespace tests
         {
             this.w = w;
             w.run(() => { if (KeyHandlerForm.Inst.IsDisposed) { IntPtr h = new KeyHandlerForm().Handle; } });
-        }
-
-        static T find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).First();
         }
 
         HotkeyTextBox box(string name) { return find<HotkeyTextBox>(w.form, name); }

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using meldeno;
 using TNCommon;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -20,7 +21,7 @@ namespace tests
 
         const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         object call(string name, params object[] args) { return w.run(() => typeof(tn2_main_form).GetMethod(name, any).Invoke(w.form, args.Length > 0 ? args : null)); }
-        T ctrl<T>(string name) where T : Control { return w.run(() => (T)w.form.Controls.Find(name, true).First()); }
+        T ctrl<T>(string name) where T : Control { return w.run(() => find<T>(w.form, name)); }
         settings_file sett() { return (settings_file)typeof(tn2_main_form).GetField("hotkey_sett", any).GetValue(w.form); }
 
         // the update-server stand-in on a folder holding the live and beta feeds; the program reaches it as its proxy

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -9,11 +10,6 @@ namespace tests
     {
         readonly main_window w;
         public MainWindowTests(main_window w) { this.w = w; }
-
-        static T find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).FirstOrDefault();
-        }
 
         [Fact]
         public void main_window_has_its_menu_and_pages()

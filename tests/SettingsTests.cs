@@ -10,6 +10,7 @@ using TNCommon;
 using TNControls;
 using TNInit;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -18,8 +19,6 @@ namespace tests
     {
         readonly main_window w;
         public SettingsTests(main_window w) { this.w = w; }
-
-        static T find<T>(Control root, string name) where T : Control { return (T)root.Controls.Find(name, true).First(); }
 
         static object call(object o, string name, params object[] args)
         {

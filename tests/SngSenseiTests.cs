@@ -10,6 +10,7 @@ using TNCommon;
 using TNHotkeys;
 using TNInit;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -20,8 +21,6 @@ namespace tests
         public SngSenseiTests(main_window w) { this.w = w; }
 
         static readonly string[] menus = { "menu_hotkeys", "menu_presets", "menu_annoyances", "menu_display", "menu_sng_sensei", "menu_setup", "menu_logs", "menu_updates", "tableControl" };
-
-        static T find<T>(Control root, string name) where T : Control { return (T)root.Controls.Find(name, true).First(); }
 
         SNGSenseiListCtrlv2 sng { get { return w.form.sngSensei.sng; } }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using meldeno;
@@ -31,6 +32,9 @@ namespace tests
             ui.Start();
             Assert.True(shown.WaitOne(60000), "the main window did not show");
         }
+
+        // a control by name, however deep under root
+        public static T find<T>(Control root, string name) where T : Control { return (T)root.Controls.Find(name, true).First(); }
 
         public void run(Action a) { form.Invoke(a); }
         public T run<T>(Func<T> f) { return (T)form.Invoke(f); }
