@@ -274,5 +274,59 @@ namespace tests
                 }
             });
         }
+
+        [Fact]
+        public void a_hotkey_button_chosen_in_its_editor_acts_like_its_hotkey()
+        {
+            var p = TNCommon.tn_settings.inst.popup;
+            bool popup = p.popup_table_when_action_is_required;
+            p.popup_table_when_action_is_required = false;   // the table, which needs action, doesn't pop up over the editor
+            try
+            {
+                with_table("T80", true, t =>
+                {
+                    // the main window's handlers, which have no control
+                    w.run(() => { box("foldHk").Text = "Ctrl-F7"; call(w.form, "editHotkeyButtons_Click", null, EventArgs.Empty); });
+                    var ed = w.run(() => Application.OpenForms.OfType<TNControls.hotkey_buttons.edit_hotkey_buttons_form>().Single());
+                    var hk = w.run(() => ed.Controls.OfType<HotkeyTextBox>().Single());
+                    // the editor in front keeps its box's focus through the main window's refresh, so the key doesn't act
+                    IntPtr h = w.run(() => { TNv1.Win32.SetForegroundWindow(ed.Handle); hk.Controls[0].Focus(); return hk.Controls[0].Handle; });
+                    w.wait(1500);
+                    Assert.False(press(h, Keys.ControlKey, Keys.F7));
+                    w.run(() =>
+                    {
+                        hk.Text = "Ctrl-F7";   // as the box takes the key
+                        foreach (var b in ed.Controls.OfType<Button>()) if (b.Text == "Add" || b.Text == "OK") b.PerformClick();
+                    });
+                    Assert.Equal("Ctrl-F7", new TNCommon.settings_file(Path.Combine(w.dir, "settings.txt")).get("default.hotkey_buttons", ""));
+                    Assert.False(ed.Visible);
+                    Assert.DoesNotContain("fold", table_log(t));
+                    // Escape (Cancel) closes the editor without saving
+                    w.run(() =>
+                    {
+                        call(w.form, "editHotkeyButtons_Click", null, EventArgs.Empty);
+                        ed = Application.OpenForms.OfType<TNControls.hotkey_buttons.edit_hotkey_buttons_form>().Single();
+                        ed.Controls.OfType<HotkeyTextBox>().Single().Text = "Ctrl-F6";
+                        ed.Controls.OfType<Button>().Single(b => b.Text == "Add").PerformClick();
+                        ed.Controls.OfType<ListBox>().Single().Focus();
+                        call(ed, "ProcessDialogKey", Keys.Escape);
+                    });
+                    Assert.False(ed.Visible);
+                    Assert.Equal("Ctrl-F7", meldeno.Program.sett.get("default.hotkey_buttons", ""));
+                    // a click on the button acts only with the licence filter open
+                    Action click = () => w.run(() => TNControls.hotkey_buttons.hotkey_buttons_form.inst.Controls[0].Controls.OfType<Button>().Single().PerformClick());
+                    w.run(() => call(w.form, "hotkeyButtons_Click", null, EventArgs.Empty));
+                    TNCommon.tn_settings.inst.license_filter.allow_hotkeys = false;
+                    click();
+                    Thread.Sleep(500);
+                    Assert.DoesNotContain("fold", table_log(t));
+                    TNCommon.tn_settings.inst.license_filter.allow_hotkeys = true;
+                    click();
+                    Assert.True(until(() => table_log(t).Contains("fold")));
+                    w.run(() => TNControls.hotkey_buttons.hotkey_buttons_form.inst.Hide());
+                });
+            }
+            finally { p.popup_table_when_action_is_required = popup; }
+        }
     }
 }

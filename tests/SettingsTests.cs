@@ -20,12 +20,6 @@ namespace tests
         readonly main_window w;
         public SettingsTests(main_window w) { this.w = w; }
 
-        static object call(object o, string name, params object[] args)
-        {
-            try { return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
         // the settings the window saves into, as Program.start made them
         settings_file sett() { return Program.sett = (settings_file)typeof(tn2_main_form).GetField("hotkey_sett", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.form); }
         settings_file on_disk() { return new settings_file(Path.Combine(w.dir, "settings.txt")); }

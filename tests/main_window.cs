@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using meldeno;
@@ -35,6 +36,13 @@ namespace tests
 
         // a control by name, however deep under root
         public static T find<T>(Control root, string name) where T : Control { return (T)root.Controls.Find(name, true).First(); }
+
+        // a method of o by name, public or not
+        public static object call(object o, string name, params object[] args)
+        {
+            try { return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
 
         public void run(Action a) { form.Invoke(a); }
         public T run<T>(Func<T> f) { return (T)form.Invoke(f); }

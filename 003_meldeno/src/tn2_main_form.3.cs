@@ -489,6 +489,7 @@ namespace meldeno
         {
             bool mouse_outside = true;
             var fg = fg_wnd.inst.fg;
+            if (Control.FromHandle(fg) is TNControls.hotkey_buttons.edit_hotkey_buttons_form) return;   // the Hotkey Buttons editor's box keeps the focus while it is in front
             if (fg != this.Handle) {
                 mouse_outside = false;
             }

@@ -36,6 +36,7 @@ namespace TNControls.hotkey_buttons
             add.Click += (s, e) => { if (hotkey.Text != "" && !list.Items.Contains(hotkey.Text)) list.Items.Add(hotkey.Text); };
             remove.Click += (s, e) => { if (list.SelectedIndex >= 0) list.Items.RemoveAt(list.SelectedIndex); };
             ok.Click += ok_Click;
+            cancel.Click += (s, e) => Close();   // shown modeless, so its DialogResult closes nothing
             AcceptButton = ok;
             CancelButton = cancel;
             Controls.AddRange(new Control[] { list, hotkey, add, remove, ok, cancel });
