@@ -185,7 +185,7 @@ namespace tests
                 IntPtr fa = w.run(() => { box("aaCallHk").Text = "(M) Middle"; hotkey_target.inst.manually_clicked = t.Handle; TNv1.Win32.SetForegroundWindow(w.form.Handle); box("aaFoldAnyHk").Controls[0].Focus(); return box("aaFoldAnyHk").Controls[0].Handle; });
                 foreach (int m in new[] { 0x207, 0x208 })   // WM_MBUTTONDOWN, WM_MBUTTONUP: through the filters, then to the box
                 {
-                    if (!send(fa, m, 0x10)) w.run(() => typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Control.FromHandle(fa), new object[] { Message.Create(fa, m, (IntPtr)0x10, IntPtr.Zero) }));
+                    if (!send(fa, m, 0x10)) w.run(() => call(Control.FromHandle(fa), "WndProc", Message.Create(fa, m, (IntPtr)0x10, IntPtr.Zero)));
                     w.wait(500);
                 }
                 Assert.True(until(() => TNControls.ImportantMsg.inst.Controls.OfType<ListBox>().Single().Items.Cast<object>().Any(m => m.ToString() == "Hotkey (M) Middle is already used by AA Call")));
@@ -216,7 +216,7 @@ namespace tests
                 {
                     box("incBetHk").Text = "F5"; box("decBetHk").Text = "F6";
                     find<Control>(w.form, "incdec").Text = "3"; find<TNControls.TNCombo>(w.form, "incdecType").SelectedIndex = 1;
-                    typeof(tn2_main_form).GetMethod("load_save", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(w.form, new object[] { TNControls.ls_util.load_save_direction.save });
+                    call(w.form, "load_save", TNControls.ls_util.load_save_direction.save);
                 });
                 Assert.True(press(t.Handle, Keys.F5));
                 Assert.True(until(() => find<TextBox>(t, "bet").Text == "6.5"));

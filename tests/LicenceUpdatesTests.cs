@@ -20,7 +20,7 @@ namespace tests
         public LicenceUpdatesTests(main_window w) { this.w = w; }
 
         const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        object call(string name, params object[] args) { return w.run(() => typeof(tn2_main_form).GetMethod(name, any).Invoke(w.form, args.Length > 0 ? args : null)); }
+        object call(string name, params object[] args) { return w.run(() => main_window.call(w.form, name, args)); }
         T ctrl<T>(string name) where T : Control { return w.run(() => find<T>(w.form, name)); }
         settings_file sett() { return (settings_file)typeof(tn2_main_form).GetField("hotkey_sett", any).GetValue(w.form); }
 
@@ -70,11 +70,11 @@ namespace tests
             w.run(() =>
             {
                 var wizard = Program.wizard = new SetupWizard();
-                wizard.Shown += (o, e) => wizard.BeginInvoke(new Action(() => typeof(SetupWizard).GetMethod("finish_Click", any).Invoke(wizard, new object[] { null, null })));
-                typeof(tn2_main_form).GetMethod("do_on_startup", any).Invoke(w.form, null);
+                wizard.Shown += (o, e) => wizard.BeginInvoke(new Action(() => main_window.call(wizard, "finish_Click", null, null)));
+                call("do_on_startup");
                 Assert.True(wizard.setup_complete);
                 Assert.True(w.form.Visible);
-                if (ctrl<TabControl>("tabs").SelectedIndex != tab) typeof(tn2_main_form).GetMethod("set_cur_menu", any).Invoke(w.form, new object[] { tab });
+                if (ctrl<TabControl>("tabs").SelectedIndex != tab) call("set_cur_menu", tab);
             });
             Assert.Equal("0", s.get("first_time", "1"));
         }

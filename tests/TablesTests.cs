@@ -10,6 +10,7 @@ using TNHotkeys;
 using TNLayout;
 using TNTables;
 using Xunit;
+using static tests.main_window;
 
 namespace tests
 {
@@ -45,7 +46,7 @@ namespace tests
             w.run(() =>
             {
                 w.form.tableLayout.SelectedIndex = (int)l;
-                typeof(tn2_main_form).GetMethod("save_settings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, null);
+                call(w.form, "save_settings");
             });
             w.wait(200);
         }
@@ -212,7 +213,7 @@ namespace tests
                 choose_layout(layout.tum);
                 int shown = w.run(() =>
                 {
-                    typeof(tn2_main_form).GetMethod("editMultiStack_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, new object[] { null, null });
+                    call(w.form, "editMultiStack_Click", null, null);
                     var stacks = Application.OpenForms.OfType<Slot>().Where(s => s.Text.StartsWith("Stack ")).OrderBy(s => s.Text).ToList();
                     stacks[0].Location = new Point(40, 60);
                     stacks[1].Location = new Point(900, 300);
@@ -265,7 +266,7 @@ namespace tests
             try
             {
                 tn_settings.inst.license_filter.allow_ninja_vision = true;
-                w.run(() => typeof(tn2_main_form).GetMethod("visionEdit_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, new object[] { null, null }));
+                w.run(() => call(w.form, "visionEdit_Click", null, null));
                 w.wait(500);
                 var f = w.run(() => Application.OpenForms.OfType<edit_vision_parts_for_table>().First());
                 Func<string, Button> button = n => (Button)f.Controls.Find(n, true).First();
@@ -297,13 +298,13 @@ namespace tests
             try
             {
                 Assert.Equal(site_type.ipoker, table(l[0]).site);
-                w.run(() => typeof(tn2_main_form).GetMethod("force_default_themes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w.form, null));
+                w.run(() => call(w.form, "force_default_themes"));
                 w.wait(300);
                 f = w.run(() => Application.OpenForms.OfType<add_new_theme>().Single());
                 w.run(() =>
                 {
                     foreach (var n in new[] { "shot1", "shot2", "shot3", "computeTheme" })
-                        typeof(add_new_theme).GetMethod(n + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                        call(f, n + "_Click", null, null);
                     dir = (string)typeof(add_new_theme).GetField("save_path", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 });
                 string name = System.Diagnostics.Process.GetCurrentProcess().ProcessName;

@@ -424,11 +424,12 @@ namespace meldeno
         {
             // reads the feeds not read yet (none after a downgrade), the beta one only when wanted
             Version ver = null; string link = "", notes = "";
-            if (!TNInit.download.feeds.ContainsKey("http://www.tableupdates.example/TNv2Update.xml")) {
-                check_update_link("http://www.tableupdates.example/TNv2Update.xml", ref ver, ref link, ref notes);
+            string live = "http://www.tableupdates.example/TNv2Update.xml", beta = "http://www.tableupdates.example/TNv2BetaUpdate.xml";
+            if (!TNInit.download.feeds.ContainsKey(live)) {
+                check_update_link(live, ref ver, ref link, ref notes);
             }
-            if (tn_settings.inst.want_beta_updates && !TNInit.download.feeds.ContainsKey("http://www.tableupdates.example/TNv2BetaUpdate.xml")) {
-                check_update_link("http://www.tableupdates.example/TNv2BetaUpdate.xml", ref ver, ref link, ref notes);
+            if (tn_settings.inst.want_beta_updates && !TNInit.download.feeds.ContainsKey(beta)) {
+                check_update_link(beta, ref ver, ref link, ref notes);
             }
             var d = new TNInit.download();
             d.get_latest_version(this);
