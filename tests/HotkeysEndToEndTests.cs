@@ -278,9 +278,11 @@ namespace tests
         [Fact]
         public void a_hotkey_button_chosen_in_its_editor_acts_like_its_hotkey()
         {
+            // the table, which needs action, doesn't pop up over the editor (a save sets the live flag from the page's box)
             var p = TNCommon.tn_settings.inst.popup;
-            bool popup = p.popup_table_when_action_is_required;
-            p.popup_table_when_action_is_required = false;   // the table, which needs action, doesn't pop up over the editor
+            var popup = w.run(() => find<CheckBox>(w.form, "popupTableWheneverActionIsRequired"));
+            bool was = w.run(() => popup.Checked);
+            w.run(() => popup.Checked = p.popup_table_when_action_is_required = false);
             try
             {
                 with_table("T80", true, t =>
@@ -326,7 +328,7 @@ namespace tests
                     w.run(() => TNControls.hotkey_buttons.hotkey_buttons_form.inst.Hide());
                 });
             }
-            finally { p.popup_table_when_action_is_required = popup; }
+            finally { w.run(() => popup.Checked = p.popup_table_when_action_is_required = was); }
         }
     }
 }
