@@ -229,7 +229,7 @@ namespace tests
         const string v1_file =
             "ROUND_POT_BETS=1\nROUND_POT_BETS_NUM_BLINDS=3\nROUND_POT_BETS_BLIND_TYPE=ROUND_TO_BIG_BLIND\nHOTKEY_TARGET_METHOD=TABLE_IN_FOREGROUND\n" +
             "POT_BET_1_HOTKEY=<ctrl>-D5\nPOT_BET_1_PREFLOP_PERCENT=50\nPOT_BET_1_FLOP_PERCENT=60\nPOT_BET_1_TURN_PERCENT=70\nPOT_BET_1_RIVER_PERCENT=80\nPOT_PERCENT_AUTO_CLICK_BET=1\n" +
-            "HK_FOLD=<ctrl>-F\nHK_CHECK=<alt>-C\nSNG_SEARCHER_1E=Turbo::D1::13::8::12::0||1::-1::NA\n";
+            "HK_FOLD=<ctrl>-F\nHK_CHECK=<alt>-C\nCYCLE_TABLES_FORWARD_HOTKEY=<ctrl>-N\nCYCLE_TABLES_BACKWARD_HOTKEY=<ctrl>-P\nSNG_SEARCHER_1E=Turbo::D1::13::8::12::0||1::-1::NA\n";
 
         // the v1 import changes most settings: runs a, then puts back the settings, the tn_settings fields, the boxes and the searches
         void with_v1_file(string text, Action<string> a)
@@ -302,6 +302,7 @@ namespace tests
                 Assert.Equal("Ctrl-F", w.run(() => find<HotkeyTextBox>(w.form, "foldHk").Text));
                 Assert.Equal("Alt-C", w.run(() => find<HotkeyTextBox>(w.form, "ccHk").Text));
                 Assert.Equal("Alt-C", Program.sett.get("default.cc", ""));
+                Assert.Equal(new[] { "Ctrl-N", "Ctrl-P" }, w.run(() => new[] { find<HotkeyTextBox>(w.form, "cycleForwardHk").Text, find<HotkeyTextBox>(w.form, "cycleBackwardHk").Text }));
             });
         }
 

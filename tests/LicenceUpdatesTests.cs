@@ -162,6 +162,14 @@ namespace tests
                 var text = meldeno.Log.DebugLogWindow.inst.uiLog.Text;
                 Assert.Contains(line, text);
                 Assert.DoesNotContain("not for the filter", text);
+                // a filter of two lines is saved and comes back as two lines at the next start
+                var filter = find<TextBox>(meldeno.Log.DebugLogWindow.inst, "logFilter");
+                string old = filter.Text;
+                filter.Text = "[hk]\r\n->[pot]";
+                meldeno.Log.DebugLogWindow.inst.settings(new settings_file(Path.Combine(w.dir, "settings.txt")), "default");
+                Assert.Equal(new[] { "[hk]", "->[pot]" }, filter.Lines);
+                meldeno.Log.DebugLogWindow.inst.settings(sett(), "default");
+                filter.Text = old;
                 meldeno.Log.DebugLogWindow.inst.Close();
                 Assert.False(meldeno.Log.DebugLogWindow.inst.Visible);
             });

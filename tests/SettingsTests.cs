@@ -151,28 +151,56 @@ namespace tests
             });
         }
 
+        // the first ContextMenuStrip that the UI thread's message loop sees
+        class menu_spy : IMessageFilter
+        {
+            public ContextMenuStrip menu;
+            public bool PreFilterMessage(ref Message m) { menu = menu ?? Control.FromHandle(m.HWnd) as ContextMenuStrip; return false; }
+        }
+
         [Fact]
         public void backup_then_restore_brings_the_files_back()
         {
-            w.run(() =>
+            var cfg = w.run(() => new BetaConfig());
+            var spy = new menu_spy();
+            var culture = w.run(() => System.Threading.Thread.CurrentThread.CurrentCulture);
+            string file = Path.Combine(w.dir, "settings.txt"), text = null;
+            try
             {
-                sett().save();
-                string file = Path.Combine(w.dir, "settings.txt"), text = File.ReadAllText(file);
-                using (var cfg = new BetaConfig())
+                w.run(() =>
                 {
+                    sett().save();
+                    text = File.ReadAllText(file);
                     on_next_form(f => f.Close());
                     call(cfg, "backupSettings_Click", null, EventArgs.Empty);
-                    string backup = Directory.GetDirectories(w.dir, "backup *").Single();
-                    Assert.Equal(text, File.ReadAllText(Path.Combine(backup, "settings.txt")));
+                    Assert.Equal(text, File.ReadAllText(Path.Combine(Directory.GetDirectories(w.dir, "backup *").Single(), "settings.txt")));
                     File.WriteAllText(file, "first_time=0\n");
-                    string[] t = Path.GetFileName(backup).Split(' ');
-                    var item = new ToolStripMenuItem("Backup made on " + t[1] + "/" + t[2] + "/" + t[3] + " " + t[4] + ":" + t[5] + ":" + t[6]);
+                    // the menu's dates under a culture whose separators are no slash or colon
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    Application.AddMessageFilter(spy);
+                    call(cfg, "restoreSettings_Click", null, EventArgs.Empty);
+                });
+                w.wait(500);
+                w.run(() =>
+                {
+                    Assert.NotNull(spy.menu);
                     on_next_form(f => f.Close());
-                    without_restart(() => call(cfg, "doRestore", item, EventArgs.Empty));
-                    Directory.Delete(backup, true);
-                }
+                    var item = spy.menu.Items.Cast<ToolStripItem>().Single();
+                    without_restart(() => item.PerformClick());
+                });
                 Assert.Equal(text, File.ReadAllText(file));
-            });
+            }
+            finally
+            {
+                w.run(() =>
+                {
+                    Application.RemoveMessageFilter(spy);
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                    spy.menu?.Close();
+                    cfg.Dispose();
+                    foreach (var d in Directory.GetDirectories(w.dir, "backup *")) Directory.Delete(d, true);
+                });
+            }
         }
 
         // the rules init_ui.load_save rests on, on controls of their own and keys no other part uses
@@ -212,6 +240,30 @@ namespace tests
                 init_ui.load_save(ls_util.load_save_direction.save, m);
                 Assert.Equal(new[] { "0", "bye", "0", "2", "7", "0000FF", "5,6" },
                     new[] { "chk", "txt", "combo", "named_as_str", "bar", "col", "lbl" }.Select(k => s.get("default.rule." + k, "")));
+            });
+        }
+
+        [Fact]
+        public void the_basic_popup_combo_picked_from_its_open_list_sets_the_real_one()
+        {
+            w.run(() =>
+            {
+                var pages = new List<Tuple<TabControl, int>>();
+                TNCombo basic = find<TNCombo>(w.form, "whenFgOnAnotherApp2"), real = find<TNCombo>(w.form, "whenFgOnAnotherApp");
+                int old = real.SelectedIndex, pick = (old + 1) % 4;
+                try
+                {
+                    for (Control c = find<TabPage>(w.form, "tabPage10"); c != null; c = c.Parent)
+                        if (c is TabPage) { var tabs = (TabControl)c.Parent; pages.Add(Tuple.Create(tabs, tabs.SelectedIndex)); tabs.SelectedTab = (TabPage)c; }
+                    call(w.form, "popupBasic_Click", null, EventArgs.Empty);
+                    basic.Enabled = true;
+                    basic.DroppedDown = true;
+                    basic.SelectedIndex = pick;
+                    Assert.Equal(old, real.SelectedIndex);
+                    basic.DroppedDown = false;
+                    Assert.Equal(pick, real.SelectedIndex);
+                }
+                finally { basic.DroppedDown = false; real.SelectedIndex = old; pages.ForEach(p => p.Item1.SelectedIndex = p.Item2); }
             });
         }
 

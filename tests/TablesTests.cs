@@ -72,6 +72,20 @@ namespace tests
         }
 
         [Fact]
+        public void a_randomized_turn_below_its_least_delay_comes_back_after_the_least()
+        {
+            var l = open("C {pot=5 ms=0}");
+            try
+            {
+                w.run(() => { l[0].Text += "{action=fold}"; call(l[0], "parse_action"); });
+                Assert.Equal("", w.run(() => find<TextBox>(l[0], "pot").Text));
+                w.wait(1000);
+                Assert.Equal("5", w.run(() => find<TextBox>(l[0], "pot").Text));
+            }
+            finally { close(l); }
+        }
+
+        [Fact]
         public void a_hotkey_action_goes_to_the_target_tables_title()
         {
             var s = tn_settings.inst;
@@ -277,6 +291,7 @@ namespace tests
                 Assert.Equal(2, w.run(() => vision.inst.table_parts(NinjaVision.vision_util.table_type(table(l[0]))).Count));
                 Assert.Equal(2, new settings_file("settings.txt").get(key, "").Split(';').Length);
                 Assert.False(w.run(() => Application.OpenForms.OfType<NinjaVision.transparent_wnd>().Any()));
+                Assert.True(all_hotkeys.inst.enable_hotkeys);
             }
             finally { tn_settings.inst.license_filter.allow_ninja_vision = allow; w.run(() => Program.sett.set(key, "")); close(l); }
         }
@@ -314,6 +329,12 @@ namespace tests
                 Assert.Equal(new Size(900, shot.Height), w.run(() => l[0].ClientSize));
                 Assert.Contains("fcb0=500x", System.IO.File.ReadAllText(dir + "theme.txt"));
                 Assert.Equal(name, w.run(() => all_tables.inst.get_default_theme(site_type.ipoker)));
+                // another name shows that name's shots, none here
+                w.run(() =>
+                {
+                    find<TextBox>(f, "name").Text = name + "2";
+                    Assert.Null(find<PictureBox>(f, "f4").Image);
+                });
             }
             finally { w.run(() => { yes.Dispose(); f?.Close(); }); close(l); if (dir != null) System.IO.Directory.Delete(dir, true); }
         }

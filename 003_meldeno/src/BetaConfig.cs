@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
+using System.Globalization;
 using TNCommon;
 using log4net;
 
@@ -47,8 +48,9 @@ namespace meldeno
         private static string time_to_str(DateTime now)
         {
             // Spaces instead of slashes or colons keep the stamp usable in a folder name, and
-            // str_to_time splits it back on them.
-            var date = now.ToString("yyyy MM dd hh mm ss");
+            // str_to_time splits it back on them. HH is the 24-hour clock, so a morning and an
+            // afternoon backup get different folders.
+            var date = now.ToString("yyyy MM dd HH mm ss", CultureInfo.InvariantCulture);
             return date;
         }
 
@@ -81,8 +83,6 @@ namespace meldeno
 
         private void doRestore(object sender, EventArgs e)
         {
-            MessageBox.Show("Settings have been restored. When you press OK, the application will restart");
-
             // Only menu items built in restoreSettings_Click use this handler, so sender is a
             // ToolStripItem.
             var t = sender as ToolStripItem;
@@ -100,29 +100,38 @@ namespace meldeno
             catch (Exception ex)
             {
                 logger.Error("Cannot restore: " + ex.Message);
+                MessageBox.Show("Cannot restore " + backup + ": " + ex.Message, "MeldeNo");
+                return;
             }
 
-            // The restart runs whether or not the copy succeeded; copy failures are only logged.
+            MessageBox.Show("Settings have been restored. When you press OK, the application will restart");
             TNInit.init.restart_app("");
         }
 
         private void restoreSettings_Click(object sender, EventArgs e)
         {
             var menu = new ContextMenuStrip();
+            menu.Closed += (s, a) => menu.BeginInvoke(new Action(menu.Dispose));
             
             try
             {
                 foreach (var d in Directory.EnumerateDirectories(".", "backup*"))
                 {
-                    var x = new FileInfo(d).Name;
-                    // Drops the 7 characters of "backup ", leaving the time stamp.
-                    x = x.Substring(7);
-                    // If any folder name fails to parse, the catch skips the remaining folders and
-                    // the menu is never shown.
-                    var dt  = str_to_time(x);
-                    x = "Backup made on " + dt.ToString("yyyy/MM/dd hh:mm:ss");
+                    try
+                    {
+                        var x = new FileInfo(d).Name;
+                        // Drops the 7 characters of "backup ", leaving the time stamp.
+                        x = x.Substring(7);
+                        // A folder name that fails to parse is left out of the menu.
+                        var dt  = str_to_time(x);
+                        x = "Backup made on " + dt.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
 
-                    menu.Items.Add(x, null, (doRestore));
+                        menu.Items.Add(x, null, (doRestore));
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Error("Not a backup " + d + ": " + ex.Message);
+                    }
                 }
 
                 menu.Show(Cursor.Position);

@@ -68,15 +68,16 @@ namespace meldeno {
     List<PictureBox> fold_ctrls = new List<PictureBox>();
 
     void load_bitmap(string name, int idx, List<Bitmap> bmps, List<PictureBox> ctrls) {
-      // Only empty slots are filled from disk. After renaming, a slot that already holds a bitmap
-      // keeps the old image.
-      if (bmps[idx] == null) {
-        // For example, ".\layouts\<site>\<name>\" + "fcb" + 0 + ".bmp" gives the file fcb0.bmp.
-        if (File.Exists(save_path + name + idx + ".bmp")) {
-          bmps[idx] = new_bitmap.load_bitmap(save_path + name + idx + ".bmp");
-          ctrls[idx].Image = bmps[idx];
-        }
+      // Each slot shows the shot saved under the current name, or none, so after renaming the
+      // previews are the images compute reads.
+      Bitmap old = bmps[idx];
+      bmps[idx] = null;
+      // For example, ".\layouts\<site>\<name>\" + "fcb" + 0 + ".bmp" gives the file fcb0.bmp.
+      if (File.Exists(save_path + name + idx + ".bmp")) {
+        bmps[idx] = new_bitmap.load_bitmap(save_path + name + idx + ".bmp");
       }
+      ctrls[idx].Image = bmps[idx];
+      old?.Dispose();
     }
 
     private void name_TextChanged(object sender, EventArgs e) {
@@ -109,6 +110,7 @@ namespace meldeno {
           width + nc[0], height + nc[1]);
       // This gives the table time to redraw at its new size before the scrape.
       Thread.Sleep(400);
+      Bitmap old = bmps[idx];
       bmps[idx] = new_bitmap.scrape_fixed_rect_bitmap(hwnd, new Rect(0, 0, width, height), true);
 
       try {
@@ -117,6 +119,7 @@ namespace meldeno {
       } catch { }
       bmps[idx].Save(save_path + name + idx + ".bmp", ImageFormat.Bmp);
       ctrls[idx].Image = bmps[idx];
+      old?.Dispose();
     }
 
     bool is_ratio_ok(double ratio) {

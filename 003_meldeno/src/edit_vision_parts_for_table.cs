@@ -63,7 +63,7 @@ namespace meldeno {
 		}
 		private void on_close_this_form() {
 			// The refresh.Enabled check makes this run at most once, whether reached from Save or
-			// from FormClosing. Settings are only restored if they were captured on load.
+			// from FormClosing. Settings and hotkeys are only restored if they were captured on load.
 			if (!refresh.Enabled) return;
 			refresh.Enabled = false;
 			if (!loaded) return;
@@ -79,6 +79,7 @@ namespace meldeno {
 				});
 			}
 			tn2_main_form.inst.pause_refresh(false);
+			all_hotkeys.inst.enable_hotkeys = all_hotkeys.inst.global_on;
 			foreach (transparent_wnd w in parts) {
 				w.Close();
 			}

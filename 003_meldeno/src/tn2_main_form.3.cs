@@ -32,6 +32,7 @@ namespace meldeno
                     hotkey_sett.set(prefix + "manual_color", "A9A9A9");
                 }
             }
+            var new_user = old_ver == "";
             if (old_ver == "") {
                 old_ver = "1.0.0.0";
             }
@@ -102,8 +103,8 @@ namespace meldeno
 
             var first_time = int.Parse(hotkey_sett.get("default.allow_send_profiling_stats_first_time", "1")) == 1;
             if (first_time) {
-                hotkey_sett.set("default.allow_send_profiling_stats", old_ver == "" ? "1" : "0"); // if bogus first version - opt in, otherwise opt out
-                if (old_ver != "" && hotkey_sett.get("default.want_beta", "") == "1"){ // if new user or not beta - don't ask
+                hotkey_sett.set("default.allow_send_profiling_stats", new_user ? "1" : "0"); // if bogus first version - opt in, otherwise opt out
+                if (!new_user && hotkey_sett.get("default.want_beta", "") == "1"){ // if new user or not beta - don't ask
                     var allow = MessageBox.Show("Would you like to send Usage Statistics, in order to help TN2 improve user experience?\r\n\r\nTN2 has no way of knowing or recording your private poker data. The data sent will simply be about settings and how the program is running in general, so we can improve the software and better diagnose rare bugs that are difficult to reproduce.", "MeldeNo", MessageBoxButtons.YesNo) == DialogResult.Yes;
                     if (allow) {
                         hotkey_sett.set("default.allow_send_profiling_stats", "1");
@@ -435,6 +436,8 @@ namespace meldeno
             d.get_latest_version(this);
         }
 
+        System.Drawing.Font ui_log_bold; // the titles' font, made once
+
         void update_ui_notifications()
         {
             var l = ui_notifications.inst.last_notifications();
@@ -463,7 +466,7 @@ namespace meldeno
                     uiLog.SelectionLength = ofs2 - ofs;
                     uiLog.SelectionColor = n.type == ui_notifications.type.warning || n.type == ui_notifications.type.debug ? System.Drawing.Color.Black :
                                                 (n.type == ui_notifications.type.stopping || n.type == ui_notifications.type.error ? System.Drawing.Color.Red : Color.Black);
-                    uiLog.SelectionFont = new System.Drawing.Font(uiLog.Font, (n.type == ui_notifications.type.title ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular));
+                    uiLog.SelectionFont = n.type == ui_notifications.type.title ? (ui_log_bold = ui_log_bold ?? new System.Drawing.Font(uiLog.Font, System.Drawing.FontStyle.Bold)) : uiLog.Font;
                 }
                 uiLog.SelectionStart = uiLog.Text.Length;
                 uiLog.ScrollToCaret();

@@ -30,7 +30,8 @@ namespace meldeno {
 
 		void whenFgOnAnotherApp2_SelectedIndexChanged(object sender,EventArgs e){
 			// Copies only while the list is closed, so stepping through entries in the open
-			// dropdown is not pushed to the other combo box.
+			// dropdown is not pushed to the other combo box; the entry picked there is copied
+			// when the list closes (DropDownClosed).
 			if(groupPopup2.Visible&&!whenFgOnAnotherApp2.DroppedDown){
 				whenFgOnAnotherApp.SelectedIndex=whenFgOnAnotherApp2.SelectedIndex;
 			}
@@ -67,6 +68,7 @@ namespace meldeno {
 		void tnButton1_Click(object sender,EventArgs e){
 			HudSettings hudSettingsForm=new HudSettings();
 			hudSettingsForm.ShowDialog();
+			hudSettingsForm.Dispose();
 			load_save(ls_util.load_save_direction.to_ctrl);
 		}
 		void restartTN2_Click(object sender,EventArgs e){

@@ -667,6 +667,7 @@ namespace meldeno
             this.whenFgOnAnotherApp2.TabIndex = 37;
             this.whenFgOnAnotherApp2.Tip = "";
             this.whenFgOnAnotherApp2.SelectedIndexChanged += new System.EventHandler(this.whenFgOnAnotherApp2_SelectedIndexChanged);
+            this.whenFgOnAnotherApp2.DropDownClosed += new System.EventHandler(this.whenFgOnAnotherApp2_SelectedIndexChanged);
             this.whenFgOnAnotherApp2.Load += new System.EventHandler(this.whenFgOnAnotherApp2_Load);
             // 
             // autoUncheckPopupActiveTable2

@@ -123,8 +123,9 @@ namespace meldeno.Log
                 uiLog.SelectionStart = uiLog.Text.Length;
                 uiLog.ScrollToCaret();
             }
-            catch
+            catch (Exception e)
             {
+                uiLog.Text = "Cannot load " + current_file + ": " + e.Message;
             }
         }
 

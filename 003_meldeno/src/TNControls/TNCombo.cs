@@ -16,6 +16,7 @@ namespace TNControls
         Dictionary<int, string> indexed_tips = new Dictionary<int, string>();
 
         public event EventHandler SelectedIndexChanged;
+        public event EventHandler DropDownClosed { add { combo.DropDownClosed += value; } remove { combo.DropDownClosed -= value; } }
 
         public TNCombo()
         {

@@ -299,6 +299,7 @@ namespace meldeno.controls
                     }
                     list.force_save();
                 }
+                p.Dispose();
             }
         }
 
@@ -390,6 +391,7 @@ namespace meldeno.controls
             {
                 list.ins_new(1, be.edited_item);
             }
+            be.Dispose();
         }
 
         private void newHotkey_Click(object sender, EventArgs e)
@@ -399,6 +401,7 @@ namespace meldeno.controls
             {
                 list.ins_new(-1, be.edited_item);
             }
+            be.Dispose();
         }
 
         List<Tuple<TNHotkeys.hotkey, TNCommon.pot_bet, TNCommon.pot_bet_filter, bool>> hotkeys_list(bool return_hotkeys)

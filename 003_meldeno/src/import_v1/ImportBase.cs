@@ -369,8 +369,8 @@ namespace meldeno.import_v1
 
 
       load_hotkey_from_v1("TARGET_FIRST_IN_LINE_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_fil);
-      load_hotkey_from_v1("CYCLE_TABLES_BACKWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_forward);
-      load_hotkey_from_v1("CYCLE_TABLES_FORWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_backward);
+      load_hotkey_from_v1("CYCLE_TABLES_BACKWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_backward);
+      load_hotkey_from_v1("CYCLE_TABLES_FORWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_forward);
 
       load_hotkey_from_v1("SIT_OUT_NEXT_HAND_ALL_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_hand_all_tables);
       load_hotkey_from_v1("SIT_OUT_NEXT_HAND_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_hand_target_table);
