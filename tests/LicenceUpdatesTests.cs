@@ -30,7 +30,7 @@ namespace tests
         {
             string dir = Path.Combine(w.dir, "feeds" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            const string link = "http://www.tableupdates.example/MeldeNoSetup.exe";
+            const string link = "https://www.tableupdates.example/MeldeNoSetup.exe";
             File.WriteAllText(Path.Combine(dir, "TNv2Update.xml"), feed(live, link));
             if (beta != null) File.WriteAllText(Path.Combine(dir, "TNv2BetaUpdate.xml"), feed(beta, link));
             File.WriteAllText(Path.Combine(dir, "MeldeNoSetup.exe"), "installer");
@@ -87,6 +87,7 @@ namespace tests
             {
                 call("check_needs_update");
                 Assert.Contains("(Live: 9.0.0.0)", w.run(() => w.form.Text));
+                Assert.All(TNInit.download.feeds.Keys, k => Assert.StartsWith("https://", k));
                 Assert.Equal("installer", File.ReadAllText(file));
                 // after a downgrade the start reads no feed; Setup's small Get Latest Version reads it and downloads
                 File.Delete(file);

@@ -380,8 +380,8 @@ namespace meldeno
             string notes_beta = "";
             Version latest_beta_ver = null;
 
-            check_update_link("http://www.tableupdates.example/TNv2Update.xml", ref latest_ver, ref download_link, ref notes);
-            check_update_link("http://www.tableupdates.example/TNv2BetaUpdate.xml", ref latest_beta_ver, ref download_link_beta, ref notes_beta);
+            check_update_link("https://www.tableupdates.example/TNv2Update.xml", ref latest_ver, ref download_link, ref notes);
+            check_update_link("https://www.tableupdates.example/TNv2BetaUpdate.xml", ref latest_beta_ver, ref download_link_beta, ref notes_beta);
             var cur_ver = new Version(version());
 
             var no_beta_wanted = !tn_settings.inst.want_beta_updates;
@@ -425,7 +425,7 @@ namespace meldeno
         {
             // reads the feeds not read yet (none after a downgrade), the beta one only when wanted
             Version ver = null; string link = "", notes = "";
-            string live = "http://www.tableupdates.example/TNv2Update.xml", beta = "http://www.tableupdates.example/TNv2BetaUpdate.xml";
+            string live = "https://www.tableupdates.example/TNv2Update.xml", beta = "https://www.tableupdates.example/TNv2BetaUpdate.xml";
             if (!TNInit.download.feeds.ContainsKey(live)) {
                 check_update_link(live, ref ver, ref link, ref notes);
             }
