@@ -14,6 +14,8 @@ namespace tests
         [Theory]
         [InlineData("Ctrl-Shift-F5")]
         [InlineData("Alt-2")]
+        [InlineData("Ctrl-NumPad5")]
+        [InlineData("Pause")]
         [InlineData("(M) Ctrl-XButton1")]
         [InlineData("GAME (GP1)Button 3")]
         [InlineData("GAME (GP2)X-")]

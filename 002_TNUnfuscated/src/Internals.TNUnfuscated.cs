@@ -55,7 +55,8 @@ namespace TNUnfuscated
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			// from the fields == compares, so equal items hash alike
+			return (hotkey + "|" + filter + "|" + all_streets + "|" + preflop + "|" + preflop3bet + "|" + flop + "|" + turn + "|" + river + "|" + click_bet).GetHashCode();
 		}
 	}
 

@@ -140,15 +140,15 @@ namespace TNv1PP
                     limitStructure = LimitStructure.Error;
                     logger.Info("Could not determine limit structure from title: " + windowTitle);
                 }
-                else if (windowTitle.Contains(" No Limit  " + game_string) || windowTitle.Contains(" NL  " + game_string))
+                else if (windowTitle.Contains(" No Limit " + game_string) || windowTitle.Contains(" NL " + game_string))
                 {
                     limitStructure = LimitStructure.NoLimit;
                 }
-                else if (windowTitle.Contains(" Pot Limit  " + game_string) || windowTitle.Contains(" PL  " + game_string))
+                else if (windowTitle.Contains(" Pot Limit " + game_string) || windowTitle.Contains(" PL " + game_string))
                 {
                     limitStructure = LimitStructure.PotLimit;
                 }
-                else if (windowTitle.Contains(" Limit  " + game_string) || windowTitle.Contains(" FL  " + game_string))
+                else if (windowTitle.Contains(" Limit " + game_string) || windowTitle.Contains(" FL " + game_string))
                 {
                     limitStructure = LimitStructure.Limit;
                 }

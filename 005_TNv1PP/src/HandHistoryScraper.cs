@@ -49,12 +49,12 @@ namespace TNv1PP {
 		{
 			// get all text files and check if anything changed
 			foreach (FileInfo fi in di.GetFiles("*.txt")) {
-				bool neww = !watchedFiles.ContainsKey(fi.Name);
-				if (neww || (!neww && watchedFiles[fi.Name] != fi.Length)) {
+				bool neww = !watchedFiles.ContainsKey(fi.FullName);
+				if (neww || (!neww && watchedFiles[fi.FullName] != fi.Length)) {
 					logger.Info(string.Format("Hand history file {0} updated", fi.Name));
 					parseBlindsFromHandHistory(fi.FullName);
 				}
-				watchedFiles[fi.Name] = fi.Length;
+				watchedFiles[fi.FullName] = fi.Length;
 			}
 			// recurse into subdirectories
 			foreach (DirectoryInfo subDir in di.GetDirectories()) {
@@ -65,7 +65,8 @@ namespace TNv1PP {
 		public void update()
 		{
 			updateHandHistoryDirectory();
-			if (handHistoryDirectory != null) {
+			// no HandHistory folder yet (no hand played): nothing to read
+			if (handHistoryDirectory != null && Directory.Exists(handHistoryDirectory)) {
 				var directory = new DirectoryInfo(handHistoryDirectory);
 				updateRecursive(directory);
 			}

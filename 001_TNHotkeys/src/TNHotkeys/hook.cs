@@ -33,7 +33,7 @@ namespace TNHotkeys
             mouse_hook = new Thread(run_form);
             mouse_hook.IsBackground = true;
             mouse_hook.Start();
-            mouse_form_created.WaitOne(500); //wait until form is created. However, if taking longer than 500ms to create form, this becomes slightly unsafe.
+            mouse_form_created.WaitOne(); //wait until form is created (its constructor makes its handle, which Invoke needs)
             mouse_thread_form_.Invoke(mouse_thread_form_.do_hook);
         }
         private KeyHandlerForm keyboard_form;

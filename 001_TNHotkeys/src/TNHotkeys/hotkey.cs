@@ -47,7 +47,8 @@ namespace TNHotkeys
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // from what Equals compares, so equal hotkeys hash alike
+            return gamepad != null ? gamepad.ToString().GetHashCode() : Tuple.Create(mouse_hot_button, key_code, needs_alt, needs_ctrl, needs_shift).GetHashCode();
         }
 
         public static bool operator==(hotkey a, hotkey b)
@@ -218,7 +219,9 @@ namespace TNHotkeys
                 // for everything else...
                 try_set_key_code(t, System.Windows.Forms.Keys.Back, System.Windows.Forms.Keys.LineFeed);
                 try_set_key_code(t, System.Windows.Forms.Keys.Clear, System.Windows.Forms.Keys.Return);
+                try_set_key_code(t, System.Windows.Forms.Keys.ShiftKey, System.Windows.Forms.Keys.IMEModeChange);
                 try_set_key_code(t, System.Windows.Forms.Keys.Escape, System.Windows.Forms.Keys.Help);
+                try_set_key_code(t, System.Windows.Forms.Keys.LWin, System.Windows.Forms.Keys.NumPad9);
                 try_set_key_code(t, System.Windows.Forms.Keys.A, System.Windows.Forms.Keys.Z);
                 try_set_key_code(t, System.Windows.Forms.Keys.Multiply, System.Windows.Forms.Keys.F24);
                 try_set_key_code(t, System.Windows.Forms.Keys.BrowserBack, System.Windows.Forms.Keys.LaunchApplication2);

@@ -225,7 +225,7 @@ public class hotkey_to_action {
             if (bet_hotkeys_set.Contains(abet.Item1.friendly_string)) {
                 for (int i = 0; i < hks.Count; ++i) {
                     if (hks[i].Item1.friendly_string == abet.Item1.friendly_string) {
-                        hks[i] = new Tuple<hotkey, type, string>(hks[i].Item1, type.set_bet, "[Set Bet] [multi] " + hks[i].Item2);
+                        hks[i] = new Tuple<hotkey, type, string>(hks[i].Item1, type.set_bet, "[Set Bet] [multi] " + hks[i].Item3.Replace("[Set Bet] [multi] ", "").Replace("[Set Bet] ", ""));
                     }
                 }
             }
