@@ -14,7 +14,9 @@ tls = os.path.join(os.path.dirname(os.path.abspath(__file__)), "tls")
 cert, key = os.path.join(tls, "cert.pem"), os.path.join(tls, "key.pem")
 if not os.path.isfile(cert):
     os.makedirs(tls, exist_ok=True)
-    subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=" + host,
+    # a subject of its own: cert-sync files a certificate under its subject's hash, and would drop
+    # this one along with an earlier one of the same name
+    subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=" + host + "/OU=" + os.urandom(4).hex(),
                     "-addext", "subjectAltName=DNS:" + host, "-keyout", key, "-out", cert], check=True, capture_output=True)
 subprocess.run(["cert-sync", "--user", cert], check=True, capture_output=True)
 context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
