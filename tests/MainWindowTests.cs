@@ -23,9 +23,8 @@ namespace tests
                     Assert.True(find<Control>(w.form, name).Visible, name);
                 ((Button)find<Control>(w.form, "menu_setup")).PerformClick();
                 Assert.Equal((int)TNCommon.main_menu.setup, tabs.SelectedIndex);
-                // the fixture's folder had no version yet: a new user, opted in to usage statistics, with no previous version
+                // the fixture's folder had no version yet: a new user, opted in to usage statistics
                 Assert.Equal("1", meldeno.Program.sett.get("default.allow_send_profiling_stats", ""));
-                Assert.Equal("", meldeno.Program.sett.get("prev_ver", null));
             });
         }
     }

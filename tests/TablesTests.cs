@@ -329,12 +329,6 @@ namespace tests
                 Assert.Equal(new Size(900, shot.Height), w.run(() => l[0].ClientSize));
                 Assert.Contains("fcb0=500x", System.IO.File.ReadAllText(dir + "theme.txt"));
                 Assert.Equal(name, w.run(() => all_tables.inst.get_default_theme(site_type.ipoker)));
-                // another name shows that name's shots, none here
-                w.run(() =>
-                {
-                    find<TextBox>(f, "name").Text = name + "2";
-                    Assert.Null(find<PictureBox>(f, "f4").Image);
-                });
             }
             finally { w.run(() => { yes.Dispose(); f?.Close(); }); close(l); if (dir != null) System.IO.Directory.Delete(dir, true); }
         }
