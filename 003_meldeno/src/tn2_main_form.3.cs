@@ -33,7 +33,7 @@ namespace meldeno
                 }
             }
             var new_user = old_ver == "";
-            if (old_ver == "") {
+            if (new_user) {
                 old_ver = "1.0.0.0";
             }
             var old_version = new Version(old_ver);

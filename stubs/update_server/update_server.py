@@ -7,10 +7,11 @@
 # Usage: update_server.py [port (0: any; printed)] [folder (default: files/ here)]
 import http.server, os, ssl, subprocess, sys, urllib.parse
 
+here = os.path.dirname(os.path.abspath(__file__))
 port = int(sys.argv[1]) if len(sys.argv) > 1 else 8123
-root = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(os.path.abspath(__file__)), "files")
+root = sys.argv[2] if len(sys.argv) > 2 else os.path.join(here, "files")
 host = "www.tableupdates.example"
-tls = os.path.join(os.path.dirname(os.path.abspath(__file__)), "tls")
+tls = os.path.join(here, "tls")
 cert, key = os.path.join(tls, "cert.pem"), os.path.join(tls, "key.pem")
 if not os.path.isfile(cert):
     os.makedirs(tls, exist_ok=True)
