@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using System.Security.Permissions;
-
 namespace TNUnfuscated
 {
 	public class BettingHotkeysListCtrl_item
