@@ -22,7 +22,7 @@ namespace TNUnfuscated
 
 		public BettingHotkeysListCtrl_item()
 		{
-			hotkey = (filter = (all_streets = (preflop = (preflop3bet = (flop = (turn = (river = "")))))));
+			hotkey = filter = all_streets = preflop = preflop3bet = flop = turn = river = "";
 			click_bet = false;
 		}
 
@@ -74,7 +74,7 @@ namespace TNUnfuscated
 
 		public HelperHotkeysCtrl_item()
 		{
-			hotkey = (action = "");
+			hotkey = action = "";
 		}
 	}
 
