@@ -188,15 +188,15 @@ namespace TNv1PP
                 if (!isTournament && game_string != "")
                 {
                     /* find real money info.  this is broken if the user name contains a " - "  */
-                    int dash_index = windowTitle.LastIndexOf("/");
-                    if (dash_index >= 0)
+                    int slash_index = windowTitle.LastIndexOf("/");
+                    if (slash_index >= 0)
                     {
-                        int start_dash_index = windowTitle.LastIndexOf(" - ", dash_index);
+                        int start_dash_index = windowTitle.LastIndexOf(" - ", slash_index);
 
                         if (start_dash_index >= 0)
                         {
-                            small = windowTitle.Substring(start_dash_index + 3, dash_index - (start_dash_index + 3));
-                            big = windowTitle.Substring(dash_index + 1);
+                            small = windowTitle.Substring(start_dash_index + 3, slash_index - (start_dash_index + 3));
+                            big = windowTitle.Substring(slash_index + 1);
                             int space_dash_index = big.IndexOfAny(new char[] { ' ', '-' });
                             if (space_dash_index >= 0)
                             {
