@@ -92,10 +92,10 @@ namespace TNv1PP
                 else
                 {
                     // the table name is everything before the first space-dash-space.
-                    int dash_index_from_end = windowTitle.IndexOf(" - ");
-                    if (dash_index_from_end > 0)
+                    int dash_index = windowTitle.IndexOf(" - ");
+                    if (dash_index > 0)
                     {
-                        table_name = windowTitle.Substring(0, dash_index_from_end);
+                        table_name = windowTitle.Substring(0, dash_index);
                     }
                     else
                     {
