@@ -111,7 +111,6 @@ namespace TNv1PP {
 							var regexp = new Regex("^.*Trny: *(\\d+) +Level: *\\d+ +(Stakes|Blinds)(-Antes)?\\(" + TableSensei.BET_VALUE_REGEX + "/" + TableSensei.BET_VALUE_REGEX + " *-?" + TableSensei.BET_VALUE_REGEX + "?\\) - .*$");
 							var match = regexp.Match(line);
 							if (match.Success) {
-								string tourneyID = match.Groups[1].Value;
 								blinds.small = match.Groups[4].Value;
 								blinds.big = match.Groups[5].Value;
 								blinds.ante = match.Groups[6].Value;
