@@ -34,17 +34,10 @@ namespace TNHotkeys
         {
             get
             {
-                bool exists = false;
                 DateTime t;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     t = last_action_time_;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
                 return t;
 
@@ -53,16 +46,9 @@ namespace TNHotkeys
         TNv1.Point last_mouse_pos = new TNv1.Point(0, 0);
         private void update_last_action()
         {
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
                 last_action_time_ = DateTime.Now;
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
         }
@@ -72,17 +58,10 @@ namespace TNHotkeys
         {
             get
             {
-                bool exists = false;
                 bool enable;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     enable = enabled_;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
                 return enable;
 
@@ -90,17 +69,10 @@ namespace TNHotkeys
             set
             {
                 bool changed;
-                bool exists = false;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     changed = (enabled_ != value);
                     enabled_ = value;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
 
                 if (changed)
@@ -119,50 +91,28 @@ namespace TNHotkeys
         {
             get
             {
-                bool exists = false;
                 bool hk;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     hk = use_scroll_wheel_;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
                 return hk;
             }
             set
             {
-                bool exists = false;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     use_scroll_wheel_ = value;
                 }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
-                }                
             }
         }
         public void add(hotkey hk)
         {
             bool e;
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 hotkeys[hk.key_id] = hk;
                 e = enabled_;
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             if (hk.is_mouse_hotkey == false)
@@ -177,16 +127,9 @@ namespace TNHotkeys
 
         public void remove(hotkey hk)
         {
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
                 hotkeys.Remove(hk.key_id);
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             if (hk.is_mouse_hotkey == false)
@@ -195,21 +138,13 @@ namespace TNHotkeys
         private void enable_all()
         {
             List<hotkey> l = new List<hotkey>();
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 foreach (KeyValuePair<int, hotkey> kvp in hotkeys)
                 {
                     if ( kvp.Value.is_mouse_hotkey == false && !kvp.Value.is_registered)
                         l.Add(kvp.Value);
                 }
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             toggle_list(l, true);
@@ -217,21 +152,13 @@ namespace TNHotkeys
         private void disable_all()
         {
             List<hotkey> l = new List<hotkey>();
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 foreach (KeyValuePair<int, hotkey> kvp in hotkeys)
                 {
                     if (kvp.Value.is_mouse_hotkey == false && kvp.Value.is_registered && !kvp.Value.is_global_hotkey)
                         l.Add(kvp.Value);
                 }
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             toggle_list(l, false);
@@ -240,22 +167,14 @@ namespace TNHotkeys
         public void disable_toggle_hotkey()
         {
             List<hotkey> l = new List<hotkey>();
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 enabled_ = false;
                 foreach (KeyValuePair<int, hotkey> kvp in hotkeys)
                 {
                     if (kvp.Value.is_mouse_hotkey == false && kvp.Value.is_registered && kvp.Value.is_global_hotkey)
                         l.Add(kvp.Value);
                 }
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             toggle_list(l, false);
@@ -284,16 +203,9 @@ namespace TNHotkeys
             bool did_reg = (is_game_pad_action || (TNv1.Win32.RegisterHotKey(KeyHandlerForm.Inst.Handle, hk.key_id, mods, (int)hk.key_code) != 0));
             if (did_reg)
             {
-                bool exists = false;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     hk.is_registered = true;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
             }
 
@@ -307,16 +219,9 @@ namespace TNHotkeys
             bool did_reg = is_game_pad_action || (TNv1.Win32.UnregisterHotKey(KeyHandlerForm.Inst.Handle, hk.key_id) != 0);
             if (did_reg)
             {
-                bool exists = false;
-                try
+                lock (this)
                 {
-                    System.Threading.Monitor.Enter(this, ref exists);
                     hk.is_registered = false;
-                }
-                finally
-                {
-                    if (exists)
-                        System.Threading.Monitor.Exit(this);
                 }
             }
         }
@@ -326,10 +231,8 @@ namespace TNHotkeys
             if (but == System.Windows.Forms.MouseButtons.None)
                 return -1;
             int id = -1;
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
                 if (!enabled_ || !TNCommon.tn_settings.inst.license_filter.allow_hotkeys)
                     return -1;
 
@@ -343,46 +246,26 @@ namespace TNHotkeys
 
                 }
             }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
-            }
             return id;
         }
 
         public int get_scroll_wheel_key_id()
         {
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
                 if (!use_scroll_wheel_ || !TNCommon.tn_settings.inst.license_filter.allow_hotkeys)
                     return -1;
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
             return scroll_mouse_id;
         }
         public void add_pressed_hotkey(int id)
         {
             IntPtr current = hotkey_target.inst.current_target;
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 hotkey k = new hotkey();
                 k.key_id = id;
                 pressed_hotkeys.Add(new Tuple<hotkey, IntPtr>(k, current));
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             
@@ -392,19 +275,11 @@ namespace TNHotkeys
         {
             logger.Debug("scroll hotkey " + delta);
             IntPtr current = hotkey_target.inst.current_target;
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 hotkey k = new hotkey();
                 k.scroll_wheel = delta;
                 pressed_hotkeys.Add(new Tuple<hotkey, IntPtr>(k, current));
-            }
-            finally
-            {
-                if(exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
         }        
@@ -416,21 +291,13 @@ namespace TNHotkeys
                 TNv1.Win32.IsKeyPushedDown(System.Windows.Forms.Keys.ShiftKey))
                 return null;
             Tuple<hotkey, IntPtr> tuple = null;
-            bool exists = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref exists);
-
                 if (pressed_hotkeys.Count > 0)
                 {
                     tuple = pressed_hotkeys[0];
                     pressed_hotkeys.RemoveAt(0);
                 }
-            }
-            finally
-            {
-                if (exists)
-                    System.Threading.Monitor.Exit(this);
             }
 
             if (tuple != null) update_last_action();
