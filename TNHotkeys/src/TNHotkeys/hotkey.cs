@@ -101,9 +101,9 @@ namespace TNHotkeys
             set 
             {
                 needs_alt = needs_ctrl = needs_shift = false;
-                if ((value & 131072) != 0) needs_ctrl = true;
-                if ((value & 262144) != 0) needs_alt = true;
-                if ((value &  65536) != 0) needs_shift = true;
+                if ((value & (int)System.Windows.Forms.Keys.Control) != 0) needs_ctrl = true;
+                if ((value & (int)System.Windows.Forms.Keys.Alt) != 0) needs_alt = true;
+                if ((value & (int)System.Windows.Forms.Keys.Shift) != 0) needs_shift = true;
                 key_code = (System.Windows.Forms.Keys)value;
                 key_code &= System.Windows.Forms.Keys.KeyCode;
                 mouse_hot_button = System.Windows.Forms.MouseButtons.None;
