@@ -41,8 +41,7 @@ namespace TNHotkeys
 
         public override bool Equals(object obj)
         {
-            hotkey hot_key = (hotkey)obj;
-            return Equals(hot_key);
+            return Equals((hotkey)obj);
         }
 
         public override int GetHashCode()

@@ -285,12 +285,11 @@ public class hotkey_to_action {
         if (last_action.is_backspace || last_action.numpad != '\0') {
             return last_action;
         }
-        int scroll_wheel = last_action.hk.scroll_wheel;
-        if (scroll_wheel != 0) {
+        if (last_action.hk.scroll_wheel != 0) {
             return last_action;
         }
         if (last_action.hk.key_code >= Keys.NumPad0 && last_action.hk.key_code <= Keys.NumPad9) {
-            last_action.hk.key_code = Keys.D0 + (int)(last_action.hk.key_code - Keys.NumPad0);
+            last_action.hk.key_code = Keys.D0 + (last_action.hk.key_code - Keys.NumPad0);
         }
         foreach (var anon_hotkey in non_bet_hotkeys) {
             if (anon_hotkey.Value == ret.Item1) {
