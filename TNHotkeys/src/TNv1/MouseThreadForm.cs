@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TNv1 {
 public class MouseThreadForm : Form {
 
-    private ThreadedMouseHooker gadget;
+    private ThreadedMouseHooker mouse_hooker;
     public delegate void void_func();
     public void_func do_hook;
     public void_func do_unhook;
@@ -17,15 +17,15 @@ public class MouseThreadForm : Form {
         applyInvisibleStyles();
         do_hook = setThreadedMouseHook;
         do_unhook = unhookThreadedMouseHook;
-        gadget = new ThreadedMouseHooker();
+        mouse_hooker = new ThreadedMouseHooker();
     }
     
     private void unhookThreadedMouseHook() {
-        if (gadget != null) gadget.unhookMouseHook();
+        if (mouse_hooker != null) mouse_hooker.unhookMouseHook();
     }
     
     private void setThreadedMouseHook() {
-        gadget.setMouseHook();
+        mouse_hooker.setMouseHook();
     }
     
     private void InitializeComponent() {
