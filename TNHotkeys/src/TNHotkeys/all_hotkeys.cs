@@ -216,8 +216,8 @@ namespace TNHotkeys
                 return;
 
             bool is_game_pad_action = (hk.gamepad != null);
-            bool did_reg = is_game_pad_action || (TNv1.Win32.UnregisterHotKey(KeyHandlerForm.Inst.Handle, hk.key_id) != 0);
-            if (did_reg)
+            bool did_unreg = is_game_pad_action || (TNv1.Win32.UnregisterHotKey(KeyHandlerForm.Inst.Handle, hk.key_id) != 0);
+            if (did_unreg)
             {
                 lock (this)
                 {
