@@ -12,7 +12,7 @@ namespace TNHotkeys
         {
             get
             {
-                return hk;
+                return inst_;
             }
         }
         private void run_form()
@@ -21,7 +21,7 @@ namespace TNHotkeys
             mouse_form_created.Set();
             System.Windows.Forms.Application.Run(mouse_thread_form_);
         }
-        private Thread mouse_hook;
+        private Thread mouse_thread;
         private ManualResetEvent mouse_form_created = new ManualResetEvent(false);
         private void start_mouse_hook()
         {
@@ -30,9 +30,9 @@ namespace TNHotkeys
                 mouse_thread_form_.do_hook();
                 return;
             }
-            mouse_hook = new Thread(run_form);
-            mouse_hook.IsBackground = true;
-            mouse_hook.Start();
+            mouse_thread = new Thread(run_form);
+            mouse_thread.IsBackground = true;
+            mouse_thread.Start();
             mouse_form_created.WaitOne(); //wait until form is created (its constructor makes its handle, which Invoke needs)
             mouse_thread_form_.Invoke(mouse_thread_form_.do_hook);
         }
@@ -59,7 +59,7 @@ namespace TNHotkeys
             TNHotkeys.all_hotkeys.inst.enable_hotkeys = false;
             TNHotkeys.all_hotkeys.inst.disable_toggle_hotkey();
         }
-        private static hook hk = new hook();
+        private static hook inst_ = new hook();
 
     }
     
