@@ -235,9 +235,9 @@ public class hotkey_to_action {
             }
         }
         
-        foreach (KeyValuePair<type, hotkey> anon_hk in non_bet_hotkeys) {
-            if (anon_hk.Key != type.bk_or_numpad) {
-                hks.Add(new Tuple<hotkey, type, string>(anon_hk.Value, anon_hk.Key, type_to_friendly_str(anon_hk.Key)));
+        foreach (KeyValuePair<type, hotkey> action_hk in non_bet_hotkeys) {
+            if (action_hk.Key != type.bk_or_numpad) {
+                hks.Add(new Tuple<hotkey, type, string>(action_hk.Value, action_hk.Key, type_to_friendly_str(action_hk.Key)));
             }
         }
         
@@ -291,17 +291,17 @@ public class hotkey_to_action {
         if (last_action.hk.key_code >= Keys.NumPad0 && last_action.hk.key_code <= Keys.NumPad9) {
             last_action.hk.key_code = Keys.D0 + (last_action.hk.key_code - Keys.NumPad0);
         }
-        foreach (var anon_hotkey in non_bet_hotkeys) {
-            if (anon_hotkey.Value == ret.Item1) {
-                last_action.action = anon_hotkey.Key;
+        foreach (var action_hk in non_bet_hotkeys) {
+            if (action_hk.Value == ret.Item1) {
+                last_action.action = action_hk.Key;
                 break;
             }
         }
         if (last_action.action == type.none) {
-            foreach (Tuple<hotkey, pot_bet, pot_bet_filter> bit in bet_hotkeys) {
-                if (bit.Item1 == ret.Item1) {
+            foreach (Tuple<hotkey, pot_bet, pot_bet_filter> bet_hk in bet_hotkeys) {
+                if (bet_hk.Item1 == ret.Item1) {
                     last_action.action = type.set_bet;
-                    last_action.bet_details.Add(new Tuple<pot_bet, pot_bet_filter>(bit.Item2, bit.Item3));
+                    last_action.bet_details.Add(new Tuple<pot_bet, pot_bet_filter>(bet_hk.Item2, bet_hk.Item3));
                 }
             }
         }
