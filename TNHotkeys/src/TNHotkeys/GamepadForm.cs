@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TNv1;
-using TNHotkeys;
 using log4net;
 using System.Reflection;
 

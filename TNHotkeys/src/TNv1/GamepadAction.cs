@@ -1,4 +1,3 @@
-using TNHotkeys;
 using System;
 using System.Text.RegularExpressions;
 
