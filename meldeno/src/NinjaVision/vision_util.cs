@@ -1,4 +1,4 @@
-// NinjaVision renderer: a plain stand-in. A table's type is its site and client size class.
+// NinjaVision renderer: a plain stand-in. A table's type is its site.
 using TNTables;
 using TNv1;
 

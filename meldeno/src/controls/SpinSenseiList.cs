@@ -4,7 +4,7 @@ namespace meldeno.controls
 {
     /// <summary>
     /// The Spin &amp; Go searches: the SNG Sensei list kept under its own prefix. Its settings come
-    /// before the page exists (tn2_main_form_ui.cs:60), so they are kept here for the list to load.
+    /// before the page exists, so they are kept here for the list to load.
     /// </summary>
     public class SpinSenseiList : v2.SNGSenseiListCtrlv2
     {
