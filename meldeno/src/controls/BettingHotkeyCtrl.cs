@@ -94,7 +94,7 @@ namespace meldeno.controls
             for (int i = 0; i < list.GetItemCount() && !show_button; i++)
             {
                 TNInit.set_bet.item a = (TNInit.set_bet.item)list.item_at(i);
-                if (a.is_preset == true) { show_button = true; }
+                if (a.is_preset) { show_button = true; }
             }
             if (!show_button)
             {
@@ -170,7 +170,6 @@ namespace meldeno.controls
         {
             TNInit.set_bet.item b = (TNInit.set_bet.item)o;
             OLVListItem olvi = list.GetItem(row);
-            OLVColumn oc = list.AllColumns[col];
             OLVListSubItem s = olvi.GetSubItem(col);
             // Non-editable rows are drawn grey and bold, and they get no tooltip or click
             // handling.
@@ -252,7 +251,6 @@ namespace meldeno.controls
 
             if (process_click)
             {
-                BetHotkeyEditor.edit_type e;
                 meldeno.BetHotkeyEditor p = null;
                 if (normal_set)
                 {
@@ -260,9 +258,7 @@ namespace meldeno.controls
                 }
                 else
                 {
-                    if (b.is_preset) { e = meldeno.BetHotkeyEditor.edit_type.edit_preset_filter; } else { e = meldeno.BetHotkeyEditor.edit_type.edit_filter; }
-
-                    p = new meldeno.BetHotkeyEditor(e, b);
+                    p = new meldeno.BetHotkeyEditor(b.is_preset ? meldeno.BetHotkeyEditor.edit_type.edit_preset_filter : meldeno.BetHotkeyEditor.edit_type.edit_filter, b);
                 }
                 if (p.ShowDialog() == DialogResult.OK)
                 {
@@ -363,11 +359,9 @@ namespace meldeno.controls
         private void list_CellEditFinishing(object sender, CellEditEventArgs e)
         {
             int col = e.Column.Index;
-            TNInit.set_bet.item a = (TNInit.set_bet.item)e.RowObject;
             if (col == hotkeyCol.Index) {
                 TNHotkeys.all_hotkeys.inst.enable_hotkeys = true;
-                HotkeyTextBox k = (HotkeyTextBox)e.Control;
-                e.NewValue = k.Text;
+                e.NewValue = e.Control.Text;
             }
         }
 
