@@ -446,9 +446,9 @@ namespace meldeno.controls
                         // Inserting shifts indexes, so the scan stops and restarts from row 0
                         // after each split, until a full pass finds nothing.
                         found = true;
-                        TNInit.set_bet.item filter_only = new TNInit.set_bet.item() { is_preset = a.is_preset, hotkey = a.hotkey, shown_hotkey = a.shown_hotkey, click_bet = a.click_bet };
+                        TNInit.set_bet.item parent = new TNInit.set_bet.item() { is_preset = a.is_preset, hotkey = a.hotkey, shown_hotkey = a.shown_hotkey, click_bet = a.click_bet };
                         a.shown_hotkey = FILTERED_HOTKEY;
-                        list.ins_new(i, filter_only);
+                        list.ins_new(i, parent);
                         something_changed = true;
                     }
                 }
