@@ -522,7 +522,7 @@ namespace meldeno
                 menu[i].Refresh();
             }
 
-            if (idx == 4 && !sng.Enabled) {
+            if (idx == (int)main_menu.sng_sensei && !sng.Enabled) {
                 ui_notifications.inst.add(TNCommon.ui_notifications.type.warning, "SNGSensei support for PS7 is coming soon.  If you want to use SNGSensei please revert to PS6");
             } 
 

@@ -88,7 +88,7 @@ namespace meldeno
             // Actions with no table are logged with an empty table column.
             log.Items.Add(new ListViewItem(new string[] { time, last.hk.friendly_string, action, table != null ? table.name() : "" }));
 
-            if (tabs.SelectedIndex == 6) // scroll down if we 're on the logs tab
+            if (tabs.SelectedIndex == (int)main_menu.logs) // scroll down if we 're on the logs tab
                 log.EnsureVisible(log.Items.Count - 1);
         }
 
@@ -441,52 +441,52 @@ namespace meldeno
                 init.send_stats();
 
             // we always want to check these as new hotkeys/layouts/sites might have been added at some point
-            if (!themes.all_themes_ok()) set_cur_menu(5);
+            if (!themes.all_themes_ok()) set_cur_menu((int)main_menu.setup);
         }
 
         private void menu_hotkeys_Click(object sender, EventArgs e)
         {
-            set_cur_menu(0);
+            set_cur_menu((int)main_menu.hotkeys);
         }
 
         private void menu_presets_Click(object sender, EventArgs e)
         {
-            set_cur_menu(1);
+            set_cur_menu((int)main_menu.presets);
         }
 
         private void tableControl_Click(object sender, EventArgs e)
         {
-            set_cur_menu(8);
+            set_cur_menu((int)main_menu.table_control);
         }
 
         private void menu_annoyances_Click(object sender, EventArgs e)
         {
-            set_cur_menu(2);
+            set_cur_menu((int)main_menu.annoyances);
         }
 
         private void menu_display_Click(object sender, EventArgs e)
         {
-            set_cur_menu(3);
+            set_cur_menu((int)main_menu.display);
         }
 
         private void menu_sng_sensei_Click(object sender, EventArgs e)
         {
-            set_cur_menu(4);
+            set_cur_menu((int)main_menu.sng_sensei);
         }
 
         private void menu_setup_Click(object sender, EventArgs e)
         {
-            set_cur_menu(5);
+            set_cur_menu((int)main_menu.setup);
         }
 
         private void menu_logs_Click(object sender, EventArgs e)
         {
-            set_cur_menu(6);
+            set_cur_menu((int)main_menu.logs);
         }
 
         private void menu_updates_Click(object sender, EventArgs e)
         {
-            set_cur_menu(7);
+            set_cur_menu((int)main_menu.help);
 
             // Opening the updates page swaps the menu images for the help images.
             menu_updates.normal_image = Properties.Resources.menu_help;
@@ -520,7 +520,7 @@ namespace meldeno
 
         private void menu_hotkeys_street_betting_Click(object sender, EventArgs e)
         {
-            set_cur_menu(1);
+            set_cur_menu((int)main_menu.presets);
         }
 
         private void menu_hotkeys_table_cycling_Click(object sender, EventArgs e)

@@ -311,7 +311,7 @@ public partial class tn2_main_form : Form
 				if (this.WindowState == FormWindowState.Minimized)
 					this.WindowState = FormWindowState.Normal;
 				
-				set_cur_menu(2);
+				set_cur_menu((int)main_menu.annoyances);
 				
 				var cur_font = showTN2WindowWhenOnABreak.Font;
 				showTN2WindowWhenOnABreak.Font = new System.Drawing.Font(cur_font.FontFamily, cur_font.Size, FontStyle.Bold); 
@@ -517,7 +517,7 @@ public partial class tn2_main_form : Form
 		Activate ();
 		BringToFront ();
 		
-		tabs.SelectedIndex = 6;
+		tabs.SelectedIndex = (int)main_menu.logs;
 	}
 
 	void editCustomLayout_Click(object sender, EventArgs e)
@@ -826,7 +826,7 @@ public partial class tn2_main_form : Form
 			allow_turn_off_aero = true;
 			useAero.Checked = false;
 			// Turning Aero off also resets the layout to the first entry.
-			tableLayout.SelectedIndex = 0;
+			tableLayout.SelectedIndex = (int)layout.none;
 		}
 	}
 	
