@@ -528,7 +528,7 @@ namespace meldeno
             this.tnLabel157.Location = new System.Drawing.Point(1096, 792);
             this.tnLabel157.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
             this.tnLabel157.Name = "tnLabel157";
-            this.tnLabel157.Size = new System.Drawing.Size(MAX_UI_LOG_ENTRIES, 37);
+            this.tnLabel157.Size = new System.Drawing.Size(200, 37);
             this.tnLabel157.TabIndex = 71;
             this.tnLabel157.Text = "Preview Hotkey";
             // 

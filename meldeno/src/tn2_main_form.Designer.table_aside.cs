@@ -55,7 +55,7 @@ namespace meldeno
 			// 
 			this.needsAttentionFrameEnabled.AutoSize = true;
 			this.needsAttentionFrameEnabled.Font = new System.Drawing.Font("Segoe UI", 10F);
-			this.needsAttentionFrameEnabled.Location = new System.Drawing.Point(376, MAX_UI_LOG_ENTRIES);
+			this.needsAttentionFrameEnabled.Location = new System.Drawing.Point(376, 200);
 			this.needsAttentionFrameEnabled.Margin = new System.Windows.Forms.Padding(6);
 			this.needsAttentionFrameEnabled.Name = "needsAttentionFrameEnabled";
 			this.needsAttentionFrameEnabled.Size = new System.Drawing.Size(145, 41);
@@ -446,7 +446,7 @@ namespace meldeno
 			this.tnLabel16.Location = new System.Drawing.Point(12, 146);
 			this.tnLabel16.Margin = new System.Windows.Forms.Padding(6, 0, 6, 0);
 			this.tnLabel16.Name = "tnLabel16";
-			this.tnLabel16.Size = new System.Drawing.Size(MAX_UI_LOG_ENTRIES, 37);
+			this.tnLabel16.Size = new System.Drawing.Size(200, 37);
 			this.tnLabel16.TabIndex = 11;
 			this.tnLabel16.Text = "Cycle Backward";
 			// 
