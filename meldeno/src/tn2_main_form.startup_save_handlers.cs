@@ -756,7 +756,7 @@ public partial class tn2_main_form : Form
 		LayoutEditor.inst.Show ();
 		
 		if (TNCommon.util.is_debug) {
-			(LayoutEditor.inst as LayoutEditor).edit_layout();
+			LayoutEditor.inst.edit_layout();
 		}
 	}
 
