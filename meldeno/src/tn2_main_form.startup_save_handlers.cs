@@ -647,7 +647,7 @@ public partial class tn2_main_form : Form
 	/// Any exception shows the note and reopens the dialog. Both OK and Cancel leave the loop when
 	/// nothing throws.
 	/// </summary>
-	void osdFont_Click(object sender, EventArgs ee)
+	void osdFont_Click(object sender, EventArgs e)
 	{
 		while (true) {
 			try {
@@ -811,7 +811,7 @@ public partial class tn2_main_form : Form
 		// Checked again before asking, so "No" or closing the box leaves Aero on.
 		useAero.Checked = true;
 
-		var been_warned_not_using_aero = MessageBox.Show("Are you sure you want to turn off Aero? " +
+		var turn_off = MessageBox.Show("Are you sure you want to turn off Aero? " +
 		                                                 "A lot of features in TN2 will be turned off if we're not using AERO.\r\n" + 
 		                                                 "For instance: " +
 		                                                 "\r\n1. Layout will be set to None, " +
@@ -822,7 +822,7 @@ public partial class tn2_main_form : Form
 		                                                 "\r\n5. Auto clicking I'm back won't work, " +
 		                                                 "\r\n6. Hotkeys that apply to all tables won't work.",
 			                                              "MeldeNo", MessageBoxButtons.YesNo) == DialogResult.Yes;
-		if (been_warned_not_using_aero) {
+		if (turn_off) {
 			allow_turn_off_aero = true;
 			useAero.Checked = false;
 			// Turning Aero off also resets the layout to the first entry.
@@ -832,17 +832,17 @@ public partial class tn2_main_form : Form
 	
 	void likePS_Click(object sender, EventArgs e)
 	{
-		var moe = new BehaveLikePS();
+		var dlg = new BehaveLikePS();
 
-		if (moe.ShowDialog () == DialogResult.OK) {
-			tn_settings.inst.popup.ui_popup_table_when_action_is_required = moe.popupTableWheneverActionIsRequired.Checked;
-			tn_settings.inst.popup.unforce_target_when_move_mouse_away = moe.unforceTargetWhenMoveMouseAway.Checked;
-			tn_settings.inst.popup.unforce_target_when_action_on_another_table = moe.unforceTargetWhenActionOnAnotherTable.Checked;
-			tn_settings.inst.popup.steal_focus_brings_fil = moe.stealFocusBringsFil.Checked;
+		if (dlg.ShowDialog () == DialogResult.OK) {
+			tn_settings.inst.popup.ui_popup_table_when_action_is_required = dlg.popupTableWheneverActionIsRequired.Checked;
+			tn_settings.inst.popup.unforce_target_when_move_mouse_away = dlg.unforceTargetWhenMoveMouseAway.Checked;
+			tn_settings.inst.popup.unforce_target_when_action_on_another_table = dlg.unforceTargetWhenActionOnAnotherTable.Checked;
+			tn_settings.inst.popup.steal_focus_brings_fil = dlg.stealFocusBringsFil.Checked;
 			
 			// The dialog's choice is written into the settings, with ignore as the default. This
 			// form's controls are then refreshed from them.
-			ls_util.load_save<tn_settings.popup_info.fg_on_other_app_type>(ls_util.load_save_direction.save, ref tn_settings.inst.popup.fg_on_other_app, "", moe.whenFgOnAnotherApp, "when_fg_on_other_app", tn_settings.popup_info.fg_on_other_app_type.ignore);
+			ls_util.load_save<tn_settings.popup_info.fg_on_other_app_type>(ls_util.load_save_direction.save, ref tn_settings.inst.popup.fg_on_other_app, "", dlg.whenFgOnAnotherApp, "when_fg_on_other_app", tn_settings.popup_info.fg_on_other_app_type.ignore);
 
 			load_save(ls_util.load_save_direction.to_ctrl);
 		}
@@ -864,13 +864,13 @@ public partial class tn2_main_form : Form
 	/// </summary>
 	void on_hover()
 	{
-		Control pt = this;
+		Control ctrl = this;
 		var mouse_pos = Win32.toPoint(Win32.GetMousePos ());
 		Control last_found = null;
 
-		while (pt.GetChildAtPoint(pt.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible) != null) {
-			last_found = pt.GetChildAtPoint(pt.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible);
-			pt = last_found;
+		while (ctrl.GetChildAtPoint(ctrl.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible) != null) {
+			last_found = ctrl.GetChildAtPoint(ctrl.PointToClient(mouse_pos), GetChildAtPointSkip.Invisible);
+			ctrl = last_found;
 		}
 			
 			
