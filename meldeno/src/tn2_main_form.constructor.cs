@@ -258,8 +258,7 @@ namespace meldeno
 
                 // Tick in milliseconds, 50 by default. A Windows Forms timer rejects an interval
                 // below 1, and int.Parse throws on text that is not a number.
-                int interval = int.Parse(hotkey_sett.get("refresh.tick", "50"));
-                refreshTimer.Interval = interval;
+                refreshTimer.Interval = int.Parse(hotkey_sett.get("refresh.tick", "50"));
                 update_toggle_ninja_vision();
                 check_for_bad_apps();
                 vision.inst.on_container_close = new vision.on_container_close_func(on_vision_container_close);
