@@ -226,10 +226,10 @@ namespace meldeno
             {
                 // first_time defaults to 1. Any nonzero value starts the form hidden and
                 // minimized. Only a zero value sends stats.
-                bool v = int.Parse(hotkey_sett.get("first_time", "1")) != 0;
-                Visible = !v; // to have it when we go back
+                bool first_time = int.Parse(hotkey_sett.get("first_time", "1")) != 0;
+                Visible = !first_time; // to have it when we go back
 
-                if (v)
+                if (first_time)
                 {
                     WindowState = FormWindowState.Minimized;
                 }

@@ -98,8 +98,8 @@ namespace meldeno {
 		}
 
 		void editHotkeyButtons_Click(object sender,EventArgs e){
-			var bb=new edit_hotkey_buttons_form(hotkey_sett,"default.");
-			bb.Show();
+			var editor=new edit_hotkey_buttons_form(hotkey_sett,"default.");
+			editor.Show();
 		}
 
 		void tn2_main_form_VisibleChanged(object sender,EventArgs e){
