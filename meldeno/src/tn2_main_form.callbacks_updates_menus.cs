@@ -156,14 +156,14 @@ namespace meldeno
 
         void layout_changed(object o)
         {
-            var new_layout = (int)o;
+            var old_layout = (int)o;
             if (!in_constructor) {
                 if (!TNLayout.process_layout.inst.can_use_layout(tn_settings.inst.tbl_layout)) {
-                    tn_settings.inst.tbl_layout = (layout)new_layout;
+                    tn_settings.inst.tbl_layout = (layout)old_layout;
                     TNControls.ls_util.load_save(TNControls.ls_util.load_save_direction.to_ctrl, ref tn_settings.inst.tbl_layout, "", tableLayout, "table_layout", layout.cascade); // revert
                     return;
                 }
-                TNLayout.process_layout.inst.validate_layout((layout)new_layout);
+                TNLayout.process_layout.inst.validate_layout((layout)old_layout);
             }
         }
 
