@@ -28,7 +28,7 @@ namespace meldeno
         /// Being const, the value 200 is copied into every expression that uses it when the code is
         /// compiled, so it cannot be changed while the program runs.
         /// </summary>
-        private const int MAX_UI_LOG_ENTRIES=200;
+        private const int MAX_LOG_ENTRIES=200;
         private static tn2_main_form self;
         private static log4net.ILog logger = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
     

@@ -60,9 +60,9 @@ namespace meldeno
                 last.action == hotkey_to_action.type.none)
                 return;
 
-            // Removes the oldest entries until there are at most MAX_UI_LOG_ENTRIES, then one is
-            // added. The list can therefore hold MAX_UI_LOG_ENTRIES + 1 rows.
-            while (log.Items.Count > MAX_UI_LOG_ENTRIES)
+            // Removes the oldest entries until there are at most MAX_LOG_ENTRIES, then one is
+            // added. The list can therefore hold MAX_LOG_ENTRIES + 1 rows.
+            while (log.Items.Count > MAX_LOG_ENTRIES)
                 log.Items.RemoveAt(0);
 
             var t = DateTime.Now;
