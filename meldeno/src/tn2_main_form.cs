@@ -24,10 +24,6 @@ namespace meldeno
     {
         #region Constants and Fields
     
-        /// <summary>
-        /// Being const, the value 200 is copied into every expression that uses it when the code is
-        /// compiled, so it cannot be changed while the program runs.
-        /// </summary>
         private const int MAX_LOG_ENTRIES=200;
         private static tn2_main_form self;
         private static log4net.ILog logger = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
@@ -36,17 +32,9 @@ namespace meldeno
         private string prefix;
         private meldeno.v2.AllHotkeys all_hotkeys_wnd;
         
-        /// <summary>
-        /// Both lists start out null, so they must be created before anything adds to them or loops
-        /// over them.
-        /// </summary>
         private List<TNImageButton> menu;
         private List<Label> sub_menu_hotkeys;
         
-        /// <summary>
-        /// Every bool in this region starts false by default, so each flag reads as off until some
-        /// code sets it.
-        /// </summary>
         private bool init_on_startup;
         private bool in_constructor;
         
@@ -62,40 +50,18 @@ namespace meldeno
         
         private ContactSupport contact_support_;
         
-        /// <summary>
-        /// Because the field is readonly, it can only be assigned in a field initializer or a
-        /// constructor. The reference stays fixed for the life of the form, although the object it
-        /// points to can still change.
-        /// </summary>
         private readonly ts_form_holder holder_;
 
         private bool first_visible_changed_;
 
-        /// <summary>
-        /// Uses the default string comparer, which is ordinal and case-sensitive, so keys that
-        /// differ only in case count as different keys. Add throws ArgumentException on a duplicate
-        /// key, while assigning through the indexer overwrites the old value.
-        /// </summary>
         private Dictionary<string, control_info> str_to_control_;
 
-        /// <summary>
-        /// Holds DateTime.MinValue until it is first assigned, so the time measured from it to the
-        /// current time is very large until then.
-        /// </summary>
         private DateTime last_vision_zoom_change;
 
-        /// <summary>
-        /// Works by the same key rules as str_to_control_. Reading a missing key through the
-        /// indexer throws KeyNotFoundException, while TryGetValue returns false and leaves the out
-        /// value null.
-        /// </summary>
         private Dictionary<string, meldeno.controls.HotkeyTextBox> hotkey_to_control_;
         
         private bool inside_refresh_;
         
-        /// <summary>
-        /// Starts at zero, as int fields do by default.
-        /// </summary>
         private int refresh_idx;
         
         private bool ipoker_unrecognized_theme_warn_shown;
@@ -107,10 +73,6 @@ namespace meldeno
 
         #region Designer fields
 
-        /// <summary>
-        /// In the Windows Forms designer pattern, this container holds the non-visual components,
-        /// so that disposing the form also disposes them.
-        /// </summary>
         private IContainer components;
         private TNImageButton menu_hotkeys;
         private TNImageButton menu_presets;
@@ -137,10 +99,6 @@ namespace meldeno
         private Label label5;
         private Label label4;
         private meldeno.controls.v2.HandHistoryDirsCtrlv2 hhDirs;
-        /// <summary>
-        /// Shows an icon in the notification area only while its Visible property is true and it
-        /// has an Icon assigned.
-        /// </summary>
         private NotifyIcon trayNotifier;
         private TNGroupBox groupPopup;
         private TNRadioButton cycleTum;
@@ -199,21 +157,11 @@ namespace meldeno
         private ColumnHeader columnHeader29;
         private ColumnHeader columnHeader30;
         private ColumnHeader columnHeader31;
-        /// <summary>
-        /// These timers are System.Windows.Forms.Timer, the only Timer type in scope here. Their
-        /// Tick events run on the UI thread, so handlers can touch controls directly without
-        /// Invoke. A handler that runs for a long time freezes the window until it returns.
-        /// </summary>
         private Timer refreshTimer;
         private Timer saveTimer;
         private Timer autoClose;
         private Timer sngTestTimer;
         private Timer firstTimeTimer;
-        /// <summary>
-        /// A ContextMenuStrip appears only when it is attached to a control's ContextMenuStrip
-        /// property or is shown explicitly with Show. The editCustomLayout item below is one of its
-        /// entries.
-        /// </summary>
         private ContextMenuStrip editLayout;
         private ToolStripMenuItem editCustomLayout;
         private meldeno.controls.HotkeyTextBox sitoutNextBBAllTablesHk;
@@ -221,10 +169,6 @@ namespace meldeno
         private meldeno.controls.HotkeyTextBox sitoutNextHandAllTablesHk;
         private meldeno.controls.HotkeyTextBox sitoutNextHandTargetTableHk;
         private TNCheckBox showNotifications;
-        /// <summary>
-        /// A ToolTip keeps its own delays and its own text for each control, so this one and
-        /// tipDisabled can be set up and shown independently of each other.
-        /// </summary>
         private ToolTip tip;
         private TNCheckBox minimizeToSysTray;
         private Panel panel9;
@@ -246,10 +190,6 @@ namespace meldeno
         private TNCheckBox popupTableWheneverActionIsRequired;
         private TNCheckBox bringTUMtoFg;
         private TNCheckBox bringTableFrameToTop;
-        /// <summary>
-        /// Both this file dialog and fnt are modal. Their chosen values, FileName and Font, should
-        /// only be read after ShowDialog returns DialogResult.OK, because the user may cancel.
-        /// </summary>
         private OpenFileDialog ofd;
         private TNCheckBox autoClickInfoTab;
         private TNCheckBox adjustToSameSessionMin;
@@ -315,10 +255,6 @@ namespace meldeno
         private meldeno.controls.HotkeyTextBox layoutNoneHk;
         private TNLabel tnLabel70;
         private TNButton editTableLayout;
-        /// <summary>
-        /// Public, so code outside the class can read and change this combo directly, not only the
-        /// form's own code.
-        /// </summary>
         public TNCombo tableLayout;
         private TNLabel tnLabel29;
         private meldeno.controls.HotkeyTextBox layoutCustomHk;
@@ -348,9 +284,6 @@ namespace meldeno
         private TNRadioButton customLayoutNewTableNearest;
         private TNLabel tnLabel79;
         private TNRadioButton customLayoutNewTableIncrementally;
-        /// <summary>
-        /// Internal, so any class in the same assembly can reach this control.
-        /// </summary>
         internal meldeno.controls.v2.ThemesListCtrlv2 themes;
         private TabPage tabPage15;
         private TabPage tabPage16;
@@ -595,11 +528,6 @@ namespace meldeno
         private TNLabel tnLabel153;
         private TNLabel tnLabel152;
         private TNLabel visionZoomLbl;
-        /// <summary>
-        /// A TrackBar's Value is an int that must stay between Minimum and Maximum. Setting a value
-        /// outside that range throws ArgumentOutOfRangeException, and the same rule holds for the
-        /// two opacity track bars below.
-        /// </summary>
         private TrackBar visionZoom;
         private TNLabel tnLabel151;
         private TNLabel tnLabel154;
@@ -623,10 +551,6 @@ namespace meldeno
         private TNCombo multiStackCycle;
         private TNImageButton expand;
         private TNLabel tnLabel159;
-        /// <summary>
-        /// taType1 to taType4 are public, while taType5 to taType10 further down are private. Only
-        /// the first four can be reached from outside the class.
-        /// </summary>
         public TNCombo taType4;
         public TNCombo taType3;
         public TNCombo taType2;
@@ -732,9 +656,6 @@ namespace meldeno
         private meldeno.controls.HotkeyTextBox multiStack9Hk;
         private TNLabel tnLabel194;
         private TNLabel tnLabel195;
-        /// <summary>
-        /// Public, so other classes can reach this page control directly.
-        /// </summary>
         public meldeno.controls.SngSenseiPage sngSensei;
         private TNCheckBox osdUnderlineStreetOnlyWhenMyTurn;
         private TNCheckBox osdUnderlineStreet;
