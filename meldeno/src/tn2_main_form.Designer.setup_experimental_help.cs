@@ -24,15 +24,9 @@ namespace meldeno {
         /// Sites groups, the Experimental tab with its hidden Aero group, and the Help tab.
         /// </summary>
         void InitializeComponentPart4 () {
-            // Resource lookups below are keyed on this form's type, so names like
-            // "betaUpdates.ToolTip" must exist in this form's resources. ResourceManager returns
-            // null for a missing name, which leaves that tooltip, text or image empty instead of
-            // throwing.
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager (typeof (tn2_main_form));
 
             this.restartTN2.UseVisualStyleBackColor = true;
-            // Each += adds another subscription, so running this method twice would make every
-            // handler wired here fire twice per click.
             this.restartTN2.Click += new System.EventHandler (this.restartTN2_Click);
             this.gamepadDedicatedThread.AutoSize = true;
             this.gamepadDedicatedThread.Font = new System.Drawing.Font ("Segoe UI", 10F);
@@ -114,12 +108,8 @@ namespace meldeno {
             this.tnLabel43.TabIndex = 24;
             this.tnLabel43.Text = "Stable Updates";
             this.tip.SetToolTip (this.tnLabel43, "What to do, when a Stable Update is found (Stable Updates are thoroughly tested by our team to insure all features work as you would expect).");
-            // Top|Right anchoring keeps this icon a fixed distance from the container's right edge
-            // when the window is resized.
             this.helpSetup.Anchor = ( (System.Windows.Forms.AnchorStyles) ( (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.helpSetup.BackColor = System.Drawing.Color.Transparent;
-            // GetObject returns an object, hence the Image cast. A missing resource yields null,
-            // which leaves the icon blank.
             this.helpSetup.BackgroundImage = ( (System.Drawing.Image) (resources.GetObject ("helpSetup.BackgroundImage")));
             this.helpSetup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.helpSetup.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -130,8 +120,6 @@ namespace meldeno {
             this.helpSetup.Name = "helpSetup";
             this.helpSetup.Size = new System.Drawing.Size (64, 64);
             this.helpSetup.TabIndex = 16;
-            // The order of Controls.Add sets the z-order. The control at index 0 (tnLabel61 here)
-            // is topmost, so where controls overlap, earlier-added ones draw over later ones.
             this.tnGroupBox16.Controls.Add (this.tnLabel61);
             this.tnGroupBox16.Controls.Add (this.sendProfilingStats);
             this.tnGroupBox16.Controls.Add (this.numpadHotkeysAsDigits);
@@ -196,7 +184,6 @@ namespace meldeno {
             this.showWaitingForAction.Text = "Show visually when TN2 is waiting for an action to complete";
             this.tip.SetToolTip (this.showWaitingForAction, "If checked, while TN2 is waiting for something, we show a growing red line under the mouse");
             this.showWaitingForAction.UseVisualStyleBackColor = true;
-            // Starts hidden. Only code that sets Visible can bring it into view.
             this.showWaitingForAction.Visible = false;
             // AutoSize is off, so the text wraps inside the fixed 522 x 130 box. A longer message
             // must fit that area or it will be cut off.
@@ -294,9 +281,6 @@ namespace meldeno {
             this.keepOnTop.TabIndex = 2;
             this.keepOnTop.Text = "Keep TN on Top";
             this.keepOnTop.UseVisualStyleBackColor = true;
-            // CheckedChanged fires whenever Checked changes, whether the user clicks the box or
-            // code sets it, for example while loading settings. The handler therefore also runs on
-            // programmatic changes made after this point.
             this.keepOnTop.CheckedChanged += new System.EventHandler (this.keepOnTop_CheckedChanged);
             this.minimizeOnStartup.AutoSize = true;
             this.minimizeOnStartup.Font = new System.Drawing.Font ("Segoe UI", 10F);
@@ -339,8 +323,6 @@ namespace meldeno {
             this.tnLabel154.Name = "tnLabel154";
             this.tnLabel154.Size = new System.Drawing.Size (751, 111);
             this.tnLabel154.TabIndex = 5;
-            // The \r\n pairs split this text into three lines. With AutoSize on, the label
-            // recomputes its size from the text, so the Size set below is only a starting value.
             this.tnLabel154.Text = "iPoker support is in Early Beta stage\r\n888 support is in Early Beta (mainly Ninja" +
                 " Vision support)\r\nWinamax support is in Alpha stage";
             this.hhDirs.Font = new System.Drawing.Font ("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) (0)));
@@ -387,8 +369,6 @@ namespace meldeno {
             this.tabPage7.Controls.Add (this.enablePositionalBetting);
             this.tabPage7.Controls.Add (this.clickFTTimebanks);
             this.tabPage7.Controls.Add (this.tnGroupBox33);
-            // A TabPage's bounds are set by its TabControl when it lays out its pages, so this
-            // location and size are replaced at run time.
             this.tabPage7.Location = new System.Drawing.Point (8, 26);
             this.tabPage7.Margin = new System.Windows.Forms.Padding (0);
             this.tabPage7.Name = "tabPage7";
@@ -412,8 +392,6 @@ namespace meldeno {
                 "ting its contents");
             this.ipokerWorkForAnySkin.UseVisualStyleBackColor = true;
             this.winamaxScrapeGlyphs.AutoSize = true;
-            // Disabled from the start, so the user cannot toggle this box. Only code can change
-            // its Checked state.
             this.winamaxScrapeGlyphs.Enabled = false;
             this.winamaxScrapeGlyphs.Font = new System.Drawing.Font ("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) (0)));
             this.winamaxScrapeGlyphs.Location = new System.Drawing.Point (14, 674);
@@ -483,8 +461,6 @@ namespace meldeno {
             this.enableNinjaVisionChk.TabIndex = 41;
             this.enableNinjaVisionChk.Text = "Enable NinjaVision";
             this.enableNinjaVisionChk.UseVisualStyleBackColor = true;
-            // As with keepOnTop, this handler also runs when code changes Checked after
-            // construction, not only on user clicks.
             this.enableNinjaVisionChk.CheckedChanged += new System.EventHandler (this.enableNinjaVisionChk_CheckedChanged);
             this.enablePositionalBetting.AutoSize = true;
             this.enablePositionalBetting.Font = new System.Drawing.Font ("Segoe UI", 10F);
@@ -505,7 +481,6 @@ namespace meldeno {
             this.clickFTTimebanks.TabIndex = 36;
             this.clickFTTimebanks.Text = "Click Full Tilt Timebanks";
             this.clickFTTimebanks.UseVisualStyleBackColor = true;
-            // Starts hidden, so it cannot be changed from the window unless code shows it.
             this.clickFTTimebanks.Visible = false;
 
             this.tnGroupBox33.Controls.Add (this.tnLabel84);
@@ -526,9 +501,6 @@ namespace meldeno {
             this.tnGroupBox33.TabIndex = 35;
             this.tnGroupBox33.TabStop = false;
             this.tnGroupBox33.Text = "Aero";
-            // The whole Aero group starts hidden. A child control shows only while its parent is
-            // visible, so every control added to this group stays hidden whatever its own Visible
-            // value is.
             this.tnGroupBox33.Visible = false;
             this.tnLabel84.AutoSize = true;
             this.tnLabel84.Font = new System.Drawing.Font ("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) (0)));
@@ -548,7 +520,6 @@ namespace meldeno {
             this.restartAeroHk.Margin = new System.Windows.Forms.Padding (0);
             this.restartAeroHk.Multiline = false;
             this.restartAeroHk.Name = "restartAeroHk";
-            // Read-only, so the hotkey cannot be typed here directly.
             this.restartAeroHk.ReadOnly = true;
             this.restartAeroHk.ShortcutsEnabled = false;
             this.restartAeroHk.Size = new System.Drawing.Size (202, 34);
@@ -560,8 +531,6 @@ namespace meldeno {
             this.aeroTooBigTooltip.Name = "aeroTooBigTooltip";
             this.aeroTooBigTooltip.Size = new System.Drawing.Size (514, 40);
             this.aeroTooBigTooltip.TabIndex = 39;
-            // TabStop is set on both notification options so each can be reached with the
-            // keyboard.
             this.aeroTooBigTooltip.TabStop = true;
             this.aeroTooBigTooltip.Text = "Show a Balloon tooltip in the system tray";
             this.aeroTooBigTooltip.UseVisualStyleBackColor = true;
@@ -597,8 +566,6 @@ namespace meldeno {
             this.warnIfAeroGoesAboveTxt.Size = new System.Drawing.Size (62, 34);
             this.warnIfAeroGoesAboveTxt.TabIndex = 36;
             this.warnIfAeroGoesAbove.AutoSize = true;
-            // Checked and CheckState are kept in agreement. Setting either one updates the other,
-            // so both describe the same starting state, which loaded settings may replace.
             this.warnIfAeroGoesAbove.Checked = true;
             this.warnIfAeroGoesAbove.CheckState = System.Windows.Forms.CheckState.Checked;
             this.warnIfAeroGoesAbove.Font = new System.Drawing.Font ("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) (0)));
