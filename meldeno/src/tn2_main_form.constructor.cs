@@ -296,8 +296,6 @@ namespace meldeno
         private void fill_str_to_control(object o, string s,
             TNInit.init_ui.on_value_changed_func f = null)
         {
-            // Dictionary.Add throws on a duplicate key, so each setting name can be registered
-            // only once.
             str_to_control_.Add(s, new TNInit.init_ui.control_info()
             {
                 o = o,
