@@ -14,10 +14,6 @@ namespace meldeno
     public partial class tn2_main_form : Form
     {
 
-        /// <summary>
-        /// Every control field must already be constructed; images and tooltips load from
-        /// tn2_main_form resources.
-        /// </summary>
         private void InitializeComponentPart9() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(tn2_main_form));
             this.groupLayout.Controls.Add(this.layoutNoneHk);
