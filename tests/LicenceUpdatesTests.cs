@@ -22,7 +22,7 @@ namespace tests
         const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         object call(string name, params object[] args) { return w.run(() => main_window.call(w.form, name, args)); }
         T ctrl<T>(string name) where T : Control { return w.run(() => find<T>(w.form, name)); }
-        settings_file sett() { return (settings_file)typeof(tn2_main_form).GetField("hotkey_sett", any).GetValue(w.form); }
+        settings_file sett() { return (settings_file)typeof(tn2_main_form).GetField("sett", any).GetValue(w.form); }
 
         // the update-server stand-in on a folder holding the live and beta feeds; the program reaches it as its proxy
         static string feed(string ver, string link) { return "<update><version>" + ver + "</version><link>" + link + "</link><notes></notes></update>"; }

@@ -21,7 +21,7 @@ namespace tests
         public SettingsTests(main_window w) { this.w = w; }
 
         // the settings the window saves into, as Program.start made them
-        settings_file sett() { return Program.sett = (settings_file)typeof(tn2_main_form).GetField("hotkey_sett", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.form); }
+        settings_file sett() { return Program.sett = (settings_file)typeof(tn2_main_form).GetField("sett", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.form); }
         settings_file on_disk() { return new settings_file(Path.Combine(w.dir, "settings.txt")); }
         void save_window() { call(w.form, "save_settings"); }
 

@@ -16,20 +16,20 @@ namespace meldeno
         {
             logger.Info("Updated to " + version() + " (old=" + old_ver + ")");
             if (version() == "2.2.61.0" || old_ver == "2.2.256.0" || old_ver == "2.2.262.0" || old_ver == "2.3.3.0") {
-                if (hotkey_sett.get(prefix + "osd_color", "") == "E8E8E8" || hotkey_sett.get(prefix + "osd_color", "") == "D3D3D3" ) {
-                    hotkey_sett.set(prefix + "osd_color", "FF0000");
+                if (sett.get(prefix + "osd_color", "") == "E8E8E8" || sett.get(prefix + "osd_color", "") == "D3D3D3" ) {
+                    sett.set(prefix + "osd_color", "FF0000");
                 }
-                if (hotkey_sett.get(prefix + "target_table_color", "") == "E8E8E8" || hotkey_sett.get(prefix + "target_table_color", "") == "D3D3D3" ) {
-                    hotkey_sett.set(prefix + "target_table_color", "FF0000");
+                if (sett.get(prefix + "target_table_color", "") == "E8E8E8" || sett.get(prefix + "target_table_color", "") == "D3D3D3" ) {
+                    sett.set(prefix + "target_table_color", "FF0000");
                 }
-                if (hotkey_sett.get(prefix + "needs_attention_color", "") == "E8E8E8" || hotkey_sett.get(prefix + "needs_attention_color", "") == "D3D3D3" ) {
-                    hotkey_sett.set(prefix + "needs_attention_color", "00FF00");
+                if (sett.get(prefix + "needs_attention_color", "") == "E8E8E8" || sett.get(prefix + "needs_attention_color", "") == "D3D3D3" ) {
+                    sett.set(prefix + "needs_attention_color", "00FF00");
                 }
-                if (hotkey_sett.get(prefix + "first_in_line_color", "") == "E8E8E8" || hotkey_sett.get(prefix + "first_in_line_color", "") == "D3D3D3" ) {
-                    hotkey_sett.set(prefix + "first_in_line_color", "FFFF00");
+                if (sett.get(prefix + "first_in_line_color", "") == "E8E8E8" || sett.get(prefix + "first_in_line_color", "") == "D3D3D3" ) {
+                    sett.set(prefix + "first_in_line_color", "FFFF00");
                 }
-                if (hotkey_sett.get(prefix + "manual_color", "") == "E8E8E8" || hotkey_sett.get(prefix + "manual_color", "") == "D3D3D3") {
-                    hotkey_sett.set(prefix + "manual_color", "A9A9A9");
+                if (sett.get(prefix + "manual_color", "") == "E8E8E8" || sett.get(prefix + "manual_color", "") == "D3D3D3") {
+                    sett.set(prefix + "manual_color", "A9A9A9");
                 }
             }
             var new_user = old_ver == "";
@@ -38,79 +38,79 @@ namespace meldeno
             }
             var old_version = new Version(old_ver);
             if (old_version < new Version("2.2.247.0")) {
-                int pp_pct = int.Parse(hotkey_sett.get("default.buying_percent_of_max_txt", "0"));
-                int pp_bb = int.Parse(hotkey_sett.get("default.buyin_no_off_bb_txt", "0"));
+                int pp_pct = int.Parse(sett.get("default.buying_percent_of_max_txt", "0"));
+                int pp_bb = int.Parse(sett.get("default.buyin_no_off_bb_txt", "0"));
                 if (pp_pct > 0) {
-                    hotkey_sett.set("default.auto_buyin_type", "1"); // pct
+                    sett.set("default.auto_buyin_type", "1"); // pct
                 } else if (pp_bb > 0) {
-                    hotkey_sett.set("default.auto_buyin_type", "2"); // bb
+                    sett.set("default.auto_buyin_type", "2"); // bb
                 }
                 else {
-                    hotkey_sett.set("default.auto_buyin_type", "0"); // none
+                    sett.set("default.auto_buyin_type", "0"); // none
                 }
             }
 
             if (old_version == new Version("2.5.56.0")) {
-                hotkey_sett.set("default.ps_use_pot_rects", "Use Old Pot Rectangles");
+                sett.set("default.ps_use_pot_rects", "Use Old Pot Rectangles");
             }
 
             if (old_version < new Version("2.5.80.0")) {
-                hotkey_sett.set(prefix + "ft_use_glyphs", "1");
+                sett.set(prefix + "ft_use_glyphs", "1");
             }
 
             if (old_version < new Version("2.3.65.0")) {
-                var no_snap1 = hotkey_sett.get(prefix + "sta_no_snap_back1", "0") == "1";
-                var no_snap2 = hotkey_sett.get(prefix + "sta_no_snap_back2", "0") == "1";
-                var no_snap3 = hotkey_sett.get(prefix + "sta_no_snap_back3", "0") == "1";
-                var no_snap4 = hotkey_sett.get(prefix + "sta_no_snap_back4", "0") == "1";
-                var no_snap5 = hotkey_sett.get(prefix + "sta_no_snap_back5", "0") == "1";
-                var no_snap6 = hotkey_sett.get(prefix + "sta_no_snap_back6", "0") == "1";
-                var no_snap7 = hotkey_sett.get(prefix + "sta_no_snap_back7", "0") == "1";
-                var no_snap8 = hotkey_sett.get(prefix + "sta_no_snap_back8", "0") == "1";
-                var no_snap9 = hotkey_sett.get(prefix + "sta_no_snap_back9", "0") == "1";
-                var no_snap10 = hotkey_sett.get(prefix + "sta_no_snap_back10", "0") == "1";
+                var no_snap1 = sett.get(prefix + "sta_no_snap_back1", "0") == "1";
+                var no_snap2 = sett.get(prefix + "sta_no_snap_back2", "0") == "1";
+                var no_snap3 = sett.get(prefix + "sta_no_snap_back3", "0") == "1";
+                var no_snap4 = sett.get(prefix + "sta_no_snap_back4", "0") == "1";
+                var no_snap5 = sett.get(prefix + "sta_no_snap_back5", "0") == "1";
+                var no_snap6 = sett.get(prefix + "sta_no_snap_back6", "0") == "1";
+                var no_snap7 = sett.get(prefix + "sta_no_snap_back7", "0") == "1";
+                var no_snap8 = sett.get(prefix + "sta_no_snap_back8", "0") == "1";
+                var no_snap9 = sett.get(prefix + "sta_no_snap_back9", "0") == "1";
+                var no_snap10 = sett.get(prefix + "sta_no_snap_back10", "0") == "1";
                 if (no_snap1) {
-                    hotkey_sett.set(prefix + "sta_type1", "No Snap Back");
+                    sett.set(prefix + "sta_type1", "No Snap Back");
                 }
                 if (no_snap2) {
-                    hotkey_sett.set(prefix + "sta_type2", "No Snap Back");
+                    sett.set(prefix + "sta_type2", "No Snap Back");
                 }
                 if (no_snap3) {
-                    hotkey_sett.set(prefix + "sta_type3", "No Snap Back");
+                    sett.set(prefix + "sta_type3", "No Snap Back");
                 }
                 if (no_snap4) {
-                    hotkey_sett.set(prefix + "sta_type4", "No Snap Back");
+                    sett.set(prefix + "sta_type4", "No Snap Back");
                 }
                 if (no_snap5) {
-                    hotkey_sett.set(prefix + "sta_type5", "No Snap Back");
+                    sett.set(prefix + "sta_type5", "No Snap Back");
                 }
                 if (no_snap6) {
-                    hotkey_sett.set(prefix + "sta_type6", "No Snap Back");
+                    sett.set(prefix + "sta_type6", "No Snap Back");
                 }
                 if (no_snap7) {
-                    hotkey_sett.set(prefix + "sta_type7", "No Snap Back");
+                    sett.set(prefix + "sta_type7", "No Snap Back");
                 }
                 if (no_snap8) {
-                    hotkey_sett.set(prefix + "sta_type8", "No Snap Back");
+                    sett.set(prefix + "sta_type8", "No Snap Back");
                 }
                 if (no_snap9) {
-                    hotkey_sett.set(prefix + "sta_type9", "No Snap Back");
+                    sett.set(prefix + "sta_type9", "No Snap Back");
                 }
                 if (no_snap10) {
-                    hotkey_sett.set(prefix + "sta_type10", "No Snap Back");
+                    sett.set(prefix + "sta_type10", "No Snap Back");
                 }
             }
 
-            var first_time = int.Parse(hotkey_sett.get("default.allow_send_profiling_stats_first_time", "1")) == 1;
+            var first_time = int.Parse(sett.get("default.allow_send_profiling_stats_first_time", "1")) == 1;
             if (first_time) {
-                hotkey_sett.set("default.allow_send_profiling_stats", new_user ? "1" : "0"); // if bogus first version - opt in, otherwise opt out
-                if (!new_user && hotkey_sett.get("default.want_beta", "") == "1"){ // if new user or not beta - don't ask
+                sett.set("default.allow_send_profiling_stats", new_user ? "1" : "0"); // if bogus first version - opt in, otherwise opt out
+                if (!new_user && sett.get("default.want_beta", "") == "1"){ // if new user or not beta - don't ask
                     var allow = MessageBox.Show("Would you like to send Usage Statistics, in order to help TN2 improve user experience?\r\n\r\nTN2 has no way of knowing or recording your private poker data. The data sent will simply be about settings and how the program is running in general, so we can improve the software and better diagnose rare bugs that are difficult to reproduce.", "MeldeNo", MessageBoxButtons.YesNo) == DialogResult.Yes;
                     if (allow) {
-                        hotkey_sett.set("default.allow_send_profiling_stats", "1");
+                        sett.set("default.allow_send_profiling_stats", "1");
                     }
                 }
-                hotkey_sett.set("default.allow_send_profiling_stats_first_time", "0");
+                sett.set("default.allow_send_profiling_stats_first_time", "0");
             }
         }
 
@@ -293,10 +293,10 @@ namespace meldeno
 
         void start_test_tables()
         {
-            var n = int.Parse(hotkey_sett.get("test_table_count", "-1")); // -1 == disabled, use just test_table, ignore n,  other = multiple tables, idx of z
-            var title = hotkey_sett.get("test_table", "");
+            var n = int.Parse(sett.get("test_table_count", "-1")); // -1 == disabled, use just test_table, ignore n,  other = multiple tables, idx of z
+            var title = sett.get("test_table", "");
             for (int i = 0; i < n || n < 0; i++) {
-                var new_title = hotkey_sett.get("test_table" + i, "");
+                var new_title = sett.get("test_table" + i, "");
                 if (n >= 0 && new_title == "") {
                     new_title = test_idx_as_string(i) + " " + title;
                 }
@@ -357,7 +357,7 @@ namespace meldeno
 
         void check_needs_update()
         {
-            var is_forced_downgrade = int.Parse(hotkey_sett.get("is_forced_downgrade", "0")) != 0;
+            var is_forced_downgrade = int.Parse(sett.get("is_forced_downgrade", "0")) != 0;
             getLatest.Visible = is_forced_downgrade;
             downgrade.Visible = !is_forced_downgrade;
             downgraded.Visible = is_forced_downgrade;
@@ -368,7 +368,7 @@ namespace meldeno
                 return;
             }
 
-            if (hotkey_sett.get("auto_update", "1") != "1") {
+            if (sett.get("auto_update", "1") != "1") {
                 return;
             }
             // update
@@ -527,7 +527,7 @@ namespace meldeno
             } 
 
             tabs.SelectedIndex = idx;
-            hotkey_sett.set(prefix + "cur_menu", idx.ToString());
+            sett.set(prefix + "cur_menu", idx.ToString());
         }
 
         void set_cur_hotkeys_menu(int idx)
@@ -536,7 +536,7 @@ namespace meldeno
                 sub_menu_hotkeys[i].BackColor = i == idx ? Color.White : panel_hotkeys.BackColor;
             }
             hotkeysTab.SelectedIndex = idx;
-            hotkey_sett.set(prefix + "cur_hotkeys_menu", idx.ToString());
+            sett.set(prefix + "cur_hotkeys_menu", idx.ToString());
         }
         #endregion
 
@@ -675,11 +675,11 @@ namespace meldeno
 
         void load_global_status_for_hotkeys()
         {
-            cycleForwardGlobal.Checked = int.Parse(hotkey_sett.get(prefix + "cycle_forward.is_global", "0")) != 0;
-            cycleBackwardGlobal.Checked = int.Parse(hotkey_sett.get(prefix + "cycle_backward.is_global", "0")) != 0;
-            cycleNextInLineGlobal.Checked = int.Parse(hotkey_sett.get(prefix + "cycle_nil.is_global", "0")) != 0;
-            cyclePrevInLineGlobal.Checked = int.Parse(hotkey_sett.get(prefix + "cycle_pil.is_global", "0")) != 0;
-            cycleToTableWithPopupGlobal.Checked = int.Parse(hotkey_sett.get(prefix + "cycle_to_table_with_popup.is_global", "0")) != 0;
+            cycleForwardGlobal.Checked = int.Parse(sett.get(prefix + "cycle_forward.is_global", "0")) != 0;
+            cycleBackwardGlobal.Checked = int.Parse(sett.get(prefix + "cycle_backward.is_global", "0")) != 0;
+            cycleNextInLineGlobal.Checked = int.Parse(sett.get(prefix + "cycle_nil.is_global", "0")) != 0;
+            cyclePrevInLineGlobal.Checked = int.Parse(sett.get(prefix + "cycle_pil.is_global", "0")) != 0;
+            cycleToTableWithPopupGlobal.Checked = int.Parse(sett.get(prefix + "cycle_to_table_with_popup.is_global", "0")) != 0;
         }
 
 

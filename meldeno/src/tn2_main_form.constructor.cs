@@ -55,7 +55,7 @@ namespace meldeno
 
             this.hotkey_to_control_ = new Dictionary<string, meldeno.controls.HotkeyTextBox>();
 
-            hotkey_sett = Program.sett;
+            sett = Program.sett;
 
             meldeno.controls.SpinSenseiList.settings(Program.sett, "default.spin");
 
@@ -65,7 +65,7 @@ namespace meldeno
             // unusable before this line.
             holder_ = new ts_form_holder(this);
 
-            contact_support_ = new ContactSupport(hotkey_sett);
+            contact_support_ = new ContactSupport(sett);
 
             // do it here, before zorder inits (which may use profiling)
             TNCommon.dottrace_profiling.inst.update_title = new dottrace_profiling.void_func(update_title);
@@ -80,10 +80,10 @@ namespace meldeno
             // passed in.
             self = this;
 
-            DownloadNotification.sett = hotkey_sett;
+            DownloadNotification.sett = sett;
 
             // init_app gets the form and holder explicitly because it runs during construction.
-            TNInit.init_ui.init_app(hotkey_sett, this, holder_);
+            TNInit.init_ui.init_app(sett, this, holder_);
 
             TNLayout.process_layout.inst.layout_change = new TNLayout.process_layout.layout_changed_func(on_layout_change);
 
@@ -107,10 +107,10 @@ namespace meldeno
             sub_menu_hotkeys.Add(menu_hotkeys_table_layout);
             sub_menu_hotkeys.Add(menu_ninja_vision);
 
-            hks.settings(hotkey_sett, "default");
-            themes.settings(hotkey_sett, "default.");
-            hhDirs.settings(hotkey_sett, "default.");
-            sngSensei.settings(hotkey_sett, "default");
+            hks.settings(sett, "default");
+            themes.settings(sett, "default.");
+            hhDirs.settings(sett, "default.");
+            sngSensei.settings(sett, "default");
 
             // Slot editor buttons call back into this form.
             SlotManager.inst.on_cancel = new SlotManager.void_func(on_cancel_slots);
@@ -121,24 +121,24 @@ namespace meldeno
             TNv1.PokerStars.SNGOpener_v2.inst.on_log += new TNv1.PokerStars.SNGOpener_v2.on_log_func(add_sng_notification);
             TNCommon.spin_opener.inst.on_log += new TNCommon.spin_opener.on_log_func(add_sng_notification);
 
-            hhDirs.settings(hotkey_sett, "default."); // reread them, because they may have not been set by the tourney single json file
+            hhDirs.settings(sett, "default."); // reread them, because they may have not been set by the tourney single json file
 
-            ImportantMsg.inst.settings(hotkey_sett);
+            ImportantMsg.inst.settings(sett);
 
             // When the stored version differs from the running one, on_update receives the
             // previous version. That is "" when nothing was stored yet. old_ver is then set in
             // every case, so this branch runs once per version change.
-            string prev_ver = hotkey_sett.get("old_ver", "");
+            string prev_ver = sett.get("old_ver", "");
             if (prev_ver != version())
             {
-                hotkey_sett.set("prev_ver", prev_ver);
+                sett.set("prev_ver", prev_ver);
                 on_update(prev_ver);
             }
-            hotkey_sett.set("old_ver", version());
+            sett.set("old_ver", version());
 
             logger.Debug("[sett] Loading settings in main form");
             
-            vision.inst.settings(hotkey_sett, prefix);
+            vision.inst.settings(sett, prefix);
 
             // Settings must be loaded before vision.init and init_zorder, which work from the
             // loaded values.
@@ -190,12 +190,12 @@ namespace meldeno
             // Restore the saved bounds only when a left position was stored, so a first run keeps
             // the designer size and position. int.Parse throws on a stored value that is not a
             // number.
-            if (hotkey_sett.get(prefix + "main.left", "") != "")
+            if (sett.get(prefix + "main.left", "") != "")
             {
-                int left = int.Parse(hotkey_sett.get(prefix + "main.left", "0"));
-                int top = int.Parse(hotkey_sett.get(prefix + "main.top", "0"));
-                int width = int.Parse(hotkey_sett.get(prefix + "main.width", "800"));
-                int height = int.Parse(hotkey_sett.get(prefix + "main.height", "600"));
+                int left = int.Parse(sett.get(prefix + "main.left", "0"));
+                int top = int.Parse(sett.get(prefix + "main.top", "0"));
+                int width = int.Parse(sett.get(prefix + "main.width", "800"));
+                int height = int.Parse(sett.get(prefix + "main.height", "600"));
                 bool ok = false;
 
                 // should not happen - defensive code becaue this lead to unable to find any point error in share code
@@ -226,7 +226,7 @@ namespace meldeno
             {
                 // first_time defaults to 1. Any nonzero value starts the form hidden and
                 // minimized. Only a zero value sends stats.
-                bool first_time = int.Parse(hotkey_sett.get("first_time", "1")) != 0;
+                bool first_time = int.Parse(sett.get("first_time", "1")) != 0;
                 Visible = !first_time; // to have it when we go back
 
                 if (first_time)
@@ -245,7 +245,7 @@ namespace meldeno
                 // Initial status message, shown before SNG Sensei is started.
                 add_sng_notification(TNCommon.ui_notifications.type.info, "SNG Sensei is not running at the time");
 
-                TNLayout.LayoutEditor.inst.init(hotkey_sett, "default.");
+                TNLayout.LayoutEditor.inst.init(sett, "default.");
 
                 tableLayout.set_indexed_tip(3, "TN will make sure only the tables that you have not yet folded on are tiled. The rest are pushed to the stack");
 
@@ -258,7 +258,7 @@ namespace meldeno
 
                 // Tick in milliseconds, 50 by default. A Windows Forms timer rejects an interval
                 // below 1, and int.Parse throws on text that is not a number.
-                refreshTimer.Interval = int.Parse(hotkey_sett.get("refresh.tick", "50"));
+                refreshTimer.Interval = int.Parse(sett.get("refresh.tick", "50"));
                 update_toggle_ninja_vision();
                 check_for_bad_apps();
                 vision.inst.on_container_close = new vision.on_container_close_func(on_vision_container_close);
@@ -278,8 +278,8 @@ namespace meldeno
                     splash_form.inst.needs_close();
                 process_hotkey.inst.on_table_action = new process_hotkey.on_table_action_func(on_table_action);
                 // The saved menu indexes default to 0 when none were stored.
-                set_cur_menu(int.Parse(hotkey_sett.get(prefix + "cur_menu", "0")));
-                set_cur_hotkeys_menu(int.Parse(hotkey_sett.get(prefix + "cur_hotkeys_menu", "0")));
+                set_cur_menu(int.Parse(sett.get(prefix + "cur_menu", "0")));
+                set_cur_hotkeys_menu(int.Parse(sett.get(prefix + "cur_hotkeys_menu", "0")));
                 logger.Debug("main form loaded");
 
                 // calling it here so we start counting as soon as the UI is loaded

@@ -28,7 +28,7 @@ namespace meldeno
         private static tn2_main_form self;
         private static log4net.ILog logger = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
     
-        private settings_file hotkey_sett;
+        private settings_file sett;
         private string prefix;
         private meldeno.v2.AllHotkeys all_hotkeys_wnd;
         

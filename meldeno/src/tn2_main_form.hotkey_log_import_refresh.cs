@@ -169,7 +169,7 @@ namespace meldeno
                 case hotkey_to_action.type.show_lobby: suffix += "show_lobby"; break;
             }
 
-            hotkey_sett.set(prefix + suffix, hotkey);
+            sett.set(prefix + suffix, hotkey);
 
         }
 
@@ -272,7 +272,7 @@ namespace meldeno
             load_save(TNControls.ls_util.load_save_direction.to_ctrl);
             load_save(TNControls.ls_util.load_save_direction.save);
 
-            hotkey_sett.save();
+            sett.save();
         }
 
         void update_ui()
@@ -381,11 +381,11 @@ namespace meldeno
 
             // The global flags are written before the hotkeys are refreshed, so the refresh reads
             // the new values.
-            hotkey_sett.set(prefix + "cycle_forward.is_global", cycleForwardGlobal.Checked ? "1" : "0");
-            hotkey_sett.set(prefix + "cycle_backward.is_global", cycleBackwardGlobal.Checked ? "1" : "0");
-            hotkey_sett.set(prefix + "cycle_nil.is_global", cycleNextInLineGlobal.Checked ? "1" : "0");
-            hotkey_sett.set(prefix + "cycle_pil.is_global", cyclePrevInLineGlobal.Checked ? "1" : "0");
-            hotkey_sett.set(prefix + "cycle_to_table_with_popup.is_global", cycleToTableWithPopupGlobal.Checked ? "1" : "0");
+            sett.set(prefix + "cycle_forward.is_global", cycleForwardGlobal.Checked ? "1" : "0");
+            sett.set(prefix + "cycle_backward.is_global", cycleBackwardGlobal.Checked ? "1" : "0");
+            sett.set(prefix + "cycle_nil.is_global", cycleNextInLineGlobal.Checked ? "1" : "0");
+            sett.set(prefix + "cycle_pil.is_global", cyclePrevInLineGlobal.Checked ? "1" : "0");
+            sett.set(prefix + "cycle_to_table_with_popup.is_global", cycleToTableWithPopupGlobal.Checked ? "1" : "0");
 
             load_hotkey.inst.refresh_global_status_for_hotkeys();
             load_hotkey.inst.update_eat_enter();
@@ -436,7 +436,7 @@ namespace meldeno
 
             // A missing "first_time" setting counts as first time. Stats are sent only when this
             // is the first time and setup has finished.
-            bool first_time = int.Parse(hotkey_sett.get("first_time", "1")) != 0;
+            bool first_time = int.Parse(sett.get("first_time", "1")) != 0;
             if (first_time && setup_complete)
                 init.send_stats();
 

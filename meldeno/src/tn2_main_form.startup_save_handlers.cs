@@ -44,7 +44,7 @@ public partial class tn2_main_form : Form
 		}
 		
 		// On first time startup
-		var first_time = int.Parse(hotkey_sett.get ("first_time", "1")) != 0;
+		var first_time = int.Parse(sett.get ("first_time", "1")) != 0;
 		// A missing key reads as "1", so a fresh install always gets the wizard. A stored value
 		// that is not a number makes int.Parse throw.
 		if (first_time) {
@@ -57,8 +57,8 @@ public partial class tn2_main_form : Form
 				return;
 			} else {
 				// So that we won't show the setup wizard on next run
-				hotkey_sett.set ("first_time", "0");
-				hotkey_sett.save ();
+				sett.set ("first_time", "0");
+				sett.save ();
 				Visible = true;
 				WindowState = FormWindowState.Normal;
 			}
@@ -79,7 +79,7 @@ public partial class tn2_main_form : Form
 		
 		// This only sets the family. update_osd_fonts falls back to Tahoma if that font cannot be
 		// created.
-		tn_settings.inst.osd.display_font_family = this.hotkey_sett.get (this.prefix + "osd_font", "Tahoma");
+		tn_settings.inst.osd.display_font_family = this.sett.get (this.prefix + "osd_font", "Tahoma");
 		this.update_osd_fonts ();
 		
 		// Set log level
@@ -142,7 +142,7 @@ public partial class tn2_main_form : Form
 		check_license_expires();
 		
 		// Run some tests
-		var run_tests = int.Parse(hotkey_sett.get("test_ps_themes_user_hovers_buttons", "0"));
+		var run_tests = int.Parse(sett.get("test_ps_themes_user_hovers_buttons", "0"));
 		// Any nonzero value runs the test. Only 2 changes the end width and table count first.
 		if (run_tests == 2) {
 			tn_settings.inst.debug.ps_themes_uhb.end_width = 495;
@@ -164,7 +164,7 @@ public partial class tn2_main_form : Form
 		if (util.is_debug)
 			return;
 		
-		var days_before_to_warn = int.Parse(hotkey_sett.get("license.expires_warning", "10"));
+		var days_before_to_warn = int.Parse(sett.get("license.expires_warning", "10"));
 		foreach (var lic in init.license_expirations) {
 			if (lic.Key == HoldemManager.Licensing.ProductActivation.ADVANCED_UPGRADE_1430
 				|| lic.Key == HoldemManager.Licensing.ProductActivation.ADVANCED_WITH_AUTOMATION_HM2_UPGRADE_1427 
@@ -235,12 +235,12 @@ public partial class tn2_main_form : Form
 		// Position and width are kept only when save was pressed. Height is never stored.
 		if (vision_preview_slot.save_pressed) {
 			var loc = vision_preview_slot.Location;
-			hotkey_sett.set(prefix + "vision.preview.left", loc.X.ToString());
-			hotkey_sett.set(prefix + "vision.preview.top", loc.Y.ToString());
+			sett.set(prefix + "vision.preview.left", loc.X.ToString());
+			sett.set(prefix + "vision.preview.top", loc.Y.ToString());
 			
-			hotkey_sett.set(prefix + "vision.preview.width", vision_preview_slot.Width.ToString());
+			sett.set(prefix + "vision.preview.width", vision_preview_slot.Width.ToString());
 			
-			hotkey_sett.save();
+			sett.save();
 			
 			// Reset everything with previews every time, just in case!
 			TNTables.vision.inst.clear_preview_cache();
@@ -351,15 +351,15 @@ public partial class tn2_main_form : Form
 		
 		// Minimized coordinates are not the restore position, so the last normal position is kept.
 		if (this.WindowState != FormWindowState.Minimized) {
-			this.hotkey_sett.set (this.prefix + "main.left", this.Left.ToString ());
-			this.hotkey_sett.set (this.prefix + "main.top", this.Top.ToString ());
-			this.hotkey_sett.set(prefix + "main.width", Width.ToString());
-			this.hotkey_sett.set(prefix + "main.height", Height.ToString());
+			this.sett.set (this.prefix + "main.left", this.Left.ToString ());
+			this.sett.set (this.prefix + "main.top", this.Top.ToString ());
+			this.sett.set(prefix + "main.width", Width.ToString());
+			this.sett.set(prefix + "main.height", Height.ToString());
 		}
 				
-		// 2.6.138: Save all new controls to hotkey_sett
+		// 2.6.138: Save all new controls to sett
 		{
-			// Writes the control values into hotkey_sett before the save at the end of this
+			// Writes the control values into sett before the save at the end of this
 			// method.
 			load_save(TNControls.ls_util.load_save_direction.save);
 		}
@@ -369,7 +369,7 @@ public partial class tn2_main_form : Form
 			update_ui();
 		}
 		
-		this.hotkey_sett.save();
+		this.sett.save();
 		
 	}
 	
@@ -471,7 +471,7 @@ public partial class tn2_main_form : Form
 		// Hide it asap to avoid user seeing stuff!
 		Visible = false;
 
-		this.hotkey_sett.set ("all_threads", string.Join(" ", thread_creator.inst.all_running_thread_names().ToArray() ) );
+		this.sett.set ("all_threads", string.Join(" ", thread_creator.inst.all_running_thread_names().ToArray() ) );
 		
 		// 1.2.34
 		needs_save_settings = true;
@@ -483,7 +483,7 @@ public partial class tn2_main_form : Form
 			hook.inst.stop ();
 
 		if (!util.is_debug) {
-			TNCommon.profile_time_ms.on_exit(hotkey_sett);
+			TNCommon.profile_time_ms.on_exit(sett);
 			TNCommon.util.log_all_running_processes();
 			Thread.Sleep(500);
 		}
@@ -602,7 +602,7 @@ public partial class tn2_main_form : Form
 		
 		load_save (TNControls.ls_util.load_save_direction.save);
 
-		hotkey_sett.save();
+		sett.save();
 		// The new level is applied only in do_on_startup, so the app restarts here.
 		MessageBox.Show ("Changing the log level takes effect only on application restart. When you press OK, the application will restart");
 		
@@ -660,10 +660,10 @@ public partial class tn2_main_form : Form
 		
 					osdSize.Text = tn_settings.inst.osd.display_size.ToString();
 		
-					hotkey_sett.set(prefix + "osd_font", tn_settings.inst.osd.display_font_family);
-					hotkey_sett.set(prefix + "osd_size", tn_settings.inst.osd.display_size.ToString());
+					sett.set(prefix + "osd_font", tn_settings.inst.osd.display_font_family);
+					sett.set(prefix + "osd_size", tn_settings.inst.osd.display_size.ToString());
 		
-					hotkey_sett.save();
+					sett.save();
 
 					update_osd_fonts();
 				}
@@ -743,7 +743,7 @@ public partial class tn2_main_form : Form
 	
 	void editSettings_Click(object sender, EventArgs e)
 	{
-		new EditSettings (hotkey_sett).ShowDialog();
+		new EditSettings (sett).ShowDialog();
 	}
 	
 	void replayClicks_Click(object sender, EventArgs e)
@@ -955,14 +955,14 @@ public partial class tn2_main_form : Form
 
 	void viewLog_Click_1(object sender, EventArgs e)
 	{
-		meldeno.Log.debug_log_appender.open(hotkey_sett);
+		meldeno.Log.debug_log_appender.open(sett);
 	}
 	
 	void downgrade_Click_1(object sender, EventArgs e)
 	{
 		// Saved before the app exits, so the downgrade choice survives it.
-		hotkey_sett.set("is_forced_downgrade", "1");
-		hotkey_sett.save ();
+		sett.set("is_forced_downgrade", "1");
+		sett.save ();
 		
 		
 		MessageBox.Show("You have chosen to downgrade: Please uninstall TN2. Then download a lower version of TN2 and install that. Please note that you can only downgrade to a version higher than 2.2.164. When you want to get back to using the latest version, just click 'Get Latest Version'", "MeldeNo");
@@ -972,8 +972,8 @@ public partial class tn2_main_form : Form
 	
 	void getLatest_Click_1(object sender, EventArgs e)
 	{
-		hotkey_sett.set("is_forced_downgrade", "0");
-		hotkey_sett.save ();
+		sett.set("is_forced_downgrade", "0");
+		sett.save ();
 		
 		get_latest_version();
 	}

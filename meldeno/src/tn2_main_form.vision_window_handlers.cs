@@ -98,7 +98,7 @@ namespace meldeno {
 		}
 
 		void editHotkeyButtons_Click(object sender,EventArgs e){
-			var editor=new edit_hotkey_buttons_form(hotkey_sett,"default.");
+			var editor=new edit_hotkey_buttons_form(sett,"default.");
 			editor.Show();
 		}
 
