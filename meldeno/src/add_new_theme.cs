@@ -94,11 +94,11 @@ namespace meldeno {
     }
 
     void take_shot(string name, int idx, int width, int height, List<Bitmap> bmps, List<PictureBox> ctrls) {
-      (new DirectoryInfo(save_path)).Create();
+      new DirectoryInfo(save_path).Create();
 
       // Callers have already checked that exactly one table is open and that it belongs to this
       // site.
-      var hwnd = ((poker_wnd)all_tables.inst.tables_copy[0]).hwnd;
+      var hwnd = all_tables.inst.tables_copy[0].hwnd;
 
       int[] nc = Scrape.getNonClientShift(hwnd);
       var wpos = Win32.GetWinRect(hwnd, true);
@@ -138,9 +138,9 @@ namespace meldeno {
       // If there is not exactly one table, or its site differs, the click does nothing and gives
       // no message.
       if (all_tables.inst.tables_copy.Count != 1) return;
-      if (((poker_wnd)all_tables.inst.tables_copy[0]).site != site) return;
+      if (all_tables.inst.tables_copy[0].site != site) return;
       
-      var hwnd = ((poker_wnd)all_tables.inst.tables_copy[0]).hwnd;
+      var hwnd = all_tables.inst.tables_copy[0].hwnd;
       var ratio = Win32.get_width_height_ratio(hwnd);
 
       int width = min_width(site);
@@ -175,9 +175,9 @@ namespace meldeno {
 
     private void shot2_Click(object sender, EventArgs e) {
       if (all_tables.inst.tables_copy.Count != 1) return;
-      if (((poker_wnd)all_tables.inst.tables_copy[0]).site != site) return;
+      if (all_tables.inst.tables_copy[0].site != site) return;
 
-      var hwnd = ((poker_wnd)all_tables.inst.tables_copy[0]).hwnd;
+      var hwnd = all_tables.inst.tables_copy[0].hwnd;
       var ratio = Win32.get_width_height_ratio(hwnd);
 
       int width = min_width(site);
@@ -207,9 +207,9 @@ namespace meldeno {
 
     private void shot3_Click(object sender, EventArgs e) {
       if (all_tables.inst.tables_copy.Count != 1) return;
-      if (((poker_wnd)all_tables.inst.tables_copy[0]).site != site) return;
+      if (all_tables.inst.tables_copy[0].site != site) return;
       
-      var hwnd = ((poker_wnd)all_tables.inst.tables_copy[0]).hwnd;
+      var hwnd = all_tables.inst.tables_copy[0].hwnd;
       var ratio = Win32.get_width_height_ratio(hwnd);
 
       int width = min_width(site);
