@@ -293,7 +293,7 @@ namespace meldeno.import_v1
       if (l1_blocks.Length == 3)
       {
         set_ta_slot(0, l1_blocks[1]);
-        bool ps = l1_blocks[2] == "False" ? false : true;
+        bool ps = l1_blocks[2] != "False";
         tn2_main_form.inst.taType1.SelectedIndex = ps ? 1 : 0;
       }
       from_v1(ref v1_settings, "SET_TABLE_ASIDE_2");
@@ -301,7 +301,7 @@ namespace meldeno.import_v1
       if (l1_blocks.Length == 3)
       {
         set_ta_slot(1, l1_blocks[1]);
-        bool ps = l1_blocks[2] == "False" ? false : true;
+        bool ps = l1_blocks[2] != "False";
         tn2_main_form.inst.taType2.SelectedIndex = ps ? 1 : 0;
       }
       from_v1(ref v1_settings, "SET_TABLE_ASIDE_3");
@@ -309,7 +309,7 @@ namespace meldeno.import_v1
       if (l1_blocks.Length == 3)
       {
         set_ta_slot(2, l1_blocks[1]);
-        bool ps = l1_blocks[2] == "False" ? false : true;
+        bool ps = l1_blocks[2] != "False";
         tn2_main_form.inst.taType3.SelectedIndex = ps ? 1 : 0;
       }
       from_v1(ref v1_settings, "SET_TABLE_ASIDE_4");
@@ -317,7 +317,7 @@ namespace meldeno.import_v1
       if (l1_blocks.Length == 3)
       {
         set_ta_slot(3, l1_blocks[1]);
-        bool ps = l1_blocks[2] == "False" ? false : true;
+        bool ps = l1_blocks[2] != "False";
         tn2_main_form.inst.taType4.SelectedIndex = ps ? 1 : 0;
       }
 
@@ -345,7 +345,7 @@ namespace meldeno.import_v1
       load_hotkey_from_v1("AUTO_POST_BLINDS_HOTKEY", TNHotkeys.hotkey_to_action.type.post_blind);
       load_hotkey_from_v1("HK_BET", TNHotkeys.hotkey_to_action.type.bet);
       // A non-empty HK_CHECK wins; only without it is HK_CALL used for check-or-call.
-      bool call = sett.get("HK_CHECK", "") != "" ? true : false;
+      bool call = sett.get("HK_CHECK", "") != "";
       load_hotkey_from_v1(call ? "HK_CHECK" : "HK_CALL", TNHotkeys.hotkey_to_action.type.cc);
       load_hotkey_from_v1("HK_FOLD", TNHotkeys.hotkey_to_action.type.fold);
 
@@ -515,9 +515,9 @@ namespace meldeno.import_v1
     {
       string orig_v1_hk = v1_hk;
       /////v1 format - ctrl, alt, shift, afaik it can be in this order only
-      bool ctrl = ((v1_hk.IndexOf("<ctrl>") >= 0) ? true : false);
-      bool alt = ((v1_hk.IndexOf("<alt>") >= 0) ? true : false);
-      bool shift = ((v1_hk.IndexOf("<shift>") >= 0) ? true : false);
+      bool ctrl = v1_hk.IndexOf("<ctrl>") >= 0;
+      bool alt = v1_hk.IndexOf("<alt>") >= 0;
+      bool shift = v1_hk.IndexOf("<shift>") >= 0;
       v1_hk = v1_hk.Replace("<ctrl>-", "");
       v1_hk = v1_hk.Replace("<shift>-", "");
       v1_hk = v1_hk.Replace("<alt>-", "");
@@ -568,7 +568,7 @@ namespace meldeno.import_v1
       int iv = 0;
       int.TryParse(sett.get(name, "1"), out iv);
       // Any non-zero number is true; non-numeric text parses to 0 and gives false.
-      val = iv == 0 ? false : true;
+      val = iv != 0;
     }
     void from_v1(ref double val, string name)
     {
