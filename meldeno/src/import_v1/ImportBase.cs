@@ -122,11 +122,11 @@ namespace meldeno.import_v1
         // Empty fields are dropped, so positions shift when the stored string has empty segments.
         // Only the fifth field is read, and it feeds both the cash and tournament options. With
         // fewer than five fields both keep their current values.
-        string[] langs = stack_in_bb.Split(new string[] { "::" }, StringSplitOptions.RemoveEmptyEntries);
-        if (langs.Length > 4)
+        string[] fields = stack_in_bb.Split(new string[] { "::" }, StringSplitOptions.RemoveEmptyEntries);
+        if (fields.Length > 4)
         {
-          s.osd.display_bb_in_nl_cash_games = langs[4] == "True";
-          s.osd.display_bb_in_nl_tournaments = langs[4] == "True";
+          s.osd.display_bb_in_nl_cash_games = fields[4] == "True";
+          s.osd.display_bb_in_nl_tournaments = fields[4] == "True";
         }
       }
 
