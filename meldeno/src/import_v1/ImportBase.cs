@@ -342,68 +342,68 @@ namespace meldeno.import_v1
 
     private void hotkeys_from_v1()
     {
-      load_hotkey_from_v1("AUTO_POST_BLINDS_HOTKEY", TNHotkeys.hotkey_to_action.type.post_blind);
-      load_hotkey_from_v1("HK_BET", TNHotkeys.hotkey_to_action.type.bet);
+      load_hotkey_from_v1("AUTO_POST_BLINDS_HOTKEY", hotkey_to_action.type.post_blind);
+      load_hotkey_from_v1("HK_BET", hotkey_to_action.type.bet);
       // A non-empty HK_CHECK wins; only without it is HK_CALL used for check-or-call.
       bool call = sett.get("HK_CHECK", "") != "";
-      load_hotkey_from_v1(call ? "HK_CHECK" : "HK_CALL", TNHotkeys.hotkey_to_action.type.cc);
-      load_hotkey_from_v1("HK_FOLD", TNHotkeys.hotkey_to_action.type.fold);
+      load_hotkey_from_v1(call ? "HK_CHECK" : "HK_CALL", hotkey_to_action.type.cc);
+      load_hotkey_from_v1("HK_FOLD", hotkey_to_action.type.fold);
 
-      load_hotkey_from_v1("HK_INCREMENT_BET", TNHotkeys.hotkey_to_action.type.inc_bet);
-      load_hotkey_from_v1("HK_DECREMENT_BET", TNHotkeys.hotkey_to_action.type.dec_bet);
+      load_hotkey_from_v1("HK_INCREMENT_BET", hotkey_to_action.type.inc_bet);
+      load_hotkey_from_v1("HK_DECREMENT_BET", hotkey_to_action.type.dec_bet);
 
-      load_hotkey_from_v1("HK_AA_CHECK_FOLD", TNHotkeys.hotkey_to_action.type.aa_check_fold);
-      load_hotkey_from_v1("HK_AA_FOLD_TO_ANY", TNHotkeys.hotkey_to_action.type.aa_fold_any);
-      load_hotkey_from_v1("HK_AA_CALL", TNHotkeys.hotkey_to_action.type.aa_call);
-      load_hotkey_from_v1("HK_AA_CALL_ANY", TNHotkeys.hotkey_to_action.type.aa_call_any);
-      load_hotkey_from_v1("HK_AA_RAISE", TNHotkeys.hotkey_to_action.type.aa_raise);
-      load_hotkey_from_v1("HK_AA_RAISE_ANY", TNHotkeys.hotkey_to_action.type.aa_raise_any);
+      load_hotkey_from_v1("HK_AA_CHECK_FOLD", hotkey_to_action.type.aa_check_fold);
+      load_hotkey_from_v1("HK_AA_FOLD_TO_ANY", hotkey_to_action.type.aa_fold_any);
+      load_hotkey_from_v1("HK_AA_CALL", hotkey_to_action.type.aa_call);
+      load_hotkey_from_v1("HK_AA_CALL_ANY", hotkey_to_action.type.aa_call_any);
+      load_hotkey_from_v1("HK_AA_RAISE", hotkey_to_action.type.aa_raise);
+      load_hotkey_from_v1("HK_AA_RAISE_ANY", hotkey_to_action.type.aa_raise_any);
 
-      load_hotkey_from_v1("LEFT_BUTTON_HOTKEY", TNHotkeys.hotkey_to_action.type.left_button);
-      load_hotkey_from_v1("MIDDLE_BUTTON_HOTKEY", TNHotkeys.hotkey_to_action.type.middle_button);
-      load_hotkey_from_v1("RIGHT_BUTTON_HOTKEY", TNHotkeys.hotkey_to_action.type.right_button);
+      load_hotkey_from_v1("LEFT_BUTTON_HOTKEY", hotkey_to_action.type.left_button);
+      load_hotkey_from_v1("MIDDLE_BUTTON_HOTKEY", hotkey_to_action.type.middle_button);
+      load_hotkey_from_v1("RIGHT_BUTTON_HOTKEY", hotkey_to_action.type.right_button);
       bool all_in_auto_click = false;
       from_v1(ref all_in_auto_click, "ALL_IN_AUTO_CLICK_BET");
       // The auto-click setting picks which all-in action the same key is bound to.
-      load_hotkey_from_v1("ALL_IN_HOTKEY", all_in_auto_click ? TNHotkeys.hotkey_to_action.type.all_in_click_bet : TNHotkeys.hotkey_to_action.type.all_in);
+      load_hotkey_from_v1("ALL_IN_HOTKEY", all_in_auto_click ? hotkey_to_action.type.all_in_click_bet : hotkey_to_action.type.all_in);
 
 
-      load_hotkey_from_v1("TARGET_FIRST_IN_LINE_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_fil);
-      load_hotkey_from_v1("CYCLE_TABLES_BACKWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_backward);
-      load_hotkey_from_v1("CYCLE_TABLES_FORWARD_HOTKEY", TNHotkeys.hotkey_to_action.type.cycle_forward);
+      load_hotkey_from_v1("TARGET_FIRST_IN_LINE_HOTKEY", hotkey_to_action.type.cycle_fil);
+      load_hotkey_from_v1("CYCLE_TABLES_BACKWARD_HOTKEY", hotkey_to_action.type.cycle_backward);
+      load_hotkey_from_v1("CYCLE_TABLES_FORWARD_HOTKEY", hotkey_to_action.type.cycle_forward);
 
-      load_hotkey_from_v1("SIT_OUT_NEXT_HAND_ALL_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_hand_all_tables);
-      load_hotkey_from_v1("SIT_OUT_NEXT_HAND_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_hand_target_table);
-      load_hotkey_from_v1("SIT_OUT_NEXT_BIG_BLIND_ALL_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_bb_all_tables);
-      load_hotkey_from_v1("SIT_OUT_NEXT_BIG_BLIND_HOTKEY", TNHotkeys.hotkey_to_action.type.sitout_next_bb_target_table);
-
-
-      load_hotkey_from_v1("CLOSE_ALL_TABLES_HKT", TNHotkeys.hotkey_to_action.type.close_all_tables);
-      load_hotkey_from_v1("CLOSE_CURRENT_TABLE_HKT", TNHotkeys.hotkey_to_action.type.close_table);
+      load_hotkey_from_v1("SIT_OUT_NEXT_HAND_ALL_TABLES_HOTKEY", hotkey_to_action.type.sitout_next_hand_all_tables);
+      load_hotkey_from_v1("SIT_OUT_NEXT_HAND_HOTKEY", hotkey_to_action.type.sitout_next_hand_target_table);
+      load_hotkey_from_v1("SIT_OUT_NEXT_BIG_BLIND_ALL_TABLES_HOTKEY", hotkey_to_action.type.sitout_next_bb_all_tables);
+      load_hotkey_from_v1("SIT_OUT_NEXT_BIG_BLIND_HOTKEY", hotkey_to_action.type.sitout_next_bb_target_table);
 
 
-      load_hotkey_from_v1("TOGGLE_HOTKEYS_HK", TNHotkeys.hotkey_to_action.type.toggle_hotkeys);
-
-      load_hotkey_from_v1("TILE_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.layout_tile);
-      load_hotkey_from_v1("CASCADE_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.layout_cascade);
-      load_hotkey_from_v1("STACK_TABLES_HOTKEY", TNHotkeys.hotkey_to_action.type.layout_stack);
+      load_hotkey_from_v1("CLOSE_ALL_TABLES_HKT", hotkey_to_action.type.close_all_tables);
+      load_hotkey_from_v1("CLOSE_CURRENT_TABLE_HKT", hotkey_to_action.type.close_table);
 
 
-      load_hotkey_from_v1("ON_TOURNEY_BREAK_HOTKEY", TNHotkeys.hotkey_to_action.type.toggle_tourney_break);
-      load_hotkey_from_v1("APPLY_ACTIVE_LAYOUT_HOTKEY", TNHotkeys.hotkey_to_action.type.reapply_layout);
+      load_hotkey_from_v1("TOGGLE_HOTKEYS_HK", hotkey_to_action.type.toggle_hotkeys);
 
-      load_hotkey_from_v1("REGISTER_FOR_TOURNAMENT_HOTKEY", TNHotkeys.hotkey_to_action.type.register_tourney);
-      load_hotkey_from_v1("JOIN_WAITLIST_OR_OPEN_TABLE_HOTKEY", TNHotkeys.hotkey_to_action.type.join_waitinglist);
+      load_hotkey_from_v1("TILE_TABLES_HOTKEY", hotkey_to_action.type.layout_tile);
+      load_hotkey_from_v1("CASCADE_TABLES_HOTKEY", hotkey_to_action.type.layout_cascade);
+      load_hotkey_from_v1("STACK_TABLES_HOTKEY", hotkey_to_action.type.layout_stack);
+
+
+      load_hotkey_from_v1("ON_TOURNEY_BREAK_HOTKEY", hotkey_to_action.type.toggle_tourney_break);
+      load_hotkey_from_v1("APPLY_ACTIVE_LAYOUT_HOTKEY", hotkey_to_action.type.reapply_layout);
+
+      load_hotkey_from_v1("REGISTER_FOR_TOURNAMENT_HOTKEY", hotkey_to_action.type.register_tourney);
+      load_hotkey_from_v1("JOIN_WAITLIST_OR_OPEN_TABLE_HOTKEY", hotkey_to_action.type.join_waitinglist);
 
       // These keys also hold the table-aside slot data; load_hotkey_from_v1 keeps only the text
       // before the first "::".
-      load_hotkey_from_v1("SET_TABLE_ASIDE_1", TNHotkeys.hotkey_to_action.type.set_table_aside1);
-      load_hotkey_from_v1("SET_TABLE_ASIDE_2", TNHotkeys.hotkey_to_action.type.set_table_aside2);
-      load_hotkey_from_v1("SET_TABLE_ASIDE_3", TNHotkeys.hotkey_to_action.type.set_table_aside3);
-      load_hotkey_from_v1("SET_TABLE_ASIDE_4", TNHotkeys.hotkey_to_action.type.set_table_aside4);
+      load_hotkey_from_v1("SET_TABLE_ASIDE_1", hotkey_to_action.type.set_table_aside1);
+      load_hotkey_from_v1("SET_TABLE_ASIDE_2", hotkey_to_action.type.set_table_aside2);
+      load_hotkey_from_v1("SET_TABLE_ASIDE_3", hotkey_to_action.type.set_table_aside3);
+      load_hotkey_from_v1("SET_TABLE_ASIDE_4", hotkey_to_action.type.set_table_aside4);
 
-      load_hotkey_from_v1("OPEN_REPLAYER_HOTKEY", TNHotkeys.hotkey_to_action.type.open_replayer);
-      load_hotkey_from_v1("SHOW_LOBBY_HOTKEY", TNHotkeys.hotkey_to_action.type.show_lobby);
+      load_hotkey_from_v1("OPEN_REPLAYER_HOTKEY", hotkey_to_action.type.open_replayer);
+      load_hotkey_from_v1("SHOW_LOBBY_HOTKEY", hotkey_to_action.type.show_lobby);
 
       // Runs once, after every non-betting hotkey above has been set.
       tn2_main_form.inst.load_non_betting_hotkeys();
@@ -540,7 +540,7 @@ namespace meldeno.import_v1
       return v1_hk;
     }
 
-    void load_hotkey_from_v1(string hotkey_name, TNHotkeys.hotkey_to_action.type type)
+    void load_hotkey_from_v1(string hotkey_name, hotkey_to_action.type type)
     {
       string v1_hk = "";
       from_v1(ref v1_hk, hotkey_name);
