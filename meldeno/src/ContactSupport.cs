@@ -11,7 +11,7 @@ namespace meldeno
 {
     public partial class ContactSupport : Form
     {
-        static log4net.ILog logger = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        static ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
         settings_file sett_;
         public ContactSupport(settings_file sett)
@@ -24,14 +24,14 @@ namespace meldeno
             // checked).
             this.includeHH.Checked = tn_settings.inst.send_logs_to_tn.include_hh;
             this.includePSLogs.Checked = tn_settings.inst.send_logs_to_tn.include_ps_logs;
-            this.logCount.Text = Convert.ToString(TNCommon.tn_settings.inst.send_logs_to_tn.log_count);
+            this.logCount.Text = Convert.ToString(tn_settings.inst.send_logs_to_tn.log_count);
             this.includeUnknownGlyphs.Checked = tn_settings.inst.send_logs_to_tn.include_unknown_glyphs;
         }
         private void email_Click(object sender, EventArgs e)
         {
             try
             {
-                System.Diagnostics.Process.Start("mailto:support@helpdesk.example");
+                Process.Start("mailto:support@helpdesk.example");
             }
             catch
             {
@@ -66,8 +66,8 @@ namespace meldeno
                 Directory.CreateDirectory("prof");
 
             // copy libs
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            string strDllFilePath = System.IO.Path.GetDirectoryName(executingAssembly.Location);
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
+            string strDllFilePath = Path.GetDirectoryName(executingAssembly.Location);
 
             DirectoryInfo directory = new DirectoryInfo(strDllFilePath);
             
@@ -106,7 +106,7 @@ namespace meldeno
             Environment.CurrentDirectory = wd + "\\prof";
 
             // Passes "1" when beta updates are wanted, otherwise "0".
-            Process.Start("TN2Profiling.exe", (TNCommon.tn_settings.inst.want_beta_updates ? "1" : "0"));
+            Process.Start("TN2Profiling.exe", tn_settings.inst.want_beta_updates ? "1" : "0");
 
             Environment.CurrentDirectory = wd;
 
@@ -130,10 +130,10 @@ namespace meldeno
             tn_settings.inst.send_logs_to_tn.include_unknown_glyphs = includeUnknownGlyphs.Checked;
 
             // Flags are stored as "1"/"0" under keys such as "default.send_logs_to_tn.include_hh".
-            sett_.set(prefix_ + "include_hh", TNCommon.tn_settings.inst.send_logs_to_tn.include_hh ? "1" : "0");
-            sett_.set(prefix_ + "include_ps_logs", TNCommon.tn_settings.inst.send_logs_to_tn.include_ps_logs ? "1" : "0");
-            sett_.set(prefix_ + "log_count", Convert.ToString(TNCommon.tn_settings.inst.send_logs_to_tn.log_count));
-            sett_.set(prefix_ + "include_unknown_glyphs", TNCommon.tn_settings.inst.send_logs_to_tn.include_unknown_glyphs ? "1" : "0");
+            sett_.set(prefix_ + "include_hh", tn_settings.inst.send_logs_to_tn.include_hh ? "1" : "0");
+            sett_.set(prefix_ + "include_ps_logs", tn_settings.inst.send_logs_to_tn.include_ps_logs ? "1" : "0");
+            sett_.set(prefix_ + "log_count", Convert.ToString(tn_settings.inst.send_logs_to_tn.log_count));
+            sett_.set(prefix_ + "include_unknown_glyphs", tn_settings.inst.send_logs_to_tn.include_unknown_glyphs ? "1" : "0");
         }
         string prefix_  = "default.send_logs_to_tn.";
 
