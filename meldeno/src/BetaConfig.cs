@@ -11,7 +11,7 @@ namespace meldeno
 {
     public partial class BetaConfig : Form
     {
-        private static readonly log4net.ILog logger = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        private static readonly ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         public BetaConfig()
         {
             InitializeComponent();
@@ -25,7 +25,7 @@ namespace meldeno
 
         private void importv1_Click(object sender, EventArgs e)
         {
-            var imp = new meldeno.import_v1.Importv1();
+            var imp = new import_v1.Importv1();
             imp.ShowDialog();
         }
 
