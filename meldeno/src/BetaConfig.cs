@@ -50,8 +50,7 @@ namespace meldeno
             // Spaces instead of slashes or colons keep the stamp usable in a folder name, and
             // str_to_time splits it back on them. HH is the 24-hour clock, so a morning and an
             // afternoon backup get different folders.
-            var date = now.ToString("yyyy MM dd HH mm ss", CultureInfo.InvariantCulture);
-            return date;
+            return now.ToString("yyyy MM dd HH mm ss", CultureInfo.InvariantCulture);
         }
 
         private void backupSettings_Click(object sender, EventArgs e)
@@ -126,7 +125,7 @@ namespace meldeno
                         var dt  = str_to_time(x);
                         x = "Backup made on " + dt.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
 
-                        menu.Items.Add(x, null, (doRestore));
+                        menu.Items.Add(x, null, doRestore);
                     }
                     catch (Exception ex)
                     {
