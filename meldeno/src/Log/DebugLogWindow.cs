@@ -13,7 +13,7 @@ namespace meldeno.Log
         const int MAX_LEN = 0x80000;
 
         private static DebugLogWindow inst_ = new DebugLogWindow();
-        public static DebugLogWindow inst { get { return DebugLogWindow.inst_; } }
+        public static DebugLogWindow inst { get { return inst_; } }
 
         string[] filters = new string[] { "[pot]" };
         public string current_file = "";
@@ -54,7 +54,7 @@ namespace meldeno.Log
         {
             try
             {
-                System.Array FileList = ((System.Array)e.Data.GetData(DataFormats.FileDrop));
+                Array FileList = (Array)e.Data.GetData(DataFormats.FileDrop);
                 if (FileList != null)
                 {
                     string file = FileList.GetValue(0).ToString();
@@ -111,7 +111,7 @@ namespace meldeno.Log
             uiLog.Text = "";
             try
             {
-                foreach (string tmp in System.IO.File.ReadAllLines(current_file))
+                foreach (string tmp in File.ReadAllLines(current_file))
                 {
                     string test = tmp;
                     int idx = test.IndexOf(" - ");
