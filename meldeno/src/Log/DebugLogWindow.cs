@@ -111,14 +111,14 @@ namespace meldeno.Log
             uiLog.Text = "";
             try
             {
-                foreach (string tmp in File.ReadAllLines(current_file))
+                foreach (string line in File.ReadAllLines(current_file))
                 {
-                    string test = tmp;
-                    int idx = test.IndexOf(" - ");
+                    string msg = line;
+                    int idx = msg.IndexOf(" - ");
                     if (idx > 0)
-                        test = test.Substring(idx + 3);
-                    if (can_add_log(test,msg_level(tmp)))
-                        add_log(remove_spaces(tmp), msg_level(tmp));
+                        msg = msg.Substring(idx + 3);
+                    if (can_add_log(msg,msg_level(line)))
+                        add_log(remove_spaces(line), msg_level(line));
                 }
                 uiLog.SelectionStart = uiLog.Text.Length;
                 uiLog.ScrollToCaret();
