@@ -149,7 +149,7 @@ namespace meldeno {
 		}
 		private void refresh_table_parts_preview_to_parts() {
 			//move np part/s to parts
-			if (TNv1.Win32.IsKeyPushedDown(Keys.LButton)) return; //wait till finish drag
+			if (Win32.IsKeyPushedDown(Keys.LButton)) return; //wait till finish drag
 			if (vision.inst.previewed_parts == null) return;
 			List<table_part> tps = get_table_parts_to_save();
 			List<table_part> prp = vision.inst.previewed_parts;
