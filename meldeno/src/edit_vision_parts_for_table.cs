@@ -169,18 +169,18 @@ namespace meldeno {
 				vision.inst.reload_preview();
 				return;
 			}
-			bool same2 = true;
+			bool same_offsets = true;
 			for (int i = 0; i < tps.Count; i++) {
 				table_part tp = tps[i];
 				table_part pr = prp[i];
 				// Zoom is compared truncated to hundredths: 0.123 and 0.129 both give 12.
 				if (tp.offset_left != pr.offset_left || tp.offset_top != pr.offset_top || (int)(tp.zoom*100) != (int)(pr.zoom*100)) {
-					same2 = false;
+					same_offsets = false;
 				}
 			}
 			// Offsets or zoom changed in the preview are adopted as initial_parts so the save
 			// keeps them.
-			if (!same2) {
+			if (!same_offsets) {
 				initial_parts = prp;
 				do_save();
 				return;
