@@ -65,13 +65,13 @@ namespace meldeno {
 				text = Clipboard.GetText().Trim();
 			} catch { }
 			if (text == "") return;
-			int carrages = text.Trim().Count(x => x == '\n');
-			int hashes = text.Count(x => x == '=') + text.Count(x => x == '#');
+			int newlines = text.Trim().Count(x => x == '\n');
+			int marks = text.Count(x => x == '=') + text.Count(x => x == '#');
 			// Accepts text with one setting or '#' comment per line: "a=1\nb=2" has 1 newline and
 			// 2 '=' marks, so newlines + 1 equals the count.
-			if (carrages == hashes || carrages + 1 == hashes) {
+			if (newlines == marks || newlines + 1 == marks) {
 				// Text with no '=', '#' or newline passes the count check with both at zero.
-				if (hashes > 0) {
+				if (marks > 0) {
 					copied_from_clipboard = true;
 					restart.Enabled = true;
 					restartMsg.Visible = true;
