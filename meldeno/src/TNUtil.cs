@@ -18,9 +18,9 @@ namespace meldeno
         /// Sort key: the TN file gets 0, FT and PP files get 1. OrderBy is stable, so those keep
         /// their scan order.
         /// </summary>
-        private static int tn1_ps_first(string dir)
+        private static int tn1_ps_first(string file)
         {
-            return (dir.Contains("TNConfigAutoLoad.txt")) ? 0 : 1;
+            return file.Contains("TNConfigAutoLoad.txt") ? 0 : 1;
         }
 
         public static List<string> find_tn1_settings_files() // we host 3 apps: TN, FT, PP
@@ -32,7 +32,7 @@ namespace meldeno
             if (pf == pf86)
                 pf86 = "";
 
-            List<string> dirs = new List<string>();
+            List<string> files = new List<string>();
 
             try
             {
@@ -42,11 +42,11 @@ namespace meldeno
                 foreach (string dir in all_prog_dirs)
                 {
                     if (new DirectoryInfo(dir).Name == "TableNinja" && File.Exists(dir + @"\TNConfigAutoLoad.txt"))
-                        dirs.Add(dir + @"\TNConfigAutoLoad.txt");
+                        files.Add(dir + @"\TNConfigAutoLoad.txt");
                     if (new DirectoryInfo(dir).Name == "TableNinjaFT" && File.Exists(dir + @"\TNFTConfigAutoLoad.txt"))
-                        dirs.Add(dir + @"\TNFTConfigAutoLoad.txt");
+                        files.Add(dir + @"\TNFTConfigAutoLoad.txt");
                     if (new DirectoryInfo(dir).Name == "TableNinjaPP" && File.Exists(dir + @"\TNPPConfigAutoLoad.txt"))
-                        dirs.Add(dir + @"\TNPPConfigAutoLoad.txt");
+                        files.Add(dir + @"\TNPPConfigAutoLoad.txt");
                 }
             }
             catch (Exception ex)
@@ -55,9 +55,9 @@ namespace meldeno
                 logger.Error("Can't load TN1 folders : " + ex.Message);
             }
 
-            dirs = dirs.OrderBy(tn1_ps_first).ToList(); // NOT sorted by program name! But sorted by puting TN first!
+            files = files.OrderBy(tn1_ps_first).ToList(); // NOT sorted by program name! But sorted by puting TN first!
 
-            return dirs;
+            return files;
         }
 
         public static string unique_computer_id()
