@@ -65,11 +65,11 @@ namespace meldeno.import_v1
       tn_settings s = tn_settings.inst;
 
       {
-        string hkst = "";
-        from_v1(ref hkst, "HOTKEY_TARGET_METHOD");
+        string target_method = "";
+        from_v1(ref target_method, "HOTKEY_TARGET_METHOD");
         // Any value other than TABLE_IN_FOREGROUND, including a missing key, selects the table
         // under the mouse.
-        s.target_is_tum = (hkst != "TABLE_IN_FOREGROUND");
+        s.target_is_tum = (target_method != "TABLE_IN_FOREGROUND");
       }
 
       from_v1(ref s.tum_bring_tum_in_fg, "TABLE_UNDER_MOUSE_TO_FOREGROUND");
@@ -345,8 +345,8 @@ namespace meldeno.import_v1
       load_hotkey_from_v1("AUTO_POST_BLINDS_HOTKEY", hotkey_to_action.type.post_blind);
       load_hotkey_from_v1("HK_BET", hotkey_to_action.type.bet);
       // A non-empty HK_CHECK wins; only without it is HK_CALL used for check-or-call.
-      bool call = sett.get("HK_CHECK", "") != "";
-      load_hotkey_from_v1(call ? "HK_CHECK" : "HK_CALL", hotkey_to_action.type.cc);
+      bool has_check = sett.get("HK_CHECK", "") != "";
+      load_hotkey_from_v1(has_check ? "HK_CHECK" : "HK_CALL", hotkey_to_action.type.cc);
       load_hotkey_from_v1("HK_FOLD", hotkey_to_action.type.fold);
 
       load_hotkey_from_v1("HK_INCREMENT_BET", hotkey_to_action.type.inc_bet);
