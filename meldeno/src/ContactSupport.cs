@@ -58,8 +58,7 @@ namespace meldeno
 
         private void profileLags_Click(object sender, EventArgs e)
         {
-            bool b = MessageBox.Show("You should choose this option only when instructed by our customer support. Are you sure you want to profile?", "JalriTec 2", MessageBoxButtons.YesNo) == DialogResult.Yes;
-            if (!b)
+            if (MessageBox.Show("You should choose this option only when instructed by our customer support. Are you sure you want to profile?", "JalriTec 2", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
 
             if (!Directory.Exists("prof"))
