@@ -15,8 +15,8 @@ namespace meldeno
 
             // Index 2 is "Bring it to Foreground (steal focus)" in the designer's ComboItems list.
             // The designer sets 0, so this overrides it, and checkChanges_Tick tests for the same
-            // 2.
-            whenFgOnAnotherApp.SelectedIndex = 2; // activate the Table, steal focus
+            // index.
+            whenFgOnAnotherApp.SelectedIndex = (int)tn_settings.popup_info.fg_on_other_app_type.steal_focus; // activate the Table, steal focus
 
             unforceTargetWhenMoveMouseAway.Checked = false;
             unforceTargetWhenActionOnAnotherTable.Checked = true;
@@ -49,7 +49,7 @@ namespace meldeno
             popupTableWheneverActionIsRequired.ForeColor = popupTableWheneverActionIsRequired.Checked ? Color.Blue : Color.Red;
            
             // intentionally not checking when dropped down
-            if (!whenFgOnAnotherApp.DroppedDown) whenFgOnAnotherApp.ForeColor = whenFgOnAnotherApp.SelectedIndex == 2 ? Color.Blue : Color.Red;
+            if (!whenFgOnAnotherApp.DroppedDown) whenFgOnAnotherApp.ForeColor = whenFgOnAnotherApp.SelectedIndex == (int)tn_settings.popup_info.fg_on_other_app_type.steal_focus ? Color.Blue : Color.Red;
             
             unforceTargetWhenMoveMouseAway.ForeColor = !unforceTargetWhenMoveMouseAway.Checked ? Color.Blue : Color.Red;
             unforceTargetWhenActionOnAnotherTable.ForeColor = unforceTargetWhenActionOnAnotherTable.Checked ? Color.Blue : Color.Red;
