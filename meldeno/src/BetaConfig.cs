@@ -35,14 +35,14 @@ namespace meldeno
         /// </summary>
         private static DateTime str_to_time(string s)
         {
-            var p = s.Split(' ');
-            int[] p2 = new int[p.Length];
+            var parts = s.Split(' ');
+            int[] numbers = new int[parts.Length];
             int i = 0;
-            foreach (var x in p)
+            foreach (var x in parts)
             {
-                p2[i++] = int.Parse(x);
+                numbers[i++] = int.Parse(x);
             }
-            return new DateTime(p2[0], p2[1], p2[2], p2[3], p2[4], p2[5]);
+            return new DateTime(numbers[0], numbers[1], numbers[2], numbers[3], numbers[4], numbers[5]);
         }
 
         private static string time_to_str(DateTime now)
