@@ -66,9 +66,9 @@ namespace meldeno
 
             // copy libs
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            string strDllFilePath = Path.GetDirectoryName(executingAssembly.Location);
+            string exe_dir = Path.GetDirectoryName(executingAssembly.Location);
 
-            DirectoryInfo directory = new DirectoryInfo(strDllFilePath);
+            DirectoryInfo directory = new DirectoryInfo(exe_dir);
             
             foreach (FileInfo fi in directory.EnumerateFiles("*.dll"))
             {
@@ -84,7 +84,7 @@ namespace meldeno
             // throws.
             try
             {
-                File.Copy(strDllFilePath + "\\TN2Profiling.exe", "prof\\TN2Profiling.exe", true);
+                File.Copy(exe_dir + "\\TN2Profiling.exe", "prof\\TN2Profiling.exe", true);
             }
             catch
             {
@@ -92,7 +92,7 @@ namespace meldeno
 
             try
             {
-                File.Copy(strDllFilePath + "\\TN2Profiling.exe.config", "prof\\TN2Profiling.exe.config", true);
+                File.Copy(exe_dir + "\\TN2Profiling.exe.config", "prof\\TN2Profiling.exe.config", true);
             }
             catch
             {
