@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using TNCommon;
 using TNHotkeys;
@@ -594,21 +593,13 @@ namespace meldeno
         }
 
         /// <summary>
-        /// Reads the flag while holding a lock on the form. The locked flag makes sure Exit is
-        /// called only when Enter succeeded.
+        /// Reads the flag while holding a lock on the form.
         /// </summary>
         public bool inside_refresh()
         {
-            bool locked = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref locked);
                 return inside_refresh_;
-            }
-            finally
-            {
-                if (locked)
-                    Monitor.Exit(this);
             }
         }
 
